@@ -1,0 +1,65 @@
+using System;
+using Aspose.WrpGen.Interop;
+using Aspose.Page.XPS.XpsMetadata.PageMediaSize;
+
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Converts Python lists and sequences into IPageMediaSizeOptionItem arrays and tests whether
+	/// an object already is one.
+	/// </summary>
+	public static class SiApiArray_0ED966FC
+	{
+		/// <summary>
+		/// A negative length or a failed item read raises the Python error from origin, and nothing
+		/// partly filled is returned.
+		/// </summary>
+		internal static IPageMediaSizeOptionItem[] CreateArrayFromPySequence(IntPtr obj, PyExceptionOrigin origin)
+		{
+			int count = PyApiUcol.SequenceLength.Value(obj);
+			if (count < 0) { throw PyExceptionFactory.FromOrigin(origin); }
+			var result = new IPageMediaSizeOptionItem[count];
+			for (int index = 0; index < count; index++)
+			{
+				IPageMediaSizeOptionItem element;
+				if (PyApiSeq_0ED966FC.GetItem(obj, index, out element) < 0) { throw PyExceptionFactory.FromOrigin(origin); }
+				result[index] = element;
+			}
+			return result;
+		}
+
+		internal static IPageMediaSizeOptionItem[] CreateArrayFromPyList(IntPtr obj, PyExceptionOrigin origin)
+		{
+			int count = PyApiUcol.ListLength.Value(obj);
+			if (count < 0) { throw PyExceptionFactory.FromOrigin(origin); }
+			var result = new IPageMediaSizeOptionItem[count];
+			for (int index = 0; index < count; index++)
+			{
+				IPageMediaSizeOptionItem element;
+				if (PyApiList_0ED966FC.GetItem(obj, index, out element) < 0) { throw PyExceptionFactory.FromOrigin(origin); }
+				result[index] = element;
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Oop shares the existing array, list and sequence are copied, and any other variant kind
+		/// throws NotImplementedException.
+		/// </summary>
+		internal static unsafe IPageMediaSizeOptionItem[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
+		{
+			return (*arg).Kind switch
+			{
+				VariantKindCode.Oop => (IPageMediaSizeOptionItem[])GenericMarshaler.ToObjInstance((*arg).Value),
+				VariantKindCode.PyList => CreateArrayFromPyList((*arg).Value, origin),
+				VariantKindCode.PySequence => CreateArrayFromPySequence((*arg).Value, origin),
+				_ => throw new NotImplementedException()
+			};
+		}
+
+		public static Int32 btp_IsAssignable(IntPtr iarg_0)
+		{
+			return GenericMarshaler.ToNotNullInstance(iarg_0) is IPageMediaSizeOptionItem[] ? 1 : 0;
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using Aspose.WrpGen.Interop;
+using System;
+using System.Runtime.InteropServices;
+using System.Security.Cryptography.X509Certificates;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Reads PageForceFrontSideOption items from a Python list through a host callback.
+    /// </summary>
+    internal static class PyApiList_0D359113
+    {
+        private const int mTypePyApiOffset = 42;
+        private const int GetItemOffset = 0;
+        /// <summary>
+        /// The callback is resolved lazily at slot 42, entry 0, and that lookup is thread-safe.
+        /// </summary>
+        private readonly static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(42, 0) , true);
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** argOut_0);
+        internal unsafe static int GetItem(IntPtr listId, int index, out Aspose.Page.XPS.XpsMetadata.PageForceFrontSide.PageForceFrontSideOption value)
+        {
+            void* argOut_0;
+            argOut_0 = default(void*);
+            int op_rc = GetItemField.Value(listId, index, &argOut_0);
+            // Only 0 means success; on any other code value is null and the code is passed back
+            // unchanged.
+            if ((op_rc == 0))
+            {
+                value = (Aspose.Page.XPS.XpsMetadata.PageForceFrontSide.PageForceFrontSideOption)GenericMarshaler.ToObjInstanceRef(argOut_0);
+                return op_rc;
+            }
+            value = null;
+            return op_rc;
+        }
+    }
+}

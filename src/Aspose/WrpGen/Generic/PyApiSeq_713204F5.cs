@@ -1,0 +1,73 @@
+namespace Aspose.WrpGen.Generic
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using Aspose.WrpGen.Interop;
+
+    /// <summary>
+    /// Reads one item by index from a native list through the callback at table slot 143, entry 0,
+    /// returning it as a variant-typed item.
+    /// </summary>
+    internal static class PyApiSeq_713204F5
+    {
+        private const int mTypePyApiOffset = 143;
+        private const int GetItemOffset = 0;
+
+        /// <summary>
+        /// Returns the callback's status code; only zero fills value, and any other code leaves it
+        /// null.
+        /// </summary>
+        internal static unsafe int GetItem(IntPtr listId, int index, out Aspose.Page.XPS.XpsMetadata.Staple.IStapleOptionItem value)
+        {
+            // Stays null unless the callback hands back a root reference, so the finally block
+            // releases only what was received.
+            void* rootObj = default;
+
+            try
+            {
+                // Filled by the callback as a variant and unpacked only when the call returns
+                // zero.
+                var itemOut_0 = default(Aspose.WrpGen.Interop.VariantArg);
+
+                int cbRetVal = GetItemField.Value(listId, index, &rootObj, &itemOut_0);
+
+                // Marshal back outgoing parameters and return value
+                if (cbRetVal == 0)
+                {
+                    value = (Aspose.Page.XPS.XpsMetadata.Staple.IStapleOptionItem)GenericMarshaler.ToVarInstance((Aspose.WrpGen.Interop.VariantArg*)&itemOut_0);
+                }
+                else
+                {
+                    value = null;
+                }
+
+                return cbRetVal;
+            }
+            finally
+            {
+                // release root object
+                if (rootObj != null)
+                {
+                    // Runs even if unpacking throws, so the root reference is dropped once per
+                    // call.
+                    Aspose.WrpGen.Interop.ExchangeHost.PyXdecRef(new IntPtr(rootObj));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Resolved on first use; the true flag makes the lookup thread-safe.
+        /// </summary>
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() =>
+        {
+            return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
+        }, true);
+
+        /// <summary>
+        /// Must match the native entry's arguments and StdCall convention exactly, or the arguments
+        /// and stack are corrupted.
+        /// </summary>
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** item, Aspose.WrpGen.Interop.VariantArg* argOut_0);
+    }
+}

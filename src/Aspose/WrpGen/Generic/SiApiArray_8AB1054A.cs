@@ -1,0 +1,69 @@
+using System;
+
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Builds DuplexOption arrays from a wrapped array, a script list, or a generic script
+    /// sequence.
+    /// </summary>
+    public static class SiApiArray_8AB1054A
+    {
+        internal static Aspose.Page.XPS.XpsMetadata.Duplex.DuplexOption[] CreateArrayFromPySequence(IntPtr obj, PyExceptionOrigin origin)
+        {
+            // A negative length means an error is already pending on the scripting side.
+            int length = Aspose.WrpGen.Interop.PyApiUcol.SequenceLength.Value(obj);
+            if (length < 0)
+                throw Aspose.WrpGen.Interop.PyExceptionFactory.FromOrigin(origin);
+            var array = new Aspose.Page.XPS.XpsMetadata.Duplex.DuplexOption[length];
+            for (int index = 0; index < length; ++index) {
+                // Conversion stops at the first failed element and returns nothing partial.
+                if (PyApiSeq_8AB1054A.GetItem(obj, index, out var tmp) < 0)
+                    throw Aspose.WrpGen.Interop.PyExceptionFactory.FromOrigin(origin);
+                array[index] = tmp;
+            }
+            return array;
+        }
+
+        internal static Aspose.Page.XPS.XpsMetadata.Duplex.DuplexOption[] CreateArrayFromPyList(IntPtr obj, PyExceptionOrigin origin)
+        {
+            int length = Aspose.WrpGen.Interop.PyApiUcol.ListLength.Value(obj);
+            if (length < 0)
+                throw Aspose.WrpGen.Interop.PyExceptionFactory.FromOrigin(origin);
+            var array = new Aspose.Page.XPS.XpsMetadata.Duplex.DuplexOption[length];
+            for (int index = 0; index < length; ++index) {
+                if (PyApiList_8AB1054A.GetItem(obj, index, out var tmp) < 0)
+                    throw Aspose.WrpGen.Interop.PyExceptionFactory.FromOrigin(origin);
+                array[index] = tmp;
+            }
+            return array;
+        }
+
+        /// <summary>
+        /// The wrapped-array case returns the same array instance; list and sequence input is
+        /// copied.
+        /// </summary>
+        internal unsafe static Aspose.Page.XPS.XpsMetadata.Duplex.DuplexOption[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
+        {
+            switch (arg->Kind) {
+                case VariantArg.KindNotNull:
+                    return ((Aspose.Page.XPS.XpsMetadata.Duplex.DuplexOption[])GenericMarshaler.ToObjInstance(arg->Value));
+                case VariantArg.KindList:
+                    return CreateArrayFromPyList(arg->Value, origin);
+                case VariantArg.KindSequence:
+                    return CreateArrayFromPySequence(arg->Value, origin);
+            }
+            // Unrecognised kinds, including null, throw.
+            throw new NotSupportedException();
+        }
+
+        public static Int32 btp_IsAssignable(IntPtr iarg_0)
+        {
+            if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.Duplex.DuplexOption[]) {
+                return 1;
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,67 @@
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Converts script lists and sequences into typed input-bin option item arrays, allocating the
+    /// full length first and filling in order.
+    /// </summary>
+    public static class SiApiArray_AECB117F
+    {
+        internal static Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinOptionItem[] CreateArrayFromPySequence(System.IntPtr obj, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
+        {
+            int result;
+            
+            result = Aspose.WrpGen.Interop.PyApiUcol.SequenceLength.Value(obj);
+            // A negative length means a script error is pending; it is raised as an exception for
+            // the given origin.
+            if (result < 0)
+                throw Aspose.WrpGen.Interop.PyExceptionFactory.FromOrigin(origin);            
+            Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinOptionItem[] array;
+            array = new Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinOptionItem[result];
+            for (int index = 0; index < result; ++index) {
+                // A failed item throws at once; the partly filled array is discarded.
+                if (Aspose.WrpGen.Generic.PyApiSeq_AECB117F.GetItem(obj, index, out array[index]) < 0)
+                    throw Aspose.WrpGen.Interop.PyExceptionFactory.FromOrigin(origin);            
+            }
+            return array;
+        }
+
+        internal static Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinOptionItem[] CreateArrayFromPyList(System.IntPtr obj, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
+        {
+            int result;
+            
+            result = Aspose.WrpGen.Interop.PyApiUcol.ListLength.Value(obj);
+            if (result < 0)
+                throw Aspose.WrpGen.Interop.PyExceptionFactory.FromOrigin(origin);            
+            Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinOptionItem[] array;
+            array = new Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinOptionItem[result];
+            for (int index = 0; index < result; ++index) {
+                if (Aspose.WrpGen.Generic.PyApiList_AECB117F.GetItem(obj, index, out array[index]) < 0)
+                    throw Aspose.WrpGen.Interop.PyExceptionFactory.FromOrigin(origin);            
+            }
+            return array;
+        }
+
+
+
+        internal unsafe static Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinOptionItem[] ToProtoArray(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
+        {
+            // Implicit arguments are cast from an existing managed array; unknown kinds throw
+            // NotImplementedException.
+            switch ((*arg).Kind)
+            {
+                case Aspose.WrpGen.Interop.ArgKind.Implicit:
+                    return (Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinOptionItem[])Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((*arg).Value);
+                case Aspose.WrpGen.Interop.ArgKind.List:
+                    return CreateArrayFromPyList((*arg).Value, origin);
+                case Aspose.WrpGen.Interop.ArgKind.Sequence:
+                    return CreateArrayFromPySequence((*arg).Value, origin);
+                default:
+                    throw new System.NotImplementedException();
+            }
+        }
+        public static int btp_IsAssignable(System.IntPtr iarg_0)        
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinOptionItem[] ? 1 : 0;
+        }        
+    }
+}

@@ -1,0 +1,67 @@
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Converts script lists and sequences into typed roll-cut option arrays, allocating the full
+    /// length first and filling in order.
+    /// </summary>
+    public static class SiApiArray_B2A90E30
+    {
+        internal static Aspose.Page.XPS.XpsMetadata.RollCut.RollCutOption[] CreateArrayFromPySequence(System.IntPtr obj, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
+        {
+            int result;
+            
+            result = Aspose.WrpGen.Interop.PyApiUcol.SequenceLength.Value(obj);
+            // A negative length signals a pending script error, raised as an exception for the
+            // given origin.
+            if (result < 0)
+                throw Aspose.WrpGen.Interop.PyExceptionFactory.FromOrigin(origin);            
+            Aspose.Page.XPS.XpsMetadata.RollCut.RollCutOption[] array;
+            array = new Aspose.Page.XPS.XpsMetadata.RollCut.RollCutOption[result];
+            for (int index = 0; index < result; ++index) {
+                // One failing item throws and the partly filled array is dropped.
+                if (Aspose.WrpGen.Generic.PyApiSeq_B2A90E30.GetItem(obj, index, out array[index]) < 0)
+                    throw Aspose.WrpGen.Interop.PyExceptionFactory.FromOrigin(origin);            
+            }
+            return array;
+        }
+
+        internal static Aspose.Page.XPS.XpsMetadata.RollCut.RollCutOption[] CreateArrayFromPyList(System.IntPtr obj, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
+        {
+            int result;
+            
+            result = Aspose.WrpGen.Interop.PyApiUcol.ListLength.Value(obj);
+            if (result < 0)
+                throw Aspose.WrpGen.Interop.PyExceptionFactory.FromOrigin(origin);            
+            Aspose.Page.XPS.XpsMetadata.RollCut.RollCutOption[] array;
+            array = new Aspose.Page.XPS.XpsMetadata.RollCut.RollCutOption[result];
+            for (int index = 0; index < result; ++index) {
+                if (Aspose.WrpGen.Generic.PyApiList_B2A90E30.GetItem(obj, index, out array[index]) < 0)
+                    throw Aspose.WrpGen.Interop.PyExceptionFactory.FromOrigin(origin);            
+            }
+            return array;
+        }
+
+
+
+        internal unsafe static Aspose.Page.XPS.XpsMetadata.RollCut.RollCutOption[] ToProtoArray(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
+        {
+            // Implicit arguments are cast from a managed array; other kinds throw
+            // NotImplementedException.
+            switch ((*arg).Kind)
+            {
+                case Aspose.WrpGen.Interop.ArgKind.Implicit:
+                    return (Aspose.Page.XPS.XpsMetadata.RollCut.RollCutOption[])Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((*arg).Value);
+                case Aspose.WrpGen.Interop.ArgKind.List:
+                    return CreateArrayFromPyList((*arg).Value, origin);
+                case Aspose.WrpGen.Interop.ArgKind.Sequence:
+                    return CreateArrayFromPySequence((*arg).Value, origin);
+                default:
+                    throw new System.NotImplementedException();
+            }
+        }
+        public static int btp_IsAssignable(System.IntPtr iarg_0)        
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.RollCut.RollCutOption[] ? 1 : 0;
+        }        
+    }
+}

@@ -1,0 +1,36 @@
+using Aspose.WrpGen.Interop;
+using System;
+using System.Runtime.InteropServices;
+using System.Collections.Generic;
+using Aspose.Page.XPS.Features.EventBasedModifications;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Hands out an enumerator over IEnumerable of BeforePageSavingEventHandler. It returns 0 on
+    /// success and -1 on failure, and a failed cast is reported as well.
+    /// </summary>
+    public static class SiApiEnumerable_5FCC58F9
+    {
+        public static unsafe int GetEnumerator(nint arg, VariantArg* value)
+        {
+            try
+            {
+                var handle = GCHandle.FromIntPtr(arg);
+                var target = (IEnumerable<BeforePageSavingEventHandler>)handle.Target;
+                var srcIt = target.GetEnumerator();
+                *value = GenericMarshaler.FromTwinOrgnInstance(srcIt);
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+    }
+}

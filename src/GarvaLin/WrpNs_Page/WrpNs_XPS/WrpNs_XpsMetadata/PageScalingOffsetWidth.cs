@@ -1,0 +1,449 @@
+using System;
+using Aspose.WrpGen.Interop;
+using NSNoThrowS = Aspose.Page.XPS.XpsMetadata;
+using NSThrows = Aspose.Page.XPS.XpsMetadata;
+
+namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
+{
+  /// <summary>
+  /// Native entry points for PageScalingOffsetWidth. Every entry catches all exceptions, because an
+  /// exception must not cross back into the native caller; failure is signalled through the return
+  /// value instead.
+  /// </summary>
+  public static class WrpCs_PageScal_701E11A2
+  {
+    #region Constructors
+    /// <summary>
+    /// Returns a handle to the new object, or 0 when construction threw. A Py-interrupt exception
+    /// gives 0 without reporting, so the host's pending interrupt stays the error it sees.
+    /// </summary>
+    public static nint ctor_000_PageScalingOffsetWidth(int iarg_0)
+    {
+      NSThrows.PageScalingOffsetWidth  t = null;
+      try
+      {
+        t = new NSThrows.PageScalingOffsetWidth (iarg_0);
+      }
+      catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return 0;}
+      // Reached only after construction succeeded, so t is non-null here and the not-null
+      // conversion applies.
+      return GenericMarshaler.FromNotNullInstance(t);
+    }
+    #endregion
+    #region Methods
+    /// <summary>
+    /// Returns 1 and writes one handle to oarg_1 when the argument is null or is a
+    /// PageScalingOffsetWidth; 0 when it is some other type, with oarg_1 left unwritten; -1 when
+    /// conversion threw.
+    /// </summary>
+    public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
+    {
+      NSThrows.PageScalingOffsetWidth  darg_0;
+      try
+      {   
+        object dg =
+          GenericMarshaler.ToDualGensInstance(iarg_0)
+        ;
+        // A null argument counts as a successful cast and yields the handle for null, so callers
+        // can pass None through.
+        if(dg is null)
+        {
+          *oarg_1++ = GenericMarshaler.FromObjInstance(dg);
+          return 1;           
+        }
+        // An "as" cast, so an unrelated type falls through to return 0 instead of throwing.
+        if
+        (
+          (darg_0 = (dg as NSThrows.PageScalingOffsetWidth)) != null
+        )
+        {
+          *oarg_1++ = GenericMarshaler.FromObjInstance(darg_0);
+          return 1;           
+        }           
+      }
+      catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return -1;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return -1;}
+      return 0;
+    }
+    /// <summary>
+    /// Unlike CastTo, the input handle must refer to a non-null instance. Returns 1 on a match, 0
+    /// on a type mismatch and -1 when an exception was reported.
+    /// </summary>
+    public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1)
+    {
+      NSThrows.PageScalingOffsetWidth  rv;
+      try
+      {
+        if
+        (
+          (rv = (GenericMarshaler.ToNotNullInstance(iarg_0) as NSThrows.PageScalingOffsetWidth)) != null
+        )
+        {
+          *oarg_1++ = GenericMarshaler.FromObjInstance(rv);
+          return 1;           
+        }
+      }
+      catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return -1;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return -1;}
+      return 0;
+    }
+    /// <summary>
+    /// Has no try block, so an exception from the conversion is not caught or reported here and
+    /// goes to the caller. Returns 1 or 0 only.
+    /// </summary>
+    public static int btp_IsAssignable(nint iarg_0)
+    {
+      return
+      (
+        GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageScalingOffsetWidth
+      ) ? 1 : 0;           
+    }
+    /// <summary>
+    /// Direct cast: a handle of another type throws InvalidCastException, which is reported, and 0
+    /// is returned. Here 0 means failure, not "no match" as in CastAs.
+    /// </summary>
+    public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
+    {
+      try
+      {
+        *oarg_1++ =
+        GenericMarshaler.FromObjInstance(
+          ((NSThrows.PageScalingOffsetWidth)GenericMarshaler.ToObjInstance(iarg_0))
+        );
+        return 1;
+      }
+      catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return 0;}
+    }
+    /// <summary>
+    /// Writes a handle to the wrapped System.Type; 1 on success, 0 if reporting was needed.
+    /// </summary>
+    public static unsafe int btp_TypeOf(nint* oarg_0)
+    {
+      try
+      {
+        *oarg_0++ = GenericMarshaler.FromObjInstance(typeof(NSThrows.PageScalingOffsetWidth));
+        return 1;
+      }
+      catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return 0;}
+    }
+    #endregion
+    #region Properties
+    #endregion
+  }
+  /// <summary>
+  /// Native entry points for PageScalingScale. The return codes match the PageScalingOffsetWidth
+  /// entry points: 1 ok, 0 no match or failure, -1 failure in the cast methods.
+  /// </summary>
+  public static class WrpCs_PageScal_D3E84763
+  {
+    #region Constructors
+    /// <summary>
+    /// The int argument goes to the PageScalingScale constructor unchanged. Returns 0 if that
+    /// constructor throws.
+    /// </summary>
+    public static nint ctor_000_PageScalingScale(int iarg_0)
+    {
+      NSThrows.PageScalingScale  t = null;
+      try
+      {
+        t = new NSThrows.PageScalingScale (iarg_0);
+      }
+      catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return 0;}
+      return GenericMarshaler.FromNotNullInstance(t);
+    }
+    #endregion
+    #region Methods
+    public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
+    {
+      NSThrows.PageScalingScale  darg_0;
+      try
+      {   
+        object dg =
+          GenericMarshaler.ToDualGensInstance(iarg_0)
+        ;
+        // Null succeeds and yields the null handle.
+        if(dg is null)
+        {
+          *oarg_1++ = GenericMarshaler.FromObjInstance(dg);
+          return 1;           
+        }
+        if
+        (
+          (darg_0 = (dg as NSThrows.PageScalingScale)) != null
+        )
+        {
+          *oarg_1++ = GenericMarshaler.FromObjInstance(darg_0);
+          return 1;           
+        }           
+      }
+      catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return -1;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return -1;}
+      return 0;
+    }
+    public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1)
+    {
+      NSThrows.PageScalingScale  rv;
+      try
+      {
+        if
+        (
+          (rv = (GenericMarshaler.ToNotNullInstance(iarg_0) as NSThrows.PageScalingScale)) != null
+        )
+        {
+          *oarg_1++ = GenericMarshaler.FromObjInstance(rv);
+          return 1;           
+        }
+      }
+      catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return -1;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return -1;}
+      return 0;
+    }
+    /// <summary>
+    /// Not wrapped in try, so a conversion failure propagates.
+    /// </summary>
+    public static int btp_IsAssignable(nint iarg_0)
+    {
+      return
+      (
+        GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageScalingScale
+      ) ? 1 : 0;           
+    }
+    /// <summary>
+    /// Hard cast; a mismatch is reported and 0 is returned.
+    /// </summary>
+    public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
+    {
+      try
+      {
+        *oarg_1++ =
+        GenericMarshaler.FromObjInstance(
+          ((NSThrows.PageScalingScale)GenericMarshaler.ToObjInstance(iarg_0))
+        );
+        return 1;
+      }
+      catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return 0;}
+    }
+    public static unsafe int btp_TypeOf(nint* oarg_0)
+    {
+      try
+      {
+        *oarg_0++ = GenericMarshaler.FromObjInstance(typeof(NSThrows.PageScalingScale));
+        return 1;
+      }
+      catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return 0;}
+    }
+    #endregion
+    #region Properties
+    #endregion
+  }
+  /// <summary>
+  /// Native entry points for PageScalingOffsetHeight, with the same codes as the other scaling
+  /// wrappers.
+  /// </summary>
+  public static class WrpCs_PageScal_F1E41BA1
+  {
+    #region Constructors
+    public static nint ctor_000_PageScalingOffsetHeight(int iarg_0)
+    {
+      NSThrows.PageScalingOffsetHeight  t = null;
+      try
+      {
+        t = new NSThrows.PageScalingOffsetHeight (iarg_0);
+      }
+      catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return 0;}
+      return GenericMarshaler.FromNotNullInstance(t);
+    }
+    #endregion
+    #region Methods
+    public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
+    {
+      NSThrows.PageScalingOffsetHeight  darg_0;
+      try
+      {   
+        object dg =
+          GenericMarshaler.ToDualGensInstance(iarg_0)
+        ;
+        // Null is accepted as a successful cast.
+        if(dg is null)
+        {
+          *oarg_1++ = GenericMarshaler.FromObjInstance(dg);
+          return 1;           
+        }
+        if
+        (
+          (darg_0 = (dg as NSThrows.PageScalingOffsetHeight)) != null
+        )
+        {
+          *oarg_1++ = GenericMarshaler.FromObjInstance(darg_0);
+          return 1;           
+        }           
+      }
+      catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return -1;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return -1;}
+      return 0;
+    }
+    public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1)
+    {
+      NSThrows.PageScalingOffsetHeight  rv;
+      try
+      {
+        if
+        (
+          (rv = (GenericMarshaler.ToNotNullInstance(iarg_0) as NSThrows.PageScalingOffsetHeight)) != null
+        )
+        {
+          *oarg_1++ = GenericMarshaler.FromObjInstance(rv);
+          return 1;           
+        }
+      }
+      catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return -1;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return -1;}
+      return 0;
+    }
+    /// <summary>
+    /// Conversion exceptions are not caught here.
+    /// </summary>
+    public static int btp_IsAssignable(nint iarg_0)
+    {
+      return
+      (
+        GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageScalingOffsetHeight
+      ) ? 1 : 0;           
+    }
+    public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
+    {
+      try
+      {
+        *oarg_1++ =
+        GenericMarshaler.FromObjInstance(
+          ((NSThrows.PageScalingOffsetHeight)GenericMarshaler.ToObjInstance(iarg_0))
+        );
+        return 1;
+      }
+      catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return 0;}
+    }
+    public static unsafe int btp_TypeOf(nint* oarg_0)
+    {
+      try
+      {
+        *oarg_0++ = GenericMarshaler.FromObjInstance(typeof(NSThrows.PageScalingOffsetHeight));
+        return 1;
+      }
+      catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return 0;}
+    }
+    #endregion
+    #region Properties
+    #endregion
+  }
+  /// <summary>
+  /// Native entry points for PageScalingScaleHeight, with the same codes as the other scaling
+  /// wrappers.
+  /// </summary>
+  public static class WrpCs_PageScal_FCA635C4
+  {
+    #region Constructors
+    public static nint ctor_000_PageScalingScaleHeight(int iarg_0)
+    {
+      NSThrows.PageScalingScaleHeight  t = null;
+      try
+      {
+        t = new NSThrows.PageScalingScaleHeight (iarg_0);
+      }
+      catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return 0;}
+      return GenericMarshaler.FromNotNullInstance(t);
+    }
+    #endregion
+    #region Methods
+    public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
+    {
+      NSThrows.PageScalingScaleHeight  darg_0;
+      try
+      {   
+        object dg =
+          GenericMarshaler.ToDualGensInstance(iarg_0)
+        ;
+        // Null is accepted as a successful cast.
+        if(dg is null)
+        {
+          *oarg_1++ = GenericMarshaler.FromObjInstance(dg);
+          return 1;           
+        }
+        if
+        (
+          (darg_0 = (dg as NSThrows.PageScalingScaleHeight)) != null
+        )
+        {
+          *oarg_1++ = GenericMarshaler.FromObjInstance(darg_0);
+          return 1;           
+        }           
+      }
+      catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return -1;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return -1;}
+      return 0;
+    }
+    public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1)
+    {
+      NSThrows.PageScalingScaleHeight  rv;
+      try
+      {
+        if
+        (
+          (rv = (GenericMarshaler.ToNotNullInstance(iarg_0) as NSThrows.PageScalingScaleHeight)) != null
+        )
+        {
+          *oarg_1++ = GenericMarshaler.FromObjInstance(rv);
+          return 1;           
+        }
+      }
+      catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return -1;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return -1;}
+      return 0;
+    }
+    /// <summary>
+    /// Conversion exceptions are not caught here.
+    /// </summary>
+    public static int btp_IsAssignable(nint iarg_0)
+    {
+      return
+      (
+        GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageScalingScaleHeight
+      ) ? 1 : 0;           
+    }
+    public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
+    {
+      try
+      {
+        *oarg_1++ =
+        GenericMarshaler.FromObjInstance(
+          ((NSThrows.PageScalingScaleHeight)GenericMarshaler.ToObjInstance(iarg_0))
+        );
+        return 1;
+      }
+      catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return 0;}
+    }
+    public static unsafe int btp_TypeOf(nint* oarg_0)
+    {
+      try
+      {
+        *oarg_0++ = GenericMarshaler.FromObjInstance(typeof(NSThrows.PageScalingScaleHeight));
+        return 1;
+      }
+      catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return 0;}
+    }
+    #endregion
+    #region Properties
+    #endregion
+  }
+}

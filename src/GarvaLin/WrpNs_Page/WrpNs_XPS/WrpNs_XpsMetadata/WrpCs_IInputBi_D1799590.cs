@@ -1,0 +1,89 @@
+using System;
+using System.Runtime.CompilerServices;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Generic;
+using W = Aspose.WrpGen.Interop.GenericMarshaler;
+using D = Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinOptionItem;
+#pragma warning disable IDE1006, IDE0060
+
+namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
+{
+    /// <summary>
+    /// Managed compatble version of Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinOptionItem interface glue.
+    /// </summary>
+    public static class WrpCs_IInputBi_D1799590
+    {
+        /// <summary>
+        /// Returns 1 when the argument is null or already a D, 0 when it is some other type, and -1
+        /// when an exception was caught.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, V_PTR* oarg_1)
+        {
+            try
+            {
+                object obj = W.ToDualGensInstance(iarg_0);
+                // A null argument counts as a successful cast and is passed back as null, not
+                // treated as a type mismatch.
+                if (obj == null) { *oarg_1 = W.FromObjInstance(obj); return 1; }
+                var res = obj as D;
+                if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
+                return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
+        }
+
+        public static unsafe int btp_CastAs(VariantArg* iarg_0, V_PTR* oarg_1)
+        {
+            try
+            {
+                // Unlike CastTo, null is not accepted here, because the argument is unwrapped with
+                // the not-null variant before the type test.
+                var res = W.ToDualGensNotNullInstance(iarg_0) as D;
+                if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
+                return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
+        }
+
+        public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
+        {
+            // This has no try block, so any exception from unwrapping the argument escapes to the
+            // native caller instead of being reported.
+            return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
+        }
+
+        public static unsafe int btp_TypeOf(V_PTR* oarg_0)
+        {
+            // The TypeOf and GetType glue return 0 for failure rather than -1, so callers must not
+            // compare them with the cast results.
+            try { *oarg_0 = W.FromObjInstance(typeof(D)); return 1; }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
+        }
+
+        public static unsafe int btp_GetType(V_PTR self, V_PTR* oarg_0)
+        {
+            // Reports the runtime type of the wrapped object, which may be a concrete class rather
+            // than the interface D.
+            try { *oarg_0 = W.FromObjInstance(((D)W.ToObjInstance(self)).GetType()); return 1; }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
+        }
+
+        public static V_PTR btp_GetTpExtraBind()
+        {
+            try
+            {
+                // The host receives a factory delegate, so a new Rwp instance is built each time
+                // it is invoked rather than being shared.
+                return W.FromObjInstance(
+                    new Func<object>(() => new RwpCs_IInputBi_D1799590())
+                );
+            }
+            catch (PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return IntPtr.Zero; }
+        }
+    }
+}

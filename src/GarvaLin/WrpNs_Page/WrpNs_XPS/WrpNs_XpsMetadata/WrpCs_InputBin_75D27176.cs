@@ -1,0 +1,166 @@
+using System;
+using System.Runtime.CompilerServices;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Generic;
+using W = Aspose.WrpGen.Interop.GenericMarshaler;
+using D = Aspose.Page.XPS.XpsMetadata.InputBin.InputBinOption;
+#pragma warning disable IDE1006, IDE0060
+
+namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
+{
+    /// <summary>
+    /// Managed compatble version of Aspose.Page.XPS.XpsMetadata.InputBin.InputBinOption class glue.
+    /// </summary>
+    public static class WrpCs_InputBin_75D27176
+    {
+        /// <summary>
+        /// The array argument is converted with PyInterrupt origin, so a conversion failure
+        /// surfaces as PyInterruptContextException and yields 0 without being reported again.
+        /// </summary>
+        public static unsafe V_PTR ctor_000_InputBinOption(PyStringArg* iarg_0, VariantArg* iarg_1)
+        {
+            try
+            {
+                // The new option is marshalled with the not-null variant, since a constructor
+                // result is never null.
+                return W.FromNotNullInstance(new D(W.ToString(iarg_0), SiApiArray_AECB117F.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt)));
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
+        }
+
+        public static unsafe V_PTR call_000_Add(V_PTR self, VariantArg* iarg_0)
+        {
+            try
+            {
+                // The conversion error convention matches the constructor, and the return value of
+                // Add is passed back to the host as is.
+                return W.FromObjInstance(((D)W.ToObjInstance(self)).Add(SiApiArray_AECB117F.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt)));
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
+        }
+
+        public static V_PTR call_000_Clone(V_PTR self)
+        {
+            try
+            {
+                // Clone is returned through the nullable marshaller, so a null result reaches the
+                // host as null.
+                return W.FromObjInstance(((D)W.ToObjInstance(self)).Clone());
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
+        }
+
+        public static V_PTR getsa_AutoSelect()
+        {
+            try
+            {
+                // The predefined static values are read from D on each call, and any exception is
+                // reported with 0 returned.
+                return W.FromObjInstance(D.AutoSelect);
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
+        }
+
+        public static V_PTR getsa_Manual()
+        {
+            try
+            {
+                return W.FromObjInstance(D.Manual);
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
+        }
+
+        public static V_PTR getsa_Cassette()
+        {
+            try
+            {
+                return W.FromObjInstance(D.Cassette);
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
+        }
+
+        public static V_PTR getsa_Tractor()
+        {
+            try
+            {
+                return W.FromObjInstance(D.Tractor);
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
+        }
+
+        public static V_PTR getsa_AutoSheetFeeder()
+        {
+            try
+            {
+                return W.FromObjInstance(D.AutoSheetFeeder);
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
+        }
+
+        /// <summary>
+        /// Returns 1 for null or a D, 0 for a type mismatch, and -1 once an exception has been
+        /// handled.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, V_PTR* oarg_1)
+        {
+            try
+            {
+                object obj = W.ToDualGensInstance(iarg_0);
+                // Null counts as a successful cast here and is returned as null.
+                if (obj == null) { *oarg_1 = W.FromObjInstance(obj); return 1; }
+                var res = obj as D;
+                if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
+                return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
+        }
+
+        /// <summary>
+        /// For this class the argument is a raw handle rather than a VariantArg, and null handles
+        /// are refused by the not-null unwrap.
+        /// </summary>
+        public static unsafe int btp_CastAs(V_PTR iarg_0, V_PTR* oarg_1)
+        {
+            try
+            {
+                var res = W.ToNotNullInstance(iarg_0) as D;
+                if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
+                return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
+        }
+
+        public static int btp_IsAssignable(V_PTR iarg_0)
+        {
+            // There is no try block, so exceptions from the unwrap reach the native caller
+            // directly.
+            return W.ToNotNullInstance(iarg_0) is D ? 1 : 0;
+        }
+
+        public static unsafe int btp_ReInterpretObj(V_PTR iarg_0, V_PTR* oarg_1)
+        {
+            // This is a hard cast: a mismatched object throws, the exception is reported, and 0 is
+            // returned.
+            try { *oarg_1 = W.FromObjInstance((D)W.ToObjInstance(iarg_0)); return 1; }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
+        }
+
+        public static unsafe int btp_TypeOf(V_PTR* oarg_0)
+        {
+            try { *oarg_0 = W.FromObjInstance(typeof(D)); return 1; }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
+        }
+    }
+}

@@ -1,0 +1,97 @@
+using System;
+
+
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Generic;
+
+#if SERVER_SIDE
+namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
+#else
+namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
+#endif
+{
+        public static class WrpCs_JobPrima_5AEFFA70
+    {
+
+        public unsafe static int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                object s0 = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (s0 == null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(s0);
+                    return 1;
+                }
+                global::Aspose.Page.XPS.XpsMetadata.JobPrimaryCoverFront s1 = s0 as global::Aspose.Page.XPS.XpsMetadata.JobPrimaryCoverFront;
+                if ((object)s1 != null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(s1);
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e2)
+            {
+                ExchangeHost.ReportException(e2);
+                return -1;
+            }
+        }
+
+        public unsafe static int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                global::Aspose.Page.XPS.XpsMetadata.JobPrimaryCoverFront r0 = GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.Page.XPS.XpsMetadata.JobPrimaryCoverFront;
+                if ((object)r0 != null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(r0);
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e2)
+            {
+                ExchangeHost.ReportException(e2);
+                return -1;
+            }
+        }
+
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.JobPrimaryCoverFront ? 1 : 0;
+        }
+
+        public unsafe static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                *oarg_1 = GenericMarshaler.FromObjInstance((global::Aspose.Page.XPS.XpsMetadata.JobPrimaryCoverFront)GenericMarshaler.ToObjInstance(iarg_0));
+                return 1;
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception e2)
+            {
+                ExchangeHost.ReportException(e2);
+                return 0;
+            }
+        }
+
+        public unsafe static int btp_TypeOf(IntPtr* oarg_0)
+        {
+            try
+            {
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.Page.XPS.XpsMetadata.JobPrimaryCoverFront));
+                return 1;
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception e2)
+            {
+                ExchangeHost.ReportException(e2);
+                return 0;
+            }
+        }
+    }
+}

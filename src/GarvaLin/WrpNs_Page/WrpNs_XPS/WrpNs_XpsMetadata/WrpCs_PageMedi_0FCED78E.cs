@@ -1,0 +1,141 @@
+namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
+{
+    using System;
+    using Aspose.WrpGen;
+    using Aspose.WrpGen.Generic;
+    using Aspose.WrpGen.Interop;
+
+    /// <summary>
+    /// Bridge for PageMediaSizePSWidth. Failures are expressed as return codes, never as exceptions
+    /// leaving the method.
+    /// </summary>
+    public static class WrpCs_PageMedi_0FCED78E
+    {
+        /// <summary>
+        /// The width int is forwarded unchanged. Constructor exceptions give IntPtr.Zero after
+        /// being reported.
+        /// </summary>
+        public static IntPtr ctor_000_PageMediaSizePSWidth(int arg_0)
+        {
+            try
+            {
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Page.XPS.XpsMetadata.PageMediaSizePSWidth(arg_0));
+            }
+            catch (PyInterruptContextException)
+            {
+                return IntPtr.Zero;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return IntPtr.Zero;
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 on success, 0 on type mismatch, and -1 on exception.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object obj = GenericMarshaler.ToVarInstance(arg_0);
+                // Null yields a successful cast and returns 1.
+                if (obj == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
+                    return 1;
+                }
+
+                if (!(obj is Aspose.Page.XPS.XpsMetadata.PageMediaSizePSWidth pageMediaSizePSWidth))
+                    return 0;
+
+                *argOut_1 = GenericMarshaler.FromObjInstance(pageMediaSizePSWidth).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Input is read with ToNotNullInstance, returning 0 for any other type.
+        /// </summary>
+        public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
+        {
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Page.XPS.XpsMetadata.PageMediaSizePSWidth pageMediaSizePSWidth))
+                    return 0;
+
+                *argOut_1 = GenericMarshaler.FromObjInstance(pageMediaSizePSWidth).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Exceptions from ToNotNullInstance are not caught here.
+        /// </summary>
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Page.XPS.XpsMetadata.PageMediaSizePSWidth ? 1 : 0;
+        }
+
+        /// <summary>
+        /// The cast throws on a wrong type, which is reported as 0.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
+        {
+            try
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.Page.XPS.XpsMetadata.PageMediaSizePSWidth)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 after writing the Type object, or 0 on exception.
+        /// </summary>
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Page.XPS.XpsMetadata.PageMediaSizePSWidth)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

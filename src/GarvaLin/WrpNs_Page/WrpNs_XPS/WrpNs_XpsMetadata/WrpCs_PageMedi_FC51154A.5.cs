@@ -1,0 +1,147 @@
+using ns0 = Aspose.Page.XPS.XpsMetadata;
+using ns3 = Aspose.WrpGen.Interop;
+
+
+namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
+{
+    public static partial class WrpCs_PageMedi_FC51154A
+    {
+        /// <summary>
+        /// Replaces the shared static CreditCard preset for every later reader in the process, not
+        /// a copy; a host value of another type fails the cast and is reported rather than stored.
+        /// </summary>
+        public static void setsa_CreditCard(System.IntPtr iarg_0)
+        {
+            try 
+            {            
+                // The explicit cast throws on a wrong type, which lands in the general catch; a
+                // null handle would store null if ToObjInstance yields null.
+                ns0.PageMediaSize.PageMediaSizeOption.CreditCard = (ns0.PageMediaSize.PageMediaSizeOption)ns3.GenericMarshaler.ToObjInstance(iarg_0);
+            }
+            catch(ns3.PyInterruptContextException)
+            {
+            }
+            catch(System.Exception exception_0)
+            {
+                ns3.ExchangeHost.ReportException(exception_0);
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 with the cast object written out, 0 when the value is not this type, and -1 on
+        /// error; null input counts as success and writes a null handle back.
+        /// </summary>
+        public unsafe static int btp_CastTo(ns3.VariantArg* iarg_0, System.IntPtr* oarg_1)
+        {
+            try
+            {
+                System.Object srcObx0 = ns3.GenericMarshaler.ToDualGensInstance(iarg_0);
+                // Null is checked first so a null source succeeds instead of falling through to
+                // the "as" test, which would give 0.
+                if(srcObx0 == null)
+                {
+                    (*oarg_1) = ns3.GenericMarshaler.FromObjInstance(srcObx0);
+                    return 1;
+                }
+                ns0.PageMediaSize.PageMediaSizeOption trgOb0 = srcObx0 as ns0.PageMediaSize.PageMediaSizeOption;
+                if(trgOb0 != null)
+                {
+                    (*oarg_1) = ns3.GenericMarshaler.FromObjInstance(trgOb0);
+                    return 1;
+                }
+                return 0;
+            }
+            catch(ns3.PyInterruptContextException)
+            {
+                // An interrupt raised by the host is swallowed without reporting, since the host
+                // already holds that state.
+                return -1;
+            }
+            catch(System.Exception exception_0)
+            {
+                ns3.ExchangeHost.ReportException(exception_0);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Unlike CastTo, the input here must be non-null, so a null handle fails inside
+        /// ToNotNullInstance and is reported, giving -1.
+        /// </summary>
+        public unsafe static int btp_CastAs(System.IntPtr iarg_0, System.IntPtr* oarg_1)
+        {
+            try
+            {
+                ns0.PageMediaSize.PageMediaSizeOption trgOb0 = (ns3.GenericMarshaler.ToNotNullInstance(iarg_0) as ns0.PageMediaSize.PageMediaSizeOption);
+                if(trgOb0 != null)
+                {
+                    (*oarg_1) = ns3.GenericMarshaler.FromObjInstance(trgOb0);
+                    return 1;
+                }
+                return 0;
+            }
+            catch(ns3.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(System.Exception exception_0)
+            {
+                ns3.ExchangeHost.ReportException(exception_0);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Has no try block, so any marshaling failure escapes to the caller instead of being
+        /// reported.
+        /// </summary>
+        public static int btp_IsAssignable(System.IntPtr iarg_0)
+        {
+            return ((ns3.GenericMarshaler.ToNotNullInstance(iarg_0) is ns0.PageMediaSize.PageMediaSizeOption) ? 1 : 0);
+        }
+
+        /// <summary>
+        /// Uses a hard cast: a mismatched type throws and returns 0 after reporting, so 0 here
+        /// means failure rather than "not this type".
+        /// </summary>
+        public unsafe static int btp_ReInterpretObj(System.IntPtr iarg_0, System.IntPtr* oarg_1)
+        {
+            try
+            {
+                (*oarg_1) = ns3.GenericMarshaler.FromObjInstance((ns0.PageMediaSize.PageMediaSizeOption)ns3.GenericMarshaler.ToObjInstance(iarg_0));
+                return 1;
+            }
+            catch(ns3.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch(System.Exception exception_0)
+            {
+                ns3.ExchangeHost.ReportException(exception_0);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Writes the type object for the option class; 1 on success and 0 on failure.
+        /// </summary>
+        public unsafe static int btp_TypeOf(System.IntPtr* oarg_0)
+        {
+            try
+            {
+                (*oarg_0) = ns3.GenericMarshaler.FromObjInstance(typeof(ns0.PageMediaSize.PageMediaSizeOption));
+                return 1;
+            }
+            catch(ns3.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch(System.Exception exception_0)
+            {
+                ns3.ExchangeHost.ReportException(exception_0);
+                return 0;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,244 @@
+using ns0 = Aspose.Page.XPS.XpsMetadata;
+using ns3 = Aspose.WrpGen.Interop;
+
+
+namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
+{
+    /// <summary>
+    /// Exposes the shared static PageMirrorImageOption presets to the host for reading and
+    /// replacing, along with cast and type helpers.
+    /// </summary>
+    public static class WrpCs_PageMirr_EBB6B6D5
+    {
+        /// <summary>
+        /// Returns the current static preset, so a value set earlier through setsa_MirrorImageWidth
+        /// is what comes back; a zero handle means failure.
+        /// </summary>
+        public static System.IntPtr getsa_MirrorImageWidth()
+        {
+            try 
+            {            
+                return ns3.GenericMarshaler.FromObjInstance(ns0.PageMirrorImage.PageMirrorImageOption.MirrorImageWidth);
+            }
+            catch(ns3.PyInterruptContextException)
+            {
+                return (System.IntPtr)0;
+            }
+            catch(System.Exception exception_0)
+            {
+                ns3.ExchangeHost.ReportException(exception_0);
+                return (System.IntPtr)0;
+            }
+        }
+
+        /// <summary>
+        /// Assigning here replaces the preset for all code in the process that reads
+        /// MirrorImageWidth afterwards, including library code.
+        /// </summary>
+        public static void setsa_MirrorImageWidth(System.IntPtr iarg_0)
+        {
+            try 
+            {            
+                // A value of the wrong type throws InvalidCastException, which is reported, and
+                // the preset is left unchanged.
+                ns0.PageMirrorImage.PageMirrorImageOption.MirrorImageWidth = (ns0.PageMirrorImage.PageMirrorImageOption)ns3.GenericMarshaler.ToObjInstance(iarg_0);
+            }
+            catch(ns3.PyInterruptContextException)
+            {
+            }
+            catch(System.Exception exception_0)
+            {
+                ns3.ExchangeHost.ReportException(exception_0);
+            }
+        }
+
+        /// <summary>
+        /// A zero handle is returned on error, so callers cannot tell an error apart from a null
+        /// preset by the return value alone.
+        /// </summary>
+        public static System.IntPtr getsa_MirrorImageHeight()
+        {
+            try 
+            {            
+                return ns3.GenericMarshaler.FromObjInstance(ns0.PageMirrorImage.PageMirrorImageOption.MirrorImageHeight);
+            }
+            catch(ns3.PyInterruptContextException)
+            {
+                return (System.IntPtr)0;
+            }
+            catch(System.Exception exception_0)
+            {
+                ns3.ExchangeHost.ReportException(exception_0);
+                return (System.IntPtr)0;
+            }
+        }
+
+        /// <summary>
+        /// Process-wide effect: every later read of MirrorImageHeight sees the new object.
+        /// </summary>
+        public static void setsa_MirrorImageHeight(System.IntPtr iarg_0)
+        {
+            try 
+            {            
+                ns0.PageMirrorImage.PageMirrorImageOption.MirrorImageHeight = (ns0.PageMirrorImage.PageMirrorImageOption)ns3.GenericMarshaler.ToObjInstance(iarg_0);
+            }
+            catch(ns3.PyInterruptContextException)
+            {
+            }
+            catch(System.Exception exception_0)
+            {
+                ns3.ExchangeHost.ReportException(exception_0);
+            }
+        }
+
+        /// <summary>
+        /// Reads the static None preset; the "None" here is a member of the option type and not a
+        /// null value.
+        /// </summary>
+        public static System.IntPtr getsa_None()
+        {
+            try 
+            {            
+                return ns3.GenericMarshaler.FromObjInstance(ns0.PageMirrorImage.PageMirrorImageOption.None);
+            }
+            catch(ns3.PyInterruptContextException)
+            {
+                return (System.IntPtr)0;
+            }
+            catch(System.Exception exception_0)
+            {
+                ns3.ExchangeHost.ReportException(exception_0);
+                return (System.IntPtr)0;
+            }
+        }
+
+        /// <summary>
+        /// Replacing None changes what all later readers treat as the "no mirroring" option.
+        /// </summary>
+        public static void setsa_None(System.IntPtr iarg_0)
+        {
+            try 
+            {            
+                ns0.PageMirrorImage.PageMirrorImageOption.None = (ns0.PageMirrorImage.PageMirrorImageOption)ns3.GenericMarshaler.ToObjInstance(iarg_0);
+            }
+            catch(ns3.PyInterruptContextException)
+            {
+            }
+            catch(System.Exception exception_0)
+            {
+                ns3.ExchangeHost.ReportException(exception_0);
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 on success, with null passing through; 0 when the value is not an option
+        /// object; -1 on error.
+        /// </summary>
+        public unsafe static int btp_CastTo(ns3.VariantArg* iarg_0, System.IntPtr* oarg_1)
+        {
+            try
+            {
+                System.Object srcObx0 = ns3.GenericMarshaler.ToDualGensInstance(iarg_0);
+                // The null check comes first so null input gives 1 rather than 0.
+                if(srcObx0 == null)
+                {
+                    (*oarg_1) = ns3.GenericMarshaler.FromObjInstance(srcObx0);
+                    return 1;
+                }
+                ns0.PageMirrorImage.PageMirrorImageOption trgOb0 = srcObx0 as ns0.PageMirrorImage.PageMirrorImageOption;
+                if(trgOb0 != null)
+                {
+                    (*oarg_1) = ns3.GenericMarshaler.FromObjInstance(trgOb0);
+                    return 1;
+                }
+                return 0;
+            }
+            catch(ns3.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(System.Exception exception_0)
+            {
+                ns3.ExchangeHost.ReportException(exception_0);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Null input is reported and gives -1, not 0.
+        /// </summary>
+        public unsafe static int btp_CastAs(System.IntPtr iarg_0, System.IntPtr* oarg_1)
+        {
+            try
+            {
+                ns0.PageMirrorImage.PageMirrorImageOption trgOb0 = (ns3.GenericMarshaler.ToNotNullInstance(iarg_0) as ns0.PageMirrorImage.PageMirrorImageOption);
+                if(trgOb0 != null)
+                {
+                    (*oarg_1) = ns3.GenericMarshaler.FromObjInstance(trgOb0);
+                    return 1;
+                }
+                return 0;
+            }
+            catch(ns3.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(System.Exception exception_0)
+            {
+                ns3.ExchangeHost.ReportException(exception_0);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// No exception handling is applied here; errors go straight to the caller.
+        /// </summary>
+        public static int btp_IsAssignable(System.IntPtr iarg_0)
+        {
+            return ((ns3.GenericMarshaler.ToNotNullInstance(iarg_0) is ns0.PageMirrorImage.PageMirrorImageOption) ? 1 : 0);
+        }
+
+        /// <summary>
+        /// A wrong type throws and gives 0 after reporting, so 0 is a failure and not a "no".
+        /// </summary>
+        public unsafe static int btp_ReInterpretObj(System.IntPtr iarg_0, System.IntPtr* oarg_1)
+        {
+            try
+            {
+                (*oarg_1) = ns3.GenericMarshaler.FromObjInstance((ns0.PageMirrorImage.PageMirrorImageOption)ns3.GenericMarshaler.ToObjInstance(iarg_0));
+                return 1;
+            }
+            catch(ns3.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch(System.Exception exception_0)
+            {
+                ns3.ExchangeHost.ReportException(exception_0);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Writes the option type itself and not an instance; 1 on success.
+        /// </summary>
+        public unsafe static int btp_TypeOf(System.IntPtr* oarg_0)
+        {
+            try
+            {
+                (*oarg_0) = ns3.GenericMarshaler.FromObjInstance(typeof(ns0.PageMirrorImage.PageMirrorImageOption));
+                return 1;
+            }
+            catch(ns3.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch(System.Exception exception_0)
+            {
+                ns3.ExchangeHost.ReportException(exception_0);
+                return 0;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,122 @@
+using System;
+using Aspose;
+using Aspose.Page;
+using Aspose.Page.XPS.XpsMetadata;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Generic;
+
+namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
+{
+	/// <summary>
+	/// Host-facing entry points for PageSourceColorProfile, built from an array of profile options.
+	/// </summary>
+	public static class WrpCs_PageSour_48557049
+    {
+        /// <summary>
+        /// The argument is a host sequence that is converted to an option array before
+        /// construction. Returns zero on any failure.
+        /// </summary>
+        public unsafe static System.IntPtr ctor_000_PageSourceColorProfile(VariantArg* arg_0) {
+            try {
+                // A conversion failure is raised as an interrupt, which the catch below returns as
+                // zero without reporting a second time.
+                PageSourceColorProfile.PageSourceColorProfileOption[] protoArray_0 = SiApiArray_7D2DB18C.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
+                PageSourceColorProfile res = new PageSourceColorProfile(protoArray_0);
+                return GenericMarshaler.FromNotNullInstance(res);
+            } catch(PyInterruptContextException) {
+                return System.IntPtr.Zero;
+            } catch(System.Exception ex)  {
+                ExchangeHost.ReportException(ex);
+                return System.IntPtr.Zero;
+            }
+        }
+		
+        /// <summary>
+        /// Returns 1 with a handle written on success, 0 on a type mismatch, -1 on error. A null
+        /// input succeeds and writes the null handle.
+        /// </summary>
+        public unsafe static System.Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1) {
+            try {
+                object inObj = GenericMarshaler.ToVarInstance(arg_0);
+                if( inObj == null ) {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(inObj).ToPointer();
+                    return 1;
+                }
+                
+                PageSourceColorProfile inAetObj = inObj as PageSourceColorProfile;
+                if( (object)inAetObj != null ) {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(inAetObj).ToPointer();
+                    return 1;
+                }
+                
+                return 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(System.Exception ex)  {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Requires a non-null input; returns 0 on a mismatch and -1 on error.
+        /// </summary>
+        public unsafe static System.Int32 btp_CastAs(System.IntPtr arg_0, void** argOut_1) {
+            try {
+                object inObj = GenericMarshaler.ToNotNullInstance(arg_0);
+                
+                PageSourceColorProfile inAetObj = inObj as PageSourceColorProfile;
+                if( (object)inAetObj != null ) {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(inAetObj).ToPointer();
+                    return 1;
+                }
+                
+                return 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(System.Exception ex)  {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+		/// <summary>
+		/// Has no try block, so marshaler failures escape here without being reported.
+		/// </summary>
+		public static int btp_IsAssignable(System.IntPtr arg_0) {
+            object inObj = GenericMarshaler.ToNotNullInstance(arg_0);
+            return inObj is PageSourceColorProfile ? 1 : 0;
+        }
+		
+        /// <summary>
+        /// Hard cast: a wrong type is reported and returns 0.
+        /// </summary>
+        public unsafe static System.Int32 btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1) {
+            try {
+                PageSourceColorProfile res = (PageSourceColorProfile)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
+                return 1;
+            } catch(PyInterruptContextException) {
+                return 0;
+            } catch(System.Exception ex)  {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+		
+        /// <summary>
+        /// Gives the host the runtime type object for identity checks.
+        /// </summary>
+        public unsafe static System.Int32 btp_TypeOf(void** argOut_0) {
+            try {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(PageSourceColorProfile)).ToPointer();
+                return 1;
+            } catch(PyInterruptContextException) {
+                return 0;
+            } catch(System.Exception ex)  {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+	}
+}

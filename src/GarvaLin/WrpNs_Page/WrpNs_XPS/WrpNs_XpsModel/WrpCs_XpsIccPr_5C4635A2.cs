@@ -1,0 +1,106 @@
+using System;
+
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Generic;
+
+using Cs = System;
+using Gs = Aspose;
+
+
+namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
+{
+	/// <summary>
+	/// Type-checking entry points for XpsIccProfile only; no profile data is exposed here.
+	/// </summary>
+	public static class WrpCs_XpsIccPr_5C4635A2
+	{
+		//
+		// REGION Built-in pytypeobject case
+		//
+
+		// 030_REGION_BTP_SIMPLE_CAST_TO
+		public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
+		{
+			// Returns 1 with handle, 0 for another type, -1 after an interrupt or reported error.
+			try
+			{
+				var obj_isarg_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
+				// Null input is a successful cast producing the null handle.
+				if (obj_isarg_0 == null)
+				{
+					var tmp_oarg_1 = obj_isarg_0;
+					*oarg_1 = GenericMarshaler.FromObjInstance(tmp_oarg_1);
+					return 1;
+				}
+				var is_oarg_1 = obj_isarg_0 as Gs.Page.XPS.XpsModel.XpsIccProfile;
+				if (is_oarg_1 != null)
+				{
+					var tmp_oarg_1 = is_oarg_1;
+					*oarg_1 = GenericMarshaler.FromObjInstance(tmp_oarg_1);
+					return 1;
+				}
+			}
+			catch (PyInterruptContextException) { return -1; }
+			catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
+				return 0;
+		}
+
+		// 031_REGION_BTP_SIMPLE_CAST_AS
+		public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1)
+		{
+			try
+			{
+
+				// Null handles go through ToNotNullInstance, not the null-success path.
+				var is_oarg_1 = GenericMarshaler.ToNotNullInstance(iarg_0) as Gs.Page.XPS.XpsModel.XpsIccProfile;
+				if (is_oarg_1 != null)
+				{
+					var tmp_oarg_1 = is_oarg_1;
+					*oarg_1 = GenericMarshaler.FromObjInstance(tmp_oarg_1);
+					return 1;
+				}
+			}
+			catch (PyInterruptContextException) { return -1; }
+			catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
+				return 0;
+		}
+
+		// 032_REGION_BTP_IS_ASSIGNABLE
+		public static int btp_IsAssignable(nint iarg_0)
+		{
+			// No exception handling around the lookup.
+			var obj_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+			return obj_iarg_0 is Gs.Page.XPS.XpsModel.XpsIccProfile ? 1  : 0;
+		}
+
+		// 033_REGION_BTP_REINTERPRET_CAST
+		public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
+		{
+			try
+			{
+				// A wrong type is reported and yields 0 rather than a plain "no".
+				var instance_oarg_1 = (Gs.Page.XPS.XpsModel.XpsIccProfile)GenericMarshaler.ToObjInstance(iarg_0);
+				*oarg_1 = GenericMarshaler.FromObjInstance(instance_oarg_1);
+				return 1;
+			}
+			catch (PyInterruptContextException) { return 0; }
+			catch (Exception exc) { ExchangeHost.ReportException(exc); return 0; }
+		}
+
+		// 034_REGION_BTP_TYPE_OF
+		public static unsafe int btp_TypeOf(nint* oarg_0)
+		{
+			try
+			{
+				var tmp_oarg_0 = typeof(Gs.Page.XPS.XpsModel.XpsIccProfile);
+				*oarg_0 = GenericMarshaler.FromObjInstance(tmp_oarg_0);
+				return 1;
+			}
+			catch (PyInterruptContextException) { return 0; }
+			catch (Exception exc) { ExchangeHost.ReportException(exc); return 0; }
+		}
+		//
+		// END REGION Built-in pytypeobject case
+		//
+	}
+}

@@ -1,0 +1,35 @@
+using System;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Generic;
+
+namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
+{
+    /// <summary>
+    /// Each method returns a status code across the boundary. CastTo and CastAs return 1 for a
+    /// match, 0 for a value of another type and -1 after an exception. The other methods return 1
+    /// for success and 0 for failure, so a 0 from them never means a type mismatch.
+    /// </summary>
+    public static class WrpCs_XpsSprea_D0DE80C8
+    {
+        // BtpCast from .NET to Python: XpsSpreadMethod as int
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, int* oarg_1) { try { var v = GenericMarshaler.ToDualGensInstance(iarg_0); if (v is Aspose.Page.XPS.XpsModel.XpsSpreadMethod) { var r = (Aspose.Page.XPS.XpsModel.XpsSpreadMethod)v; *oarg_1 = (int)r; return 1;} return 0;} catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; } }
+
+        // BtpCast from Python to .NET: XpsSpreadMethod as int
+        public static unsafe int btp_CastAs(IntPtr iarg_0, int* oarg_1) { try { if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsModel.XpsSpreadMethod v) {*oarg_1 = (int)v; return 1;} return 0;} catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; } }
+
+        // BtpIsAssignable from Python to .NET: XpsSpreadMethod as int
+        public static int btp_IsAssignable(IntPtr iarg_0) { return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsModel.XpsSpreadMethod ? 1 : 0; }
+
+        // BtpReIn from Python to .NET: XpsSpreadMethod as int
+        public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, int* oarg_1) { try { *oarg_1 = (int)(Aspose.Page.XPS.XpsModel.XpsSpreadMethod)GenericMarshaler.ToObjInstance(iarg_0); return 1;} catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; } }
+
+        // Present a Python object pass-through conversion of XpsSpreadMethod synthetic type int to internal enum XpsSpreadMethod.
+        public static unsafe int btp_AsUniEnum(int self, IntPtr* oarg_0) { try { var inst = (Aspose.Page.XPS.XpsModel.XpsSpreadMethod)self; (*oarg_0) = GenericMarshaler.FromObjInstance(inst); return 1;} catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; } }
+
+        // get typeof expression
+        public static unsafe int btp_TypeOf(nint* oarg_0) { try{ *oarg_0 = GenericMarshaler.FromObjInstance( typeof(Aspose.Page.XPS.XpsModel.XpsSpreadMethod)); return 1; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; } }
+
+        // get x.GetType() expression
+        public static unsafe int btp_GetType(int self, nint* oarg_0) { try{ var inst = (Aspose.Page.XPS.XpsModel.XpsSpreadMethod)self; (*oarg_0) = GenericMarshaler.FromObjInstance( inst.GetType()); return 1; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; } }
+    }
+}
