@@ -1,6 +1,7 @@
 using Aspose.PyGC;
-namespace Aspose.WrpGen.Interop
+namespace Aspose.PyGC
 {
+    using Aspose.WrpGen.Interop;
     internal abstract class PyObjectHolder : IPyObjectHolder, System.IDisposable
     {
         private PyObjCriticalHandle mCriticalHandle;
@@ -61,7 +62,11 @@ namespace Aspose.WrpGen.Interop
         {
             mCriticalHandle?.Dispose();
         }
+        protected static void PyXdecRef(nint o) => ExchangeHost.PyXdecRef(o);
     }
+}
+namespace Aspose.WrpGen.Interop
+{
 
     internal sealed class PyObjCriticalHandle : System.Runtime.InteropServices.CriticalHandle
     {

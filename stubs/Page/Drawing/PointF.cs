@@ -1,0 +1,21 @@
+// A plain stand-in for the wrapped library's PointF, which can't be had here.
+namespace Aspose.Page.Drawing
+{
+    public struct PointF
+    {
+        public PointF(float x, float y)
+        {
+            X = x;
+            Y = y;
+        }
+
+        public float X { get; set; }
+
+        public float Y { get; set; }
+
+        public override string ToString()
+        {
+            return "{X=" + X + ", Y=" + Y + "}";
+        }
+    }
+}
