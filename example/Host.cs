@@ -28,7 +28,7 @@ namespace Example
     /// <summary>A tuple: a sequence that is not a list.</summary>
     public sealed record PyTuple(object[] Items);
 
-    public static unsafe class Host
+    public static unsafe partial class Host
     {
         sealed class Entry
         {

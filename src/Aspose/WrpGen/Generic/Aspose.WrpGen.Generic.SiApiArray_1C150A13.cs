@@ -8,7 +8,6 @@ using Aspose.WrpGen.Interop;
 using static Aspose.Page.XPS.XpsMetadata.PageMediaSize;
 using static Aspose.Page.XPS.XpsMetadata.OutputBin;
 using static Aspose.Page.XPS.XpsMetadata.HolePunch;
-using static Aspose.Page.XPS.XpsMetadata.StapleOption;
 using static Aspose.Page.XPS.XpsMetadata.PageBlendColorSpace;
 using static Aspose.Page.XPS.XpsMetadata.PageMediaColor;
 using static Aspose.Page.XPS.XpsMetadata.PageInputBin;

@@ -1,7 +1,0 @@
-// A plain stand-in for the wrapped library's StapleOption, which can't be had here.
-namespace Aspose.Page.XPS.XpsMetadata
-{
-    public class StapleOption
-    {
-    }
-}
