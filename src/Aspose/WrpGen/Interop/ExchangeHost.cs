@@ -92,6 +92,23 @@ namespace Aspose.WrpGen.Interop {
 			}
 			GcHost.Drain();
 		}
+		/// <summary>
+		/// The .NET view of a host object that implements a library interface: factory is the
+		/// handle that the interface's btp_GetTpExtraBind gave, and the view keeps its own
+		/// reference to the host object. Returns a handle to the view, or 0 with the error reported.
+		/// </summary>
+		[UnmanagedCallersOnly( CallConvs = new[] { typeof( CallConvCdecl ) } )]
+		public static IntPtr BindHostObject( IntPtr factory, IntPtr pyObj ) {
+			try {
+				var view = (IPyObjectHolder)( (Func<object>)GCHandle.FromIntPtr( factory ).Target )();
+				view.SetHandle( pyObj );
+				PyXincRef( pyObj );
+				return GenericMarshaler.FromNotNullInstance( view );
+			} catch( Exception e ) {
+				ReportException( e );
+				return IntPtr.Zero;
+			}
+		}
 		public static void ReportException( Exception e ) {
 			string type = e.GetType().FullName, message = e.Message ?? "";
 			fixed( char* t = type, m = message ) {
