@@ -3,6 +3,8 @@ namespace Aspose.Page.Drawing
 {
     public struct PointF
     {
+        public static readonly PointF Empty = default;
+
         public PointF(float x, float y)
         {
             X = x;
@@ -12,6 +14,13 @@ namespace Aspose.Page.Drawing
         public float X { get; set; }
 
         public float Y { get; set; }
+
+        public bool IsEmpty => X == 0 && Y == 0;
+
+        public object Clone()
+        {
+            return this;
+        }
 
         public override string ToString()
         {

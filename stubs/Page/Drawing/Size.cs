@@ -3,6 +3,8 @@ namespace Aspose.Page.Drawing
 {
     public struct Size
     {
+        public static readonly Size Empty = default;
+
         public Size(int width, int height)
         {
             Width = width;
@@ -12,6 +14,13 @@ namespace Aspose.Page.Drawing
         public int Width { get; set; }
 
         public int Height { get; set; }
+
+        public bool IsEmpty => Width == 0 && Height == 0;
+
+        public object Clone()
+        {
+            return this;
+        }
 
         public override string ToString()
         {
