@@ -12,6 +12,7 @@ namespace Aspose.Page.Font
     {
         private static readonly Graphics Measurer = CreateMeasurer();
         private static readonly StringFormat Typographic = CreateTypographic();
+        private const float MeasureScale = 100;
 
         private System.Drawing.Font font;
 
@@ -88,11 +89,20 @@ namespace Aspose.Page.Font
             return GetTextWidthPoints(c.ToString());
         }
 
+        /// <summary>
+        /// Measured at a hundred times the size and scaled back, as System.Drawing gives whole
+        /// points here.
+        /// </summary>
         public SizeF GetTextSizePoints(string text)
         {
-            lock (Measurer)
+            using (var large = new System.Drawing.Font(font.FontFamily, font.SizeInPoints * MeasureScale, font.Style, GraphicsUnit.Point))
             {
-                return Measurer.MeasureString(text, font, PointF.Empty, Typographic);
+                SizeF size;
+                lock (Measurer)
+                {
+                    size = Measurer.MeasureString(text, large, PointF.Empty, Typographic);
+                }
+                return new SizeF(size.Width / MeasureScale, size.Height / MeasureScale);
             }
         }
 

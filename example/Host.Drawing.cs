@@ -1,0 +1,80 @@
+// The host's part for drawing values: the struct factories that the value converters of
+// Generic/ToCli.cs ask the host for (table 2), and the collection protocol for lists of points.
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Aspose.PyGC;
+using Aspose.WrpGen.Interop;
+
+namespace Example
+{
+    public static unsafe partial class Host
+    {
+        static bool drawingStarted;
+
+        /// <summary>
+        /// Deposits the struct factories, once. ToCli's type indices are 0 RectangleF, 1 PointF,
+        /// 2 SizeF, 3 Color and 4 Size, all System.Drawing's; slot 1 is read once and slot 0 on
+        /// every call, so both get the factory. The host's System.Drawing bindings box a value
+        /// into a SiApiStruct, as the library's struct wrappers do in btp_GetTpExtraBind.
+        /// </summary>
+        public static void DrawingStart()
+        {
+            if (drawingStarted)
+            {
+                return;
+            }
+            drawingStarted = true;
+            Factory(0, new Func<System.Drawing.RectangleF, object>(v => new SiApiStruct<System.Drawing.RectangleF>(v)));
+            Factory(1, new Func<System.Drawing.PointF, object>(v => new SiApiStruct<System.Drawing.PointF>(v)));
+            Factory(2, new Func<System.Drawing.SizeF, object>(v => new SiApiStruct<System.Drawing.SizeF>(v)));
+            Factory(3, new Func<System.Drawing.Color, object>(v => new SiApiStruct<System.Drawing.Color>(v)));
+            Factory(4, new Func<System.Drawing.Size, object>(v => new SiApiStruct<System.Drawing.Size>(v)));
+#if DRAWING_SHARED_LISTS
+            Collection(75, 0, (IntPtr)(delegate* unmanaged[Cdecl]<IntPtr, int, VariantArg*, int>)&ListPoint);
+            Collection(153, 0, (IntPtr)(delegate* unmanaged[Cdecl]<IntPtr, int, void**, VariantArg*, int>)&SeqPoint);
+#endif
+        }
+
+        static void Factory(int typeIndex, Delegate factory)
+        {
+            var handle = GCHandle.ToIntPtr(GCHandle.Alloc(factory));
+            StructFactory(typeIndex, 1, handle);
+            StructFactory(typeIndex, 0, handle);
+        }
+
+        /// <summary>A System.Drawing value boxed as the host's System.Drawing bindings hand it over.</summary>
+        public static VariantArg DrawingValue<T>(T value) where T : struct
+        {
+            return Box(GCHandle.ToIntPtr(GCHandle.Alloc(new SiApiStruct<T>(value))));
+        }
+
+        /// <summary>The value of a struct box that came back, and the box released.</summary>
+        public static T Unbox<T>(IntPtr handle) where T : struct
+        {
+            Raise();
+            var value = ((SiApiStruct<T>)Target(handle)).Value;
+            Release(handle);
+            return value;
+        }
+
+#if DRAWING_SHARED_LISTS
+        // A list of points holds boxed points (Wrapped struct handles); an item goes out as a box.
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+        static int ListPoint(IntPtr list, int i, VariantArg* value) => ReadBox(list, i, true, value);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+        static int SeqPoint(IntPtr seq, int i, void** item, VariantArg* value) => ReadBox(seq, i, false, value);
+
+        static int ReadBox(IntPtr pyObj, int index, bool listOnly, VariantArg* value)
+        {
+            int code = Item(pyObj, index, listOnly, out var item);
+            if (code == 0)
+            {
+                *value = Box(((Wrapped)item).Handle);
+            }
+            return code;
+        }
+#endif
+    }
+}
