@@ -1,0 +1,31 @@
+// A plain stand-in for the wrapped library's XpsColor, which can't be had here.
+using System;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+
+namespace Aspose.Page.XPS.XpsModel
+{
+    /// <summary>
+    /// A colour. Its text form is the markup one: #AARRGGBB, or "ContextColor profile c1,c2,..."
+    /// for a colour in an ICC profile.
+    /// </summary>
+    public abstract class XpsColor
+    {
+        public abstract Color ToColor();
+
+        internal static XpsColor Parse(string text)
+        {
+            if (text.StartsWith("#", StringComparison.Ordinal))
+            {
+                return new XpsRgbColor(Color.FromArgb(int.Parse(text.Substring(1), NumberStyles.HexNumber, CultureInfo.InvariantCulture)));
+            }
+            var parts = text.Split(' ');
+            if (parts.Length != 3 || parts[0] != "ContextColor")
+            {
+                throw new FormatException("Not a colour: " + text);
+            }
+            return new XpsIccBasedColor(new XpsIccProfile(parts[1], null), parts[2].Split(',').Select(v => float.Parse(v, CultureInfo.InvariantCulture)).ToArray());
+        }
+    }
+}
