@@ -23,7 +23,7 @@ namespace Aspose.WrpGen.Generic
                     Aspose.Page.XPS.XpsMetadata.IOptionItem subObj;
                     // Items are fetched one by one, and the first failed conversion aborts the
                     // whole array rather than leaving a null in it.
-                    if (PyApiSeq_3D32AF09.GetItem(obj, (IntPtr)i, out subObj) < 0)
+                    if (PyApiSeq_3D32AF09.GetItem(obj, i, out subObj) < 0)
                         throw PyExceptionFactory.FromOrigin(origin);
                     subObjArray[i] = subObj;
                 }
@@ -38,7 +38,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0; i < n; i++)
                 {
 	                Aspose.Page.XPS.XpsMetadata.IOptionItem subObj;
-                    if (PyApiList_3D32AF09.GetItem(obj, (IntPtr)i, out subObj) < 0)
+                    if (PyApiList_3D32AF09.GetItem(obj, i, out subObj) < 0)
                         throw PyExceptionFactory.FromOrigin(origin);
                     subObjArray[i] = subObj;
                 }
