@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.Page.XPS.XpsMetadata.PageMediaSize;
+using static Aspose.Page.XPS.XpsMetadata.PageMediaSize;
 
 namespace Aspose.WrpGen.Generic
 {

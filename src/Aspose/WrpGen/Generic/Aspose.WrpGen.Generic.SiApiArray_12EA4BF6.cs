@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.Page.XPS.XpsMetadata.PageBlendColorSpace;
+using static Aspose.Page.XPS.XpsMetadata.PageBlendColorSpace;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.Page.XPS.XpsMetadata.PageMediaType;
+using static Aspose.Page.XPS.XpsMetadata.PageMediaType;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.Page.XPS.XpsMetadata.PageMediaColor;
+using static Aspose.Page.XPS.XpsMetadata.PageMediaColor;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.Page.XPS.XpsMetadata.PageMirrorImage;
+using static Aspose.Page.XPS.XpsMetadata.PageMirrorImage;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.Page.XPS.XpsMetadata.PageScaling;
+using static Aspose.Page.XPS.XpsMetadata.PageScaling;
 
 namespace Aspose.WrpGen.Generic
 {

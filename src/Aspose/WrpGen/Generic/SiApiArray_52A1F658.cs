@@ -3,7 +3,7 @@ namespace Aspose.WrpGen.Generic
         using System;
         using Aspose.WrpGen.Interop;
         using Aspose.PyGC;
-        using Aspose.Page.XPS.XpsMetadata.PagePhotoPrintingIntent;
+        using static Aspose.Page.XPS.XpsMetadata.PagePhotoPrintingIntent;
 
         /// <summary>
         /// Converts script lists and tuples into PagePhotoPrintingIntentOption arrays and checks
@@ -23,7 +23,7 @@ namespace Aspose.WrpGen.Generic
                     Aspose.Page.XPS.XpsMetadata.PagePhotoPrintingIntent.PagePhotoPrintingIntentOption subObj;
                     // Each element is converted in order, and a failure on any one of them
                     // abandons the whole array.
-                    if (PyApiSeq_52A1F658.GetItem(obj, (IntPtr)i, out subObj) < 0)
+                    if (PyApiSeq_52A1F658.GetItem(obj, i, out subObj) < 0)
                         throw PyExceptionFactory.FromOrigin(origin);
                     subObjArray[i] = subObj;
                 }
@@ -38,7 +38,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0; i < n; i++)
                 {
 	                Aspose.Page.XPS.XpsMetadata.PagePhotoPrintingIntent.PagePhotoPrintingIntentOption subObj;
-                    if (PyApiList_52A1F658.GetItem(obj, (IntPtr)i, out subObj) < 0)
+                    if (PyApiList_52A1F658.GetItem(obj, i, out subObj) < 0)
                         throw PyExceptionFactory.FromOrigin(origin);
                     subObjArray[i] = subObj;
                 }

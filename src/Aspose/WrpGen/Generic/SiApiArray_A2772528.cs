@@ -1,4 +1,4 @@
-using Aspose.Page.XPS.XpsMetadata.PageDeviceColorSpaceUsage;
+using static Aspose.Page.XPS.XpsMetadata.PageDeviceColorSpaceUsage;
 using Aspose.WrpGen.Interop;
 using System;
 namespace Aspose.WrpGen.Generic

@@ -2,7 +2,7 @@ using System;
 using Aspose.WrpGen.Interop;
  using Aspose.Page;
  using Aspose.Page.XPS.XpsMetadata;
- using Aspose.Page.XPS.XpsMetadata.PageMediaSize;
+ using static Aspose.Page.XPS.XpsMetadata.PageMediaSize;
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 {
   public static partial class WrpCs_PageMedi_FC51154A

@@ -2,17 +2,9 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 {
     using System;
     using System.Runtime.InteropServices;
-    using Aspose.Page.XPS.XpsMetadata.PageMediaSize;
+    using static Aspose.Page.XPS.XpsMetadata.PageMediaSize;
     using Aspose.WrpGen.Generic;
     using Aspose.WrpGen.Interop;
-    using static Aspose.WrpGen.Generic.SiApiConvert_F448332A;
-    using static Aspose.WrpGen.Generic.SiApiConvert_0AE90252;
-    using static Aspose.WrpGen.Generic.SiApiConvert_641ACC13;
-    using static Aspose.WrpGen.Generic.SiApiConvert_DAD470A1;
-    using static Aspose.WrpGen.Generic.SiApiConvert_3693A678;
-    using static Aspose.WrpGen.Generic.SiApiConvert_0432FD03;
-    using static Aspose.WrpGen.Generic.SiApiConvert_C412FAA1;
-    using static Aspose.WrpGen.Generic.SiApiConvert_A566D92F;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("PyGC", "1.0.0.0")]
     public static partial class WrpCs_PageMedi_FC51154A
     {

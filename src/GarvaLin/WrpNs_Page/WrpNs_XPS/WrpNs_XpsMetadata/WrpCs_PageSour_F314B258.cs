@@ -25,7 +25,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                var result_ = new global::Aspose.Page.XPS.XpsMetadata.PageSourceColorProfileURI(ToString(iarg_0));
+                var result_ = new global::Aspose.Page.XPS.XpsMetadata.PageSourceColorProfileURI(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0));
                 return FromNotNullInstance(result_);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)

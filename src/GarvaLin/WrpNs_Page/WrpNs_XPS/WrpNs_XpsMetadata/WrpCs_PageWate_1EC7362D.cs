@@ -24,7 +24,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                var result_ = new global::Aspose.Page.XPS.XpsMetadata.PageWatermarkTextText(ToString(iarg_0));
+                var result_ = new global::Aspose.Page.XPS.XpsMetadata.PageWatermarkTextText(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0));
                 return FromNotNullInstance(result_);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)

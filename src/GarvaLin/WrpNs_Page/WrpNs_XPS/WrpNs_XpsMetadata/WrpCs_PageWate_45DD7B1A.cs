@@ -25,7 +25,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                var result_ = new global::Aspose.Page.XPS.XpsMetadata.PageWatermark.PageWatermarkOption(ToString(iarg_0), global::Aspose.WrpGen.Generic.SiApiArray_963349BB.ToProtoArray(iarg_1, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt));
+                var result_ = new global::Aspose.Page.XPS.XpsMetadata.PageWatermark.PageWatermarkOption(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), global::Aspose.WrpGen.Generic.SiApiArray_963349BB.ToProtoArray(iarg_1, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt));
                 return FromNotNullInstance(result_);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
