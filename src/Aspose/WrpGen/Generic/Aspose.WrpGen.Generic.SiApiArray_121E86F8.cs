@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.Page.XPS.XpsMetadata.HolePunch;
+using static Aspose.Page.XPS.XpsMetadata.HolePunch;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.ConstrainedExecution;
 using System.Runtime.InteropServices;
 using Aspose.Page.XPS.XpsMetadata;
-using Aspose.Page.XPS.XpsMetadata.InputBin;
+using static Aspose.Page.XPS.XpsMetadata.InputBin;
 using Aspose.WrpGen.Interop;
 using GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata;
 

@@ -1,4 +1,4 @@
-using Aspose.Page.XPS.XpsMetadata.JobBindAllDocuments;
+using static Aspose.Page.XPS.XpsMetadata.JobBindAllDocuments;
 using Aspose.WrpGen.Interop;
 using System;
 //SkipNS

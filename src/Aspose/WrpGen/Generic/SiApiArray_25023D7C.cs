@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.Page.XPS.XpsMetadata.DocumentCoverBack;
+using static Aspose.Page.XPS.XpsMetadata.DocumentCoverBack;
 
 namespace Aspose.WrpGen.Generic
 {

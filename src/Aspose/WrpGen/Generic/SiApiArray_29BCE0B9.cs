@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.Page.XPS.XpsMetadata.JobPrimaryBannerSheet;
+using static Aspose.Page.XPS.XpsMetadata.JobPrimaryBannerSheet;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.Page.XPS.XpsMetadata.JobPageOrder;
+using static Aspose.Page.XPS.XpsMetadata.JobPageOrder;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.Page.XPS.XpsMetadata.Staple;
+using static Aspose.Page.XPS.XpsMetadata.Staple;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.Page.XPS.XpsMetadata.JobOutputOptimization;
+using static Aspose.Page.XPS.XpsMetadata.JobOutputOptimization;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.Page.XPS.XpsMetadata.Collate;
+using static Aspose.Page.XPS.XpsMetadata.Collate;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -3,7 +3,7 @@ namespace Aspose.WrpGen.Generic
         using System;
         using Aspose.WrpGen.Interop;
         using Aspose.PyGC;
-        using Aspose.Page.XPS.XpsMetadata.DocumentBannerSheet;
+        using static Aspose.Page.XPS.XpsMetadata.DocumentBannerSheet;
 
         /// <summary>
         /// Converts script lists and tuples into BannerSheetOption arrays and tests whether a
@@ -23,7 +23,7 @@ namespace Aspose.WrpGen.Generic
                     Aspose.Page.XPS.XpsMetadata.DocumentBannerSheet.BannerSheetOption subObj;
                     // The first element that fails to convert aborts the build, so no partially
                     // filled array is returned.
-                    if (PyApiSeq_45F38C18.GetItem(obj, (IntPtr)i, out subObj) < 0)
+                    if (PyApiSeq_45F38C18.GetItem(obj, i, out subObj) < 0)
                         throw PyExceptionFactory.FromOrigin(origin);
                     subObjArray[i] = subObj;
                 }
@@ -38,7 +38,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0; i < n; i++)
                 {
 	                Aspose.Page.XPS.XpsMetadata.DocumentBannerSheet.BannerSheetOption subObj;
-                    if (PyApiList_45F38C18.GetItem(obj, (IntPtr)i, out subObj) < 0)
+                    if (PyApiList_45F38C18.GetItem(obj, i, out subObj) < 0)
                         throw PyExceptionFactory.FromOrigin(origin);
                     subObjArray[i] = subObj;
                 }

@@ -3,7 +3,7 @@ namespace Aspose.WrpGen.Generic
         using System;
         using Aspose.WrpGen.Interop;
         using Aspose.PyGC;
-        using Aspose.Page.XPS.XpsMetadata.OutputBin;
+        using static Aspose.Page.XPS.XpsMetadata.OutputBin;
 
         /// <summary>
         /// Converts script lists and tuples into IOutputBinItem arrays and checks whether a wrapped
@@ -23,7 +23,7 @@ namespace Aspose.WrpGen.Generic
                     Aspose.Page.XPS.XpsMetadata.OutputBin.IOutputBinItem subObj;
                     // Conversion stops at the first failed element, so the caller never receives
                     // an array with unfilled slots.
-                    if (PyApiSeq_4D0A04C6.GetItem(obj, (IntPtr)i, out subObj) < 0)
+                    if (PyApiSeq_4D0A04C6.GetItem(obj, i, out subObj) < 0)
                         throw PyExceptionFactory.FromOrigin(origin);
                     subObjArray[i] = subObj;
                 }
@@ -38,7 +38,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0; i < n; i++)
                 {
 	                Aspose.Page.XPS.XpsMetadata.OutputBin.IOutputBinItem subObj;
-                    if (PyApiList_4D0A04C6.GetItem(obj, (IntPtr)i, out subObj) < 0)
+                    if (PyApiList_4D0A04C6.GetItem(obj, i, out subObj) < 0)
                         throw PyExceptionFactory.FromOrigin(origin);
                     subObjArray[i] = subObj;
                 }

@@ -3,7 +3,7 @@ namespace Aspose.WrpGen.Generic
         using System;
         using Aspose.WrpGen.Interop;
         using Aspose.PyGC;
-        using Aspose.Page.XPS.XpsMetadata.OutputBin;
+        using static Aspose.Page.XPS.XpsMetadata.OutputBin;
 
         /// <summary>
         /// Converts script lists and tuples into IOutputBinOptionItem arrays and checks whether a
@@ -23,7 +23,7 @@ namespace Aspose.WrpGen.Generic
                     Aspose.Page.XPS.XpsMetadata.OutputBin.IOutputBinOptionItem subObj;
                     // Every element must convert, and the first failure throws before the array is
                     // returned.
-                    if (PyApiSeq_4E52AE4A.GetItem(obj, (IntPtr)i, out subObj) < 0)
+                    if (PyApiSeq_4E52AE4A.GetItem(obj, i, out subObj) < 0)
                         throw PyExceptionFactory.FromOrigin(origin);
                     subObjArray[i] = subObj;
                 }
@@ -38,7 +38,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0; i < n; i++)
                 {
 	                Aspose.Page.XPS.XpsMetadata.OutputBin.IOutputBinOptionItem subObj;
-                    if (PyApiList_4E52AE4A.GetItem(obj, (IntPtr)i, out subObj) < 0)
+                    if (PyApiList_4E52AE4A.GetItem(obj, i, out subObj) < 0)
                         throw PyExceptionFactory.FromOrigin(origin);
                     subObjArray[i] = subObj;
                 }

@@ -1,4 +1,4 @@
-using Aspose.Page.XPS.XpsMetadata.DocumentSeparatorSheet;
+using static Aspose.Page.XPS.XpsMetadata.DocumentSeparatorSheet;
 using Aspose.WrpGen.Interop;
 using System;
 namespace Aspose.WrpGen.Generic

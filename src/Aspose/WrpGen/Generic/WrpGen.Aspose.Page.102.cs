@@ -1,16 +1,16 @@
 namespace Aspose.WrpGen.Generic
 {
     using Aspose.Page;
-    using Aspose.Page.XPS.XpsMetadata.JobBindAllDocuments;
-    using Aspose.Page.XPS.XpsMetadata.NUp;
-    using Aspose.Page.XPS.XpsMetadata.NUp.PresentationDirection;
-    using Aspose.Page.XPS.XpsMetadata.PageColorManagement;
-    using Aspose.Page.XPS.XpsMetadata.PageDestinationColorProfile;
-    using Aspose.Page.XPS.XpsMetadata.PageForceFrontSide;
-    using Aspose.Page.XPS.XpsMetadata.PageOrientation;
-    using Aspose.Page.XPS.XpsMetadata.PageOutputColor;
-    using Aspose.Page.XPS.XpsMetadata.PageOutputQuality;
-    using Aspose.Page.XPS.XpsMetadata.PageResolution;
+    using static Aspose.Page.XPS.XpsMetadata.JobBindAllDocuments;
+    using static Aspose.Page.XPS.XpsMetadata.NUp;
+    using static Aspose.Page.XPS.XpsMetadata.NUp.PresentationDirection;
+    using static Aspose.Page.XPS.XpsMetadata.PageColorManagement;
+    using static Aspose.Page.XPS.XpsMetadata.PageDestinationColorProfile;
+    using static Aspose.Page.XPS.XpsMetadata.PageForceFrontSide;
+    using static Aspose.Page.XPS.XpsMetadata.PageOrientation;
+    using static Aspose.Page.XPS.XpsMetadata.PageOutputColor;
+    using static Aspose.Page.XPS.XpsMetadata.PageOutputQuality;
+    using static Aspose.Page.XPS.XpsMetadata.PageResolution;
     using Aspose.Page.XPS.XpsModel;
     using Aspose.WrpGen.Interop;
     using System;

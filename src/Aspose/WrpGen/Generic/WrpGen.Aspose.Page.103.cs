@@ -1,12 +1,12 @@
 namespace Aspose.WrpGen.Generic
 {
     using Aspose.Page;
-    using Aspose.Page.XPS.XpsMetadata.NUp.PresentationDirection;
-    using Aspose.Page.XPS.XpsMetadata.PageColorManagement;
-    using Aspose.Page.XPS.XpsMetadata.PageDestinationColorProfile;
-    using Aspose.Page.XPS.XpsMetadata.PageForceFrontSide;
-    using Aspose.Page.XPS.XpsMetadata.PageOrientation;
-    using Aspose.Page.XPS.XpsMetadata.PageOutputQuality;
+    using static Aspose.Page.XPS.XpsMetadata.NUp.PresentationDirection;
+    using static Aspose.Page.XPS.XpsMetadata.PageColorManagement;
+    using static Aspose.Page.XPS.XpsMetadata.PageDestinationColorProfile;
+    using static Aspose.Page.XPS.XpsMetadata.PageForceFrontSide;
+    using static Aspose.Page.XPS.XpsMetadata.PageOrientation;
+    using static Aspose.Page.XPS.XpsMetadata.PageOutputQuality;
     using Aspose.WrpGen.Interop;
     using System;
     using System.Runtime.InteropServices;

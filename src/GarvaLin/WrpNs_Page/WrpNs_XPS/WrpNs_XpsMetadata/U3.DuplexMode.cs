@@ -3,11 +3,6 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     using System;
     using Aspose.WrpGen.Generic;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.Internal;
-    using Aspose.WrpGen.Models;
-    using Aspose.WrpGen.Reflection;
-    using Aspose.WrpGen.Reflection.Emit.Descriptors;
-    using Aspose.WrpGen.Reflection.Prototype;
     
     /// <summary>
     /// Host-facing bridge for DuplexMode; it exposes the two static values and the shared cast and

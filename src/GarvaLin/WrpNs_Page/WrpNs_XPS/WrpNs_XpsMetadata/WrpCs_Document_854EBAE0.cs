@@ -10,7 +10,6 @@ using System.Runtime.InteropServices.ComTypes;       // NOREFS
 using System.Runtime.CompilerServices;               // NOREFS
 using System.Collections.Immutable;
 using System.Reflection.Metadata;
-using Aspose.WrpGen.Generic.Collections;
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 {

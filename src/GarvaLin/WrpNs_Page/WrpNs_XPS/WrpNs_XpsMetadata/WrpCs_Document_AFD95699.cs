@@ -2,8 +2,6 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.Page.XPS.XpsMetadata;
-using WrpNs_System;
-using WrpNs_System.WrpNs_Collections.WrpNs_Generic;
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 {
   /// <summary>

@@ -1,4 +1,4 @@
-using Aspose.Page.XPS.XpsMetadata.JobDeviceLanguage;
+using static Aspose.Page.XPS.XpsMetadata.JobDeviceLanguage;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using System;

@@ -1,4 +1,4 @@
-using Aspose.Page.XPS.XpsMetadata.JobDigitalSignatureProcessing;
+using static Aspose.Page.XPS.XpsMetadata.JobDigitalSignatureProcessing;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using System;

@@ -3,7 +3,6 @@ using System.Security.Cryptography.X509Certificates;
 using Aspose.PyGC;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Internal;
 using Aspose.WrpGen.Generic;
 using Aspose.Page;
 using Aspose.Page.XPS;

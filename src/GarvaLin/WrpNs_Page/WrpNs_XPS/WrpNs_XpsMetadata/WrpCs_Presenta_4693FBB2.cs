@@ -1,5 +1,5 @@
 using System;
-using Aspose.Page.XPS.XpsMetadata.NUp;
+using static Aspose.Page.XPS.XpsMetadata.NUp;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Security.Cryptography.X509Certificates;

@@ -5,7 +5,6 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     using Aspose.WrpGen;
     using Aspose.WrpGen.Interop;
     using Aspose.WrpGen.Generic;
-    using Aspose.WrpGen.Runtime;
 
     using Aspose.Page.XPS;
     using Aspose.Page.XPS.XpsModel;

@@ -1,0 +1,23 @@
+// A plain stand-in for the wrapped library's DocumentBannerSheet, which can't be had here.
+namespace Aspose.Page.XPS.XpsMetadata
+{
+    public class DocumentBannerSheet : Feature
+    {
+        public DocumentBannerSheet(params BannerSheetOption[] items)
+            : base("psk:DocumentBannerSheet", items)
+        {
+        }
+
+        public class BannerSheetOption : Option
+        {
+            public static BannerSheetOption None = new BannerSheetOption("psk:None");
+            public static BannerSheetOption Standard = new BannerSheetOption("psk:Standard");
+            public static BannerSheetOption Custom = new BannerSheetOption("psk:Custom");
+
+            BannerSheetOption(string name)
+                : base(name)
+            {
+            }
+        }
+    }
+}

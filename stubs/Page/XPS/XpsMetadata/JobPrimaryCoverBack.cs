@@ -1,0 +1,25 @@
+// A plain stand-in for the wrapped library's JobPrimaryCoverBack, which can't be had here.
+namespace Aspose.Page.XPS.XpsMetadata
+{
+    public class JobPrimaryCoverBack : Feature
+    {
+        public JobPrimaryCoverBack(params CoverBackOption[] items)
+            : base("psk:JobPrimaryCoverBack", items)
+        {
+        }
+
+        public class CoverBackOption : Option
+        {
+            public static CoverBackOption NoCover = new CoverBackOption("psk:NoCover");
+            public static CoverBackOption PrintBack = new CoverBackOption("psk:PrintBack");
+            public static CoverBackOption PrintBoth = new CoverBackOption("psk:PrintBoth");
+            public static CoverBackOption PrintFront = new CoverBackOption("psk:PrintFront");
+            public static CoverBackOption BlankCover = new CoverBackOption("psk:BlankCover");
+
+            CoverBackOption(string name)
+                : base(name)
+            {
+            }
+        }
+    }
+}

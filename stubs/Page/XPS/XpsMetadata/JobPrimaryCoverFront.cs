@@ -1,0 +1,25 @@
+// A plain stand-in for the wrapped library's JobPrimaryCoverFront, which can't be had here.
+namespace Aspose.Page.XPS.XpsMetadata
+{
+    public class JobPrimaryCoverFront : Feature
+    {
+        public JobPrimaryCoverFront(params CoverFrontOption[] items)
+            : base("psk:JobPrimaryCoverFront", items)
+        {
+        }
+
+        public class CoverFrontOption : Option
+        {
+            public static CoverFrontOption NoCover = new CoverFrontOption("psk:NoCover");
+            public static CoverFrontOption PrintBack = new CoverFrontOption("psk:PrintBack");
+            public static CoverFrontOption PrintBoth = new CoverFrontOption("psk:PrintBoth");
+            public static CoverFrontOption PrintFront = new CoverFrontOption("psk:PrintFront");
+            public static CoverFrontOption BlankCover = new CoverFrontOption("psk:BlankCover");
+
+            CoverFrontOption(string name)
+                : base(name)
+            {
+            }
+        }
+    }
+}
