@@ -69,6 +69,14 @@ namespace Aspose.Page.EPS
             { SIZE_LEDGER, (792, 1224) },
         };
 
+        private static readonly Dictionary<string, int> margins = new Dictionary<string, int>
+        {
+            { MARGINS_ZERO, 0 },
+            { MARGINS_SMALL, 10 },
+            { MARGINS_MEDIUM, 20 },
+            { MARGINS_LARGE, 30 },
+        };
+
         // The names of the sizes and of the orientations, new lists on every call.
         public static List<string> SizeList => sizes.Keys.ToList();
 
@@ -101,6 +109,31 @@ namespace Aspose.Page.EPS
                 case ORIENTATION_PORTRAIT:
                 case ORIENTATION_BEST_FIT:
                     return size;
+                default:
+                    throw new ArgumentException("No orientation is named " + orientation);
+            }
+        }
+
+        // The same margin on every side, a new object on every call.
+        public static Margins GetMargins(string marginsSize)
+        {
+            if (marginsSize == null || !margins.TryGetValue(marginsSize, out var margin))
+            {
+                throw new ArgumentException("No margins are named " + marginsSize);
+            }
+            return new Margins(margin, margin, margin, margin);
+        }
+
+        // Landscape turns the page a quarter to the left: the right margin comes to the top.
+        public static Margins GetMargins(Margins margins, string orientation)
+        {
+            switch (orientation)
+            {
+                case ORIENTATION_LANDSCAPE:
+                    return new Margins(margins.right, margins.top, margins.left, margins.bottom);
+                case ORIENTATION_PORTRAIT:
+                case ORIENTATION_BEST_FIT:
+                    return new Margins(margins.top, margins.left, margins.bottom, margins.right);
                 default:
                     throw new ArgumentException("No orientation is named " + orientation);
             }
