@@ -116,7 +116,7 @@ namespace Tests
             var epsArg = Host.Str(WriteEps());
             var opened = Doc.ctor_007_PsDocument(&epsArg);
             Doc.call_002_Save(opened);
-            Assert.StartsWith("Aspose.Page.EPS.PsDocumentException: The document was opened from an input", Host.TakeError());
+            Assert.StartsWith("Aspose.Page.EPS.PsDocumentException: The document has no output of its own", Host.TakeError());
             var outArg = Host.Str(Path.GetTempFileName());
             var threeValues = Host.Py(Host.New(new List<object> { 1.0, 2.0, 3.0 }));
             Doc.call_000_CropEps(opened, &outArg, &threeValues);

@@ -485,7 +485,7 @@ namespace Aspose.Page.EPS
         {
             if (outputPath == null && outputStream == null)
             {
-                throw new PsDocumentException("The document was opened from an input and has no output of its own: save it to a path or a stream");
+                throw new PsDocumentException("The document has no output of its own (it was opened from an input, or made without one): save it to a path or a stream");
             }
             if (outputPath != null)
             {
@@ -756,11 +756,12 @@ namespace Aspose.Page.EPS
             }
         }
 
-        // An EPS of one page the size of the image (at its resolution) that draws the image.
+        // An EPS of one page the size of the image (at its resolution, else at 96 dpi) that draws the image.
         public static void SaveImageAsEps(Bitmap image, Stream epsStream, PsSaveOptions options)
         {
             var document = new PsDocument(epsStream, options, false) { eps = true };
-            document.OpenPage(image.Width * 72f / image.HorizontalResolution, image.Height * 72f / image.VerticalResolution);
+            float dpiX = image.HorizontalResolution > 0 ? image.HorizontalResolution : 96, dpiY = image.VerticalResolution > 0 ? image.VerticalResolution : 96;
+            document.OpenPage(image.Width * 72f / dpiX, image.Height * 72f / dpiY);
             document.DrawImage(image);
             document.ClosePage();
             document.Save();
