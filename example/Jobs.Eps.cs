@@ -7,12 +7,10 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO;
 using System.Linq;
-using Aspose.PyGC;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using GarvaLin.WrpNs_Page.WrpNs_EPS;
 using GarvaLin.WrpNs_Page.WrpNs_EPS.WrpNs_Device;
-using GarvaLin.WrpNs_Page.WrpNs_EPS.WrpNs_XMP;
 using Doc = GarvaLin.WrpNs_Page.WrpNs_EPS.WrpCs_PsDocume_D9535D77;
 using Xmp = GarvaLin.WrpNs_Page.WrpNs_EPS.WrpNs_XMP.WrpCs_XmpMetad_B56608B9;
 
@@ -27,11 +25,11 @@ namespace Example
         /// </summary>
         public static void EpsDraw(TextWriter output, string[] args)
         {
-            Host.StartEps();
+            Host.DrawingStart();
             string path = args.Length > 0 ? args[0] : Path.Combine(Path.GetTempPath(), "example-draw.ps");
             string text = args.Length > 1 ? string.Join(" ", args.Skip(1)) : "Hello from the host";
             var options = WrpCs_PsSaveOp_2F9837B4.ctor_000_PsSaveOptions();
-            var pageSize = Host.Box(GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.Page.Drawing.Size>(new Aspose.Page.Drawing.Size(300, 200))));
+            var pageSize = Host.DrawingValue(new Aspose.Page.Drawing.Size(300, 200));
             WrpCs_PsSaveOp_2F9837B4.set_PageSize(options, &pageSize);
             var pathArg = Host.Str(path);
             var document = Doc.ctor_001_PsDocument(&pathArg, options);
@@ -118,7 +116,7 @@ namespace Example
         /// </summary>
         public static void EpsConvert(TextWriter output, string[] args)
         {
-            Host.StartEps();
+            Host.DrawingStart();
             string folder = Path.Combine(Path.GetTempPath(), "example-eps-convert");
             Directory.CreateDirectory(folder);
             string eps = args.Length > 0 ? args[0] : WriteSampleEps(Path.Combine(folder, "sample.eps"));
@@ -137,9 +135,8 @@ namespace Example
                 var document = Doc.ctor_007_PsDocument(&fileArg);
                 Host.Raise();
                 int pages = Doc.get_NumberOfPages(document);
-                var size = Doc.call_000_ExtractEpsSize(document);
-                output.WriteLine($"{name}: {pages} pages, bounding box {BoundingBox(document)}, size {((SiApiStruct<Size>)Host.Target(size)).Value}, text {Show(Doc.call_000_ExtractText(document, pdfOptions, 1, pages))}");
-                Host.Release(size);
+                var size = Host.Unbox<Size>(Doc.call_000_ExtractEpsSize(document));
+                output.WriteLine($"{name}: {pages} pages, bounding box {BoundingBox(document)}, size {size}, text {Show(Doc.call_000_ExtractText(document, pdfOptions, 1, pages))}");
 
                 var pdfArg = Host.Str(Path.Combine(folder, name + ".pdf"));
                 Doc.call_000_SaveAsPdf(document, &pdfArg, pdfOptions);
@@ -174,7 +171,7 @@ namespace Example
                 Doc.call_000_CropEps(document, &croppedArg, &cropBox);
                 string resized = Path.Combine(folder, name + "-resized.eps");
                 var resizedArg = Host.Str(resized);
-                var newSize = Host.Box(GenericMarshaler.FromNotNullInstance(new SiApiStruct<SizeF>(new SizeF(2, 1.5f))));
+                var newSize = Host.DrawingValue(new SizeF(2, 1.5f));
                 Doc.call_000_ResizeEps(document, &resizedArg, &newSize, (int)Aspose.Page.Units.Inches);
                 Host.Raise();
                 output.WriteLine($"  cropped by 5 points: {BoundingBoxOf(cropped)}; resized to 2 x 1.5 inches: {BoundingBoxOf(resized)}");
@@ -211,7 +208,7 @@ namespace Example
         /// </summary>
         public static void EpsXmp(TextWriter output, string[] args)
         {
-            Host.StartEps();
+            Host.DrawingStart();
             string folder = Path.Combine(Path.GetTempPath(), "example-eps-xmp");
             Directory.CreateDirectory(folder);
             string eps = args.Length > 0 ? args[0] : WriteSampleEps(Path.Combine(folder, "sample.eps"));
