@@ -31,7 +31,7 @@ namespace Aspose.Page.Plugins
             Size = size;
         }
 
-        public ImageFormat ImageFormat { get; set; }
+        public ImageFormat ImageFormat { get; set; } = ImageFormat.Png;
 
         public Size Size { get; set; }
 

@@ -33,7 +33,7 @@ namespace Aspose.Page.Plugins
 
         public int[] PageNumbers { get; set; }
 
-        public ImageFormat ImageFormat { get; set; }
+        public ImageFormat ImageFormat { get; set; } = ImageFormat.Png;
 
         public Size Size { get; set; }
 

@@ -1,0 +1,101 @@
+using System;
+using System.IO;
+using Aspose.WrpGen.Generic;
+using Aspose.WrpGen.Interop;
+using Example;
+using GarvaLin.WrpNs_Page.WrpNs_Plugins;
+using Xunit;
+
+namespace Tests
+{
+    public unsafe class PluginTests : HostTest
+    {
+        static string WritePs(string text)
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".ps");
+            File.WriteAllText(path, "%!PS-Adobe-3.0\n%%Page: 1 1\n(" + text + ") show\n%%EOF\n");
+            return path;
+        }
+
+        [Fact]
+        public void PluginsJobConvertsPsThroughEachTarget()
+        {
+            string ps = WritePs("kilo");
+            var lines = Run("Plugins", ps);
+            var text = string.Join("\n", lines);
+            Assert.Contains($"PS to PDF, file to file:\nresult 1: file True, stream False, string False, byte array False\nData: {Path.GetFileNameWithoutExtension(ps)}.pdf: PDF listing, Pages: 1, text \"kilo\"", text);
+            Assert.Matches("host stream to host stream:\nresult 1: file False, stream True.*\nData: PyStreamObj of [1-9][0-9]* bytes: PDF listing, Pages: 1, text \"kilo\"", text);
+            Assert.Contains("file to byte array:\nresult 1: file False, stream False, string False, byte array True", text);
+            Assert.Contains("ToFile: raised System.InvalidOperationException: The result is a byte array, not a file", lines);
+            Assert.Equal("PS converter, no data source: result 0, raised System.InvalidOperationException: The options give no data source to convert", lines[^1]);
+        }
+
+        [Fact]
+        public void PyPluginsJobReadsPythonSideImplementations()
+        {
+            var lines = string.Join("\n", Run("PyPlugins", WritePs("lima")));
+            Assert.Contains("Python-side String save target:\nresult 1: file False, stream False, string True, byte array False\nData: PDF listing, Pages: 1, text \"lima\"", lines);
+            Assert.Contains("Python-side File save target: raised System.NotSupportedException", lines);
+            Assert.Contains("result 2 (Python-side): file False, stream False, string True, byte array False\nData: \"noted by the Python plug-in for", lines);
+            Assert.Contains("ToStream: PyStreamObj of 24 bytes: \"the plug-in's own stream\"", lines);
+            Assert.Contains("Python-side options: result 0, raised System.ArgumentException", lines);
+        }
+
+        [Fact]
+        public void BoundViewHoldsItsOwnReferenceAndABadFactoryIsReported()
+        {
+            var source = Host.New(new PyImpl { ["DataType"] = 2 });
+            var factory = WrpCs_IDataSou_21FA7880.btp_GetTpExtraBind();
+            var view = Host.Bind(factory, source);
+            Assert.Equal(2, Host.RefCount(source));
+            Assert.Equal(2, WrpCs_IDataSou_21FA7880.get_DataType(view));
+            Host.Release(view);
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Host.Release(IntPtr.Zero);
+            Assert.Equal(1, Host.RefCount(source));
+
+            Assert.Equal(IntPtr.Zero, Host.Bind(view = WrpCs_PsConver_17BB17B4.ctor_000_PsConverterToPdfOptions(), source));
+            Assert.StartsWith("System.InvalidCastException", Host.TakeError());
+            Assert.Equal(1, Host.RefCount(source));
+            Host.Release(view);
+            Host.Release(factory);
+            Host.DecRef(source);
+        }
+
+        [Fact]
+        public void OutputsTakeTheSaveTargetsInTurnAndTheRestStayByteArrays()
+        {
+            string first = WritePs("mike"), second = WritePs("november"), target = Path.ChangeExtension(first, ".pdf");
+            var options = WrpCs_PsConver_17BB17B4.ctor_000_PsConverterToPdfOptions();
+            foreach (var path in new[] { first, second })
+            {
+                var pathArg = Host.Str(path);
+                var source = Host.Obj(WrpCs_FileData_FEF0A450.ctor_000_FileDataSource(&pathArg));
+                WrpCs_PsConver_B6CBE095.call_000_AddDataSource(options, &source);
+                Host.Release(source.Value);
+            }
+            var targetArg = Host.Str(target);
+            var saveTarget = Host.Obj(WrpCs_FileData_FEF0A450.ctor_000_FileDataSource(&targetArg));
+            WrpCs_PsConver_B6CBE095.call_000_AddSaveDataSource(options, &saveTarget);
+            var converter = WrpCs_PsConver_3E0F12BA.ctor_000_PsConverter();
+            var optionsArg = Host.Obj(options);
+            var results = WrpCs_PsConver_3E0F12BA.call_000_Process(converter, &optionsArg);
+            Host.Raise();
+            var collection = WrpCs_ResultCo_9BB38984.get_ResultCollection(results);
+            Assert.Equal(2, SiApiList_6E918A48.SqLength(collection));
+            VariantArg item;
+            SiApiList_6E918A48.SqGetItem(collection, 0, &item);
+            Assert.Equal(target, Host.Take(WrpCs_IOperati_0024E6E2.call_000_ToFile(item.Value)));
+            Assert.Contains("mike", File.ReadAllText(target));
+            Host.Release(item.Value);
+            SiApiList_6E918A48.SqGetItem(collection, 1, &item);
+            Assert.True(WrpCs_IOperati_0024E6E2.get_IsByteArray(item.Value));
+            Assert.Contains("november", System.Text.Encoding.UTF8.GetString((byte[])Host.Take(WrpCs_IOperati_0024E6E2.get_Data(item.Value))));
+            foreach (var handle in new[] { item.Value, collection, results, converter, saveTarget.Value, options })
+            {
+                Host.Release(handle);
+            }
+        }
+    }
+}
