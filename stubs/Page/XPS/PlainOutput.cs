@@ -27,7 +27,7 @@ namespace Aspose.Page.XPS
             }
             return pageNumbers.Select(n => n >= 1 && n <= all.Count
                 ? all[n - 1]
-                : throw new ArgumentOutOfRangeException(nameof(pageNumbers), n, $"Page {n} is past the last page ({all.Count})")).ToList();
+                : throw new ArgumentOutOfRangeException(nameof(pageNumbers), $"Page {n} is not one of the pages 1 to {all.Count}")).ToList();
         }
 
         public static void WritePdf(Stream stream, List<List<XpsPage>> documents, IEnumerable<(string, int, XpsHyperlinkTarget)> outline, PdfSaveOptions options)

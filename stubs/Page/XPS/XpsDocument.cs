@@ -250,7 +250,7 @@ namespace Aspose.Page.XPS
         {
             if (number < 1 || number > last)
             {
-                throw new ArgumentOutOfRangeException(nameof(number), number, $"The {what} number must be from 1 to {last}");
+                throw new ArgumentOutOfRangeException(nameof(number), $"The {what} number {number} is not from 1 to {last}");
             }
         }
 

@@ -10,7 +10,7 @@ namespace Aspose.Page.XPS.XpsModel
     /// A colour. Its text form is the markup one: #AARRGGBB, or "ContextColor profile c1,c2,..."
     /// for a colour in an ICC profile.
     /// </summary>
-    public abstract class XpsColor
+    public abstract class XpsColor : XpsObject
     {
         public abstract Color ToColor();
 

@@ -4,7 +4,7 @@ using System.IO;
 namespace Aspose.Page.XPS.XpsModel
 {
     /// <summary>A resource of the package: where it came from and its bytes, when they were given.</summary>
-    public abstract class XpsFileResource
+    public abstract class XpsFileResource : XpsObject
     {
         internal XpsFileResource(string source, byte[] data)
         {

@@ -16,5 +16,10 @@ namespace Aspose.Page.XPS.XpsModel
         }
 
         internal FontStyle Style { get; }
+
+        public override string ToString()
+        {
+            return Data == null ? Source + " " + Style : Source + " (" + Data.Length + " bytes)";
+        }
     }
 }

@@ -2,7 +2,7 @@
 namespace Aspose.Page.XPS.XpsModel
 {
     /// <summary>Where a hyperlink or outline entry leads.</summary>
-    public abstract class XpsHyperlinkTarget
+    public abstract class XpsHyperlinkTarget : XpsObject
     {
     }
 }
