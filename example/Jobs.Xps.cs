@@ -101,8 +101,9 @@ namespace Example
         /// <summary>
         /// xpsconvert [page number...]: a document of three pages is saved as PDF (the pages, the
         /// encryption details), as PNG, JPEG, BMP and TIFF images (one result a selected page,
-        /// one multipage TIFF) and as PS; it is merged with a second file into XPS and PDF; a page
-        /// number past the last page raises the error on the host side.
+        /// one multipage TIFF) and as PS; it is merged with a second file into XPS and PDF; an image
+        /// device and a PDF device writing to a host stream make pages; a page number past the
+        /// last page raises the error on the host side.
         /// </summary>
         public static void XpsConvert(TextWriter output, string[] args)
         {
@@ -185,6 +186,26 @@ namespace Example
             Host.Raise();
             output.WriteLine("merged pdf: " + File.ReadAllLines(Path.Combine(dir, "merged.pdf"))[1]);
 
+            var size = new ShlSizeObject { Width = 320, Height = 240 };
+            var device = Keep(WrpCs_ImageDev_06827389.ctor_001_ImageDevice(&size));
+            var title = Host.Str("cover");
+            WrpCs_ImageDev_06827389.call_000_OpenPage(device, &title);
+            WrpCs_ImageDev_06827389.call_000_ClosePage(device);
+            WrpCs_ImageDev_06827389.call_001_OpenPage(device, 100, 50);
+            WrpCs_ImageDev_06827389.call_000_ClosePage(device);
+            var deviceImages = Keep(WrpCs_ImageDev_06827389.get_Result(device));
+            output.WriteLine($"image device: page {WrpCs_ImageDev_06827389.get_CurrentPageNumber(device)}, {SiApiArray_728689B6.SqLength(deviceImages)} images, the first: {System.Text.Encoding.UTF8.GetString(XpsBytes(deviceImages, 0)).Split('\n')[1]}");
+            var pdfStream = Host.New(new MemoryStream());
+            var pdfStreamArg = Host.Py(pdfStream);
+            var pdfDevice = Keep(WrpCs_PdfDevic_36D23261.ctor_000_PdfDevice(&pdfStreamArg));
+            WrpCs_PdfDevic_36D23261.call_001_OpenPage(pdfDevice, 200, 100);
+            WrpCs_PdfDevic_36D23261.call_000_AddOutline(pdfDevice, 1, &title);
+            WrpCs_PdfDevic_36D23261.call_000_ClosePage(pdfDevice);
+            Host.Raise();
+            var pdfText = System.Text.Encoding.UTF8.GetString(((MemoryStream)Host.Value(pdfStream)).ToArray()).Split('\n');
+            output.WriteLine($"pdf device to a host stream: {pdfText[1]}; {pdfText[2].Trim()}");
+            Host.DecRef(pdfStream);
+
             var past = Host.Py(Host.New(new List<object> { (long)Doc.get_TotalPageCount(doc) + 1 }), 2);
             WrpCs_PdfSaveO_06C05D7F1.set_PageNumbers(pdfOptions, &past);
             Doc.call_000_SaveAsPdf(doc, &pdfPath, pdfOptions);
@@ -247,6 +268,14 @@ namespace Example
             }
             XpsRelease(handles);
             Host.Reset();
+        }
+
+        /// <summary>Item i of a byte[][] that .NET handed over.</summary>
+        static byte[] XpsBytes(IntPtr array, int index)
+        {
+            IntPtr bytes;
+            SiApiArray_728689B6.SqGetItem(array, index, &bytes);
+            return (byte[])Host.Take(bytes);
         }
 
         static IntPtr XpsKeep(List<IntPtr> handles, IntPtr handle)

@@ -42,6 +42,7 @@ namespace Tests
             Assert.EndsWith("number=2 document=1 pixels=480x600", lines[3]);
             Assert.StartsWith("tiff: image_1_2.tif;", lines[6]);
             Assert.Contains("merged: 2 documents, 5 pages", lines);
+            Assert.Contains("image device: page 2, 2 images, the first: page number=1 relative-number=1 title=cover width=320 height=240", lines);
             Assert.Equal("page past the last raised System.ArgumentOutOfRangeException: Page 4 is not one of the pages 1 to 3 (Parameter 'pageNumbers')", lines[^1]);
         }
 

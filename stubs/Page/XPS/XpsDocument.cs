@@ -161,11 +161,16 @@ namespace Aspose.Page.XPS
             {
                 throw new InvalidOperationException("The only document cannot be removed");
             }
+            bool active = activeDocument == index - 1;
             Documents.RemoveAt(index - 1);
-            if (activeDocument >= index - 1 && activeDocument > 0)
+            if (active)
             {
-                activeDocument = activeDocument == index - 1 ? Math.Min(activeDocument, DocumentCount - 1) : activeDocument - 1;
-                activePage = activeDocument == index - 1 ? 0 : activePage;
+                activeDocument = Math.Min(activeDocument, DocumentCount - 1);
+                activePage = 0;
+            }
+            else if (activeDocument > index - 1)
+            {
+                activeDocument--;
             }
         }
 

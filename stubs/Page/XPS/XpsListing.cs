@@ -145,7 +145,7 @@ namespace Aspose.Page.XPS
                     node = new ListingNode("canvas").Set("edge", canvas.EdgeMode);
                     break;
                 case XpsPath path:
-                    node = new ListingNode("path").Set("data", path.Data?.ToString())
+                    node = new ListingNode("path").Set("data", path.Data?.ToString()).Set("data-transform", path.Data?.Transform?.ToString())
                         .Set("thickness", F(path.StrokeThickness))
                         .Set("dash", path.StrokeDashArray == null ? null : string.Join(",", path.StrokeDashArray.Select(F)))
                         .Set("dash-cap", path.StrokeDashCap).Set("dash-offset", F(path.StrokeDashOffset))
@@ -163,7 +163,7 @@ namespace Aspose.Page.XPS
                 default:
                     throw new NotSupportedException(element.GetType().Name);
             }
-            node.Set("transform", element.RenderTransform?.ToString()).Set("clip", element.Clip?.ToString())
+            node.Set("transform", element.RenderTransform?.ToString()).Set("clip", element.Clip?.ToString()).Set("clip-transform", element.Clip?.Transform?.ToString())
                 .Set("opacity", F(element.Opacity)).Set("link", Target(((XpsHyperlinkElement)element).HyperlinkTarget))
                 .Add(BrushNode("mask", element.OpacityMask));
             foreach (var child in element.Children)
@@ -259,7 +259,7 @@ namespace Aspose.Page.XPS
                     element = new XpsCanvas { EdgeMode = Enum<XpsEdgeMode>(node["edge"]) };
                     break;
                 case "path":
-                    element = new XpsPath(node["data"] == null ? null : XpsPathGeometry.Parse(node["data"]))
+                    element = new XpsPath(ReadGeometry(node["data"], node["data-transform"]))
                     {
                         StrokeThickness = Float(node["thickness"]),
                         StrokeDashArray = node["dash"]?.Split(',').Select(Float).ToArray(),
@@ -289,7 +289,7 @@ namespace Aspose.Page.XPS
                 elements.Add(element);
             }
             element.RenderTransform = ReadMatrix(node["transform"]);
-            element.Clip = node["clip"] == null ? null : XpsPathGeometry.Parse(node["clip"]);
+            element.Clip = ReadGeometry(node["clip"], node["clip-transform"]);
             element.Opacity = Float(node["opacity"]);
             element.OpacityMask = ReadBrush(node.Named("mask").FirstOrDefault());
             element.HyperlinkTarget = ReadTarget(node["link"], t => element.HyperlinkTarget = t);
@@ -371,6 +371,16 @@ namespace Aspose.Page.XPS
                 case XpsPath path: return new XpsElementLinkTarget(path);
                 default: return new XpsElementLinkTarget((XpsGlyphs)element);
             }
+        }
+
+        static XpsPathGeometry ReadGeometry(string data, string transform)
+        {
+            var geometry = data == null ? null : XpsPathGeometry.Parse(data);
+            if (geometry != null)
+            {
+                geometry.Transform = ReadMatrix(transform);
+            }
+            return geometry;
         }
 
         static XpsMatrix ReadMatrix(string text)

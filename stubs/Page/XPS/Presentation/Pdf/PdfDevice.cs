@@ -5,28 +5,31 @@ using System.IO;
 namespace Aspose.Page.XPS.Presentation.Pdf
 {
     /// <summary>Writes each closed page to the stream as a section of a plain PDF stand-in.</summary>
-    public class PdfDevice : PlainPageDevice
+    public class PdfDevice : Device, IMultiPageDevice
     {
         readonly Stream stream;
+        readonly DevicePages pages;
 
         public PdfDevice(Stream stream)
         {
+            pages = new DevicePages(this, Record, WritePage);
             this.stream = stream;
         }
 
         public PdfDevice(Stream stream, Size size) : base(size)
         {
+            pages = new DevicePages(this, Record, WritePage);
             this.stream = stream;
         }
 
         public void AddOutline(int outlineLevel, string description)
         {
-            Record("outline level " + outlineLevel + " \"" + description + "\" to page " + CurrentPageNumber);
+            Record("outline level " + outlineLevel + " to page " + CurrentPageNumber + ": " + description);
         }
 
         public void AddOutline(PointF origin, int outlineLevel, string description)
         {
-            Record("outline level " + outlineLevel + " \"" + description + "\" to page " + CurrentPageNumber + " at " + origin.X + " " + origin.Y);
+            Record("outline level " + outlineLevel + " to page " + CurrentPageNumber + " at " + origin.X + " " + origin.Y + ": " + description);
         }
 
         /// <summary>Makes what is drawn next a link to the address.</summary>
@@ -40,12 +43,32 @@ namespace Aspose.Page.XPS.Presentation.Pdf
             Record("hyperlink to page " + targetPageNumber);
         }
 
+        public int CurrentPageNumber => pages.Number;
+
+        public int CurrentRelativePageNumber => pages.RelativeNumber;
+
+        /// <summary>Opens a page of the device's size; false when a page is open already.</summary>
+        public bool OpenPage(string title) => pages.Open(title, Size.Width, Size.Height);
+
+        public bool OpenPage(float width, float height) => pages.Open(null, width, height);
+
+        public void ClosePage() => pages.Close();
+
+        public void OpenPartition() => pages.OpenPartition();
+
+        public void ClosePartition() => Record("close partition");
+
+        public void InitPageNumbers() => pages.Init();
+
+        /// <summary>Continues the page numbers of the other device.</summary>
+        public void UpdatePageParameters(IMultiPageDevice device) => pages.Number = device.CurrentPageNumber;
+
         public override Device Create()
         {
             return new PdfDevice(stream, Size);
         }
 
-        internal override void WritePage(ListingNode page)
+        void WritePage(ListingNode page)
         {
             PlainOutput.Write(stream, "% Plain PDF page written by the stand-in for the XPS document library, not a real PDF", page);
         }
