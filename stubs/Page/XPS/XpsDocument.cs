@@ -533,15 +533,15 @@ namespace Aspose.Page.XPS
 
         public void Save(Stream stream)
         {
-            var writer = new StreamWriter(stream);
-            var job = JobPrintTicket == null ? new ListingNode[0] : new[] { new ListingNode("job-ticket").Set("text", PrintTicketText.Write(JobPrintTicket)) };
-            XpsListing.Write(writer, Documents, Outline, job, TicketText);
-            writer.Flush();
+            WriteListing(stream, Documents, Outline, tickets);
         }
 
-        string TicketText(object owner)
+        void WriteListing(Stream stream, List<List<XpsPage>> documents, List<(string, int, XpsHyperlinkTarget)> outline, Dictionary<object, PrintTicket> ticketsOf)
         {
-            return tickets.TryGetValue(owner, out var ticket) && ticket != null ? PrintTicketText.Write(ticket) : null;
+            var writer = new StreamWriter(stream);
+            var job = JobPrintTicket == null ? new ListingNode[0] : new[] { new ListingNode("job-ticket").Set("text", PrintTicketText.Write(JobPrintTicket)) };
+            XpsListing.Write(writer, documents, outline, job, owner => ticketsOf.TryGetValue(owner, out var ticket) && ticket != null ? PrintTicketText.Write(ticket) : null);
+            writer.Flush();
         }
 
         public void SaveAsPs(string outPsFilePath, PsSaveOptions options)
@@ -608,9 +608,7 @@ namespace Aspose.Page.XPS
         public void Merge(string[] filesForMerge, Stream outStream)
         {
             var merged = Merged(filesForMerge);
-            var writer = new StreamWriter(outStream);
-            XpsListing.Write(writer, merged.Documents, merged.Outline, new ListingNode[0], TicketText);
-            writer.Flush();
+            WriteListing(outStream, merged.Documents, merged.Outline, merged.Tickets);
         }
 
         public void MergeToPdf(string[] filesForMerge, string outPdfFilePath, PdfSaveOptions options)
@@ -627,10 +625,12 @@ namespace Aspose.Page.XPS
             PlainOutput.WritePdf(pdfStream, merged.Documents, merged.Outline, options);
         }
 
-        (List<List<XpsPage>> Documents, List<(string, int, XpsHyperlinkTarget)> Outline) Merged(string[] files)
+        /// <summary>This document's documents, outline and tickets followed by those of the files.</summary>
+        (List<List<XpsPage>> Documents, List<(string, int, XpsHyperlinkTarget)> Outline, Dictionary<object, PrintTicket> Tickets) Merged(string[] files)
         {
             var documents = new List<List<XpsPage>>(Documents);
             var outline = new List<(string, int, XpsHyperlinkTarget)>(Outline);
+            var merged = new Dictionary<object, PrintTicket>(tickets);
             foreach (var file in files)
             {
                 var other = new XpsDocument(file, new XpsLoadOptions());
@@ -638,10 +638,10 @@ namespace Aspose.Page.XPS
                 outline.AddRange(other.Outline);
                 foreach (var ticket in other.tickets)
                 {
-                    tickets[ticket.Key] = ticket.Value;
+                    merged[ticket.Key] = ticket.Value;
                 }
             }
-            return (documents, outline);
+            return (documents, outline, merged);
         }
     }
 }
