@@ -1,15 +1,18 @@
-// The XPS jobs and the rules they rest on.
-// The jobs call the XpsDocument wrapper, which builds once the shared collection files
-// (GenericLists.cs, PyApiList.cs, WrpGen.Aspose.Page.10x.cs) and drawing's SiApiArray_9191706B
-// are in; until then XPS_SHARED_LISTS is not defined.
-#if XPS_SHARED_LISTS
+// The XPS jobs and the rules they rest on. The jobs call the XpsDocument wrapper, which builds
+// once the shared collection files (GenericLists.cs, PyApiList.cs, WrpGen.Aspose.Page.10x.cs)
+// and drawing's SiApiArray_9191706B are in; until then XPS_SHARED_LISTS is not defined.
 using System;
 using System.IO;
+using Aspose.Page.XPS.Features.EventBasedModifications;
+using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using Example;
+using GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_Presentation.WrpNs_Pdf;
 using GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel;
 using Xunit;
+#if XPS_SHARED_LISTS
 using Doc = GarvaLin.WrpNs_Page.WrpNs_XPS.WrpCs_XpsDocum_59A5279A;
+#endif
 
 namespace Tests
 {
@@ -19,6 +22,42 @@ namespace Tests
         {
             Host.XpsStart();
         }
+
+        /// <summary>A page handler that sorts by its rank.</summary>
+        sealed class RankedHandler : BeforePageSavingEventHandler, IComparable
+        {
+            public int Rank;
+
+            public int CompareTo(object other) => Rank.CompareTo(((RankedHandler)other).Rank);
+        }
+
+        [Fact]
+        public void PageHandlersOfTheOptionsSortBothWays()
+        {
+            var options = WrpCs_PdfSaveO_06C05D7F1.ctor_000_PdfSaveOptions();
+            var list = WrpCs_PdfSaveO_06C05D7F1.get_BeforePageSavingEventHandlers(options).Value;
+            foreach (int rank in new[] { 2, 3, 1 })
+            {
+                SiApiCntList_5FCC58F9.Insert(list, 0, GenericMarshaler.FromObjInstance(new RankedHandler { Rank = rank }));
+            }
+            foreach (var (reverse, expected) in new[] { (0, "1 2 3"), (1, "3 2 1") })
+            {
+                SiApiCntList_5FCC58F9.Sort(list, reverse);
+                Assert.Null(Host.TakeError());
+                var ranks = new int[3];
+                for (int i = 0; i < 3; i++)
+                {
+                    IntPtr item;
+                    SiApiCntList_5FCC58F9.SqGetItem(list, i, &item);
+                    ranks[i] = ((RankedHandler)Host.Target(item)).Rank;
+                    Host.Release(item);
+                }
+                Assert.Equal(expected, string.Join(" ", ranks));
+            }
+            Host.Release(list);
+            Host.Release(options);
+        }
+#if XPS_SHARED_LISTS
 
         [Fact]
         public void CreateEditSaveAndReadBack()
@@ -101,6 +140,6 @@ namespace Tests
             Assert.StartsWith("System.IO.InvalidDataException", Host.TakeError());
             Host.Release(doc);
         }
+#endif
     }
 }
-#endif
