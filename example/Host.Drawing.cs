@@ -30,10 +30,8 @@ namespace Example
             Factory(2, new Func<System.Drawing.SizeF, object>(v => new SiApiStruct<System.Drawing.SizeF>(v)));
             Factory(3, new Func<System.Drawing.Color, object>(v => new SiApiStruct<System.Drawing.Color>(v)));
             Factory(4, new Func<System.Drawing.Size, object>(v => new SiApiStruct<System.Drawing.Size>(v)));
-#if DRAWING_SHARED_LISTS
             Collection(75, 0, (IntPtr)(delegate* unmanaged[Cdecl]<IntPtr, int, VariantArg*, int>)&ListPoint);
             Collection(153, 0, (IntPtr)(delegate* unmanaged[Cdecl]<IntPtr, int, void**, VariantArg*, int>)&SeqPoint);
-#endif
         }
 
         static void Factory(int typeIndex, Delegate factory)
@@ -58,7 +56,6 @@ namespace Example
             return value;
         }
 
-#if DRAWING_SHARED_LISTS
         // A list of points holds boxed points (Wrapped struct handles); an item goes out as a box.
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
         static int ListPoint(IntPtr list, int i, VariantArg* value) => ReadBox(list, i, true, value);
@@ -75,6 +72,5 @@ namespace Example
             }
             return code;
         }
-#endif
     }
 }

@@ -97,9 +97,7 @@ namespace Example
             int copies = Int(args, 1, "3");
             double scale = double.Parse(Arg(args, 2, "1.25"), CultureInfo.InvariantCulture);
             int top = Int(args, 3, "36"), left = Int(args, 4, "18"), bottom = Int(args, 5, "36"), right = Int(args, 6, "18");
-#if DRAWING_SHARED_LISTS
             output.WriteLine($"build: {Take(WrpCs_BuildVer_FFCD4ACF.getsa_Product())} {Take(WrpCs_BuildVer_FFCD4ACF.getsa_AssemblyVersion())}, file version {Take(WrpCs_BuildVer_FFCD4ACF.getsa_FileVersion())}");
-#endif
 
             var units = new List<string>();
             for (int number = 0; number <= 5; number++)
@@ -187,7 +185,6 @@ namespace Example
             Host.Reset();
         }
 
-#if DRAWING_SHARED_LISTS
         /// <summary>
         /// fonts [family] [size] [text]: an installed family fetched at two sizes and made by
         /// family name in bold italic, with its name, size, style, metrics and the width of the
@@ -319,7 +316,6 @@ namespace Example
                     return "raised " + Host.TakeError();
             }
         }
-#endif
 
         static string ObjText(IntPtr handle)
         {

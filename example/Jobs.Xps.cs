@@ -1,8 +1,4 @@
 // Jobs of the XPS part: create and edit a document, convert it, hyperlinks and outlines.
-// The jobs call the XpsDocument wrapper, which builds once the shared collection files
-// (GenericLists.cs, PyApiList.cs, WrpGen.Aspose.Page.10x.cs) and drawing's SiApiArray_9191706B
-// are in; until then XPS_SHARED_LISTS is not defined.
-#if XPS_SHARED_LISTS
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -404,4 +400,3 @@ namespace Example
         }
     }
 }
-#endif

@@ -98,7 +98,6 @@ namespace Tests
             Host.Release(fallback.Value);
             Host.Release(properties);
         }
-#if DRAWING_SHARED_LISTS
 
         [Fact]
         public void FontsJobMeasuresInstalledFamilyAndHandlesUnknownOne()
@@ -125,6 +124,5 @@ namespace Tests
             Assert.StartsWith("pen by a pen: raised System.InvalidCastException", lines[7]);
             Assert.StartsWith("hatch style 99: raised System.ArgumentException", lines[8]);
         }
-#endif
     }
 }

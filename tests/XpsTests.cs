@@ -1,6 +1,4 @@
-// The XPS jobs and the rules they rest on. The jobs call the XpsDocument wrapper, which builds
-// once the shared collection files (GenericLists.cs, PyApiList.cs, WrpGen.Aspose.Page.10x.cs)
-// and drawing's SiApiArray_9191706B are in; until then XPS_SHARED_LISTS is not defined.
+// The XPS jobs and the rules they rest on.
 using System;
 using System.IO;
 using Aspose.Page.XPS.Features.EventBasedModifications;
@@ -10,9 +8,7 @@ using Example;
 using GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_Presentation.WrpNs_Pdf;
 using GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel;
 using Xunit;
-#if XPS_SHARED_LISTS
 using Doc = GarvaLin.WrpNs_Page.WrpNs_XPS.WrpCs_XpsDocum_59A5279A;
-#endif
 
 namespace Tests
 {
@@ -57,7 +53,6 @@ namespace Tests
             Host.Release(list);
             Host.Release(options);
         }
-#if XPS_SHARED_LISTS
 
         [Fact]
         public void CreateEditSaveAndReadBack()
@@ -140,6 +135,5 @@ namespace Tests
             Assert.StartsWith("System.IO.InvalidDataException", Host.TakeError());
             Host.Release(doc);
         }
-#endif
     }
 }
