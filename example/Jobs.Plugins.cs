@@ -5,9 +5,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using GarvaLin.WrpNs_Page.WrpNs_Plugins;
+using GarvaLin.WrpNs_Page.WrpNs_XPS;
 
 namespace Example
 {
@@ -37,33 +39,245 @@ namespace Example
             OperationName = &WrpCs_PsConver_B6CBE095.get_OperationName,
         };
 
+        static readonly Converter XpsConverter = new()
+        {
+            Name = "XPS",
+            New = &WrpCs_XpsConve_BE7CE40C.ctor_000_XpsConverter,
+            Process = &WrpCs_XpsConve_BE7CE40C.call_000_Process,
+            AddDataSource = &WrpCs_XpsConve_367D2221.call_000_AddDataSource,
+            AddSaveDataSource = &WrpCs_XpsConve_367D2221.call_000_AddSaveDataSource,
+            OperationName = &WrpCs_XpsConve_367D2221.get_OperationName,
+        };
+
         /// <summary>
-        /// plugins [ps file] [text]: a PS file (by default a two-page one written here with the
-        /// text) converted to PDF through Process with a file data source and save target, with a
-        /// host stream for both, and into a byte array; every result read; then options with no
+        /// plugins [text] [ps file] [xps file]: a PS and an XPS file (by default two-page ones
+        /// written here with the text) converted through Process to PDF and to images (PNG at 150
+        /// dpi with anti-aliasing from PS; JPEG of page 2 at 320 x 200 pixels from XPS), each with
+        /// a file data source and save target, with a host stream for both, and into a byte array;
+        /// outputs past the save targets stay byte arrays; every result read; then options with no
         /// data source.
         /// </summary>
         public static void Plugins(TextWriter output, string[] args)
         {
             Host.StartPlugins();
+            Host.DrawingStart();
             string folder = Path.Combine(Path.GetTempPath(), "example-plugins");
             Directory.CreateDirectory(folder);
-            string ps = args.Length > 0 ? args[0] : WriteSamplePs(Path.Combine(folder, "sample.ps"), args.Length > 1 ? args[1] : "Converted by the plug-ins");
+            string text = args.Length > 0 ? args[0] : "Converted by the plug-ins";
+            string ps = args.Length > 1 ? args[1] : WriteSamplePs(Path.Combine(folder, "sample.ps"), text);
+            string xps = args.Length > 2 ? args[2] : WriteSampleXps(Path.Combine(folder, "sample.xps"), text);
 
-            Convert(output, PsConverter, &WrpCs_PsConver_17BB17B4.ctor_000_PsConverterToPdfOptions, ps, Path.Combine(folder, Path.GetFileNameWithoutExtension(ps) + ".pdf"));
+            Convert(output, PsConverter, () => WrpCs_PsConver_17BB17B4.ctor_000_PsConverterToPdfOptions(), ps, Target(folder, ps, ".pdf"));
+            Convert(output, PsConverter, () =>
+            {
+                var options = WrpCs_PsConver_02AE4CF0.ctor_001_PsConverterToImageOptions((int)Aspose.Page.Drawing.Imaging.ImageFormat.Png);
+                WrpCs_PsConver_02AE4CF0.set_Resolution(options, 150);
+                WrpCs_PsConver_02AE4CF0.set_SmoothingMode(options, new NullBlittPyToCsArg_A8A70D2C { HasValue = 1, Value = (int)Aspose.Page.Drawing.Drawing2D.SmoothingMode.AntiAlias });
+                return options;
+            }, ps, Target(folder, ps, ".png"));
+            Convert(output, XpsConverter, () => WrpCs_XpsConve_97B87C96.ctor_000_XpsConverterToPdfOptions(), xps, Target(folder, xps, ".pdf"));
+            Convert(output, XpsConverter, () =>
+            {
+                var size = Host.DrawingValue(new System.Drawing.Size(320, 200));
+                var options = WrpCs_XpsConve_82036465.ctor_003_XpsConverterToImageOptions((int)Aspose.Page.Drawing.Imaging.ImageFormat.Jpeg, &size);
+                Host.Release(size.Value);
+                var pages = Host.Py(Host.New(new List<object> { 2L }));
+                WrpCs_XpsConve_82036465.set_PageNumbers(options, &pages);
+                Host.DecRef(pages.Value);
+                return options;
+            }, xps, Target(folder, xps, ".jpg"));
 
-            var converter = PsConverter.New();
-            var empty = WrpCs_PsConver_17BB17B4.ctor_000_PsConverterToPdfOptions();
-            var emptyArg = Host.Obj(empty);
-            output.WriteLine($"PS converter, no data source: result {PsConverter.Process(converter, &emptyArg)}, raised {Host.TakeError()}");
-            Host.Release(converter);
-            Host.Release(empty);
+            foreach (var (converter, empty) in new[] { (PsConverter, WrpCs_PsConver_17BB17B4.ctor_000_PsConverterToPdfOptions()), (XpsConverter, WrpCs_XpsConve_82036465.ctor_000_XpsConverterToImageOptions()) })
+            {
+                var self = converter.New();
+                var emptyArg = Host.Obj(empty);
+                output.WriteLine($"{converter.Name} converter, no data source: result {converter.Process(self, &emptyArg)}, raised {Host.TakeError()}");
+                Host.Release(self);
+                Host.Release(empty);
+            }
             Host.Reset();
         }
 
+        static string Target(string folder, string input, string extension)
+        {
+            return Path.Combine(folder, Path.GetFileNameWithoutExtension(input) + "-" + Path.GetExtension(input).TrimStart('.') + extension);
+        }
+
         /// <summary>
-        /// pyplugins [ps file] [text]: Python-side implementations with the PS converter (by default
-        /// on the PS file that plugins writes): a save target whose DataType is String, one whose
+        /// Converts input three times, each with new options: from its file to the file target,
+        /// from a host stream to a host stream, and from its file into a byte array; prints the
+        /// options' settings once and each result.
+        /// </summary>
+        static void Convert(TextWriter output, Converter converter, Func<IntPtr> newOptions, string input, string target)
+        {
+            var self = converter.New();
+            var inputStream = Host.New(new MemoryStream(File.ReadAllBytes(input)));
+            var outputStream = new MemoryStream();
+            var pyOutput = Host.New(outputStream);
+            var ways = new (string How, Func<IntPtr> Source, Func<IntPtr> SaveTarget)[]
+            {
+                ("file to file", () => FileSource(input), () => FileSource(target)),
+                ("host stream to host stream", () => StreamSource(inputStream), () => StreamSource(pyOutput)),
+                ("file to byte array", () => FileSource(input), () => WrpCs_ByteArra_C3D8D465.ctor_000_ByteArrayDataSource()),
+            };
+            foreach (var (how, source, saveTarget) in ways)
+            {
+                var options = newOptions();
+                var sourceArg = Host.Obj(source());
+                var saveTargetArg = Host.Obj(saveTarget());
+                converter.AddDataSource(options, &sourceArg);
+                converter.AddSaveDataSource(options, &saveTargetArg);
+                var optionsArg = Host.Obj(options);
+                if (how == ways[0].How)
+                {
+                    output.WriteLine($"{converter.Name} converter, {Host.Take(converter.OperationName(options))}{Settings(options)}:");
+                }
+                var results = converter.Process(self, &optionsArg);
+                Host.Raise();
+                output.WriteLine($" {how}{(how.Contains("stream") ? $" (the host's output stream holds {outputStream.Length} bytes)" : "")}:");
+                PrintResults(output, results);
+                foreach (var handle in new[] { options, sourceArg.Value, saveTargetArg.Value, results })
+                {
+                    Host.Release(handle);
+                }
+            }
+            Host.Release(self);
+            Host.DecRef(inputStream);
+            Host.DecRef(pyOutput);
+        }
+
+        /// <summary>The settings of image options, as their getters give them back.</summary>
+        static string Settings(IntPtr options)
+        {
+            if (WrpCs_PsConver_02AE4CF0.btp_IsAssignable(options) == 1)
+            {
+                var size = WrpCs_PsConver_02AE4CF0.get_Size(options);
+                var smoothing = WrpCs_PsConver_02AE4CF0.get_SmoothingMode(options);
+                return $" ({(Aspose.Page.Drawing.Imaging.ImageFormat)WrpCs_PsConver_02AE4CF0.get_ImageFormat(options)}, {WrpCs_PsConver_02AE4CF0.get_Resolution(options)} dpi, size {Unboxed(size)}, smoothing {(smoothing.HasValue == 1 ? (Aspose.Page.Drawing.Drawing2D.SmoothingMode)smoothing.Value : "none")})";
+            }
+            if (WrpCs_XpsConve_82036465.btp_IsAssignable(options) == 1)
+            {
+                var size = Host.Unbox<System.Drawing.Size>(WrpCs_XpsConve_82036465.get_Size(options));
+                var pages = WrpCs_XpsConve_82036465.get_PageNumbers(options);
+                var numbers = Enumerable.Range(0, SiApiArray_1C150A13.SqLength(pages)).Select(i => { int n; SiApiArray_1C150A13.SqGetItem(pages, i, &n); return n; });
+                string settings = $" ({(Aspose.Page.Drawing.Imaging.ImageFormat)WrpCs_XpsConve_82036465.get_ImageFormat(options)}, {WrpCs_XpsConve_82036465.get_Resolution(options)} dpi, size {size.Width} x {size.Height}, pages {string.Join(" ", numbers)})";
+                Host.Release(pages);
+                return settings;
+            }
+            return "";
+        }
+
+        /// <summary>A struct box's value, and the box released.</summary>
+        static object Unboxed(IntPtr handle)
+        {
+            Host.Raise();
+            var value = ((Aspose.WrpGen.ISiApiStruct)Host.Target(handle)).Target;
+            Host.Release(handle);
+            return value;
+        }
+
+        static IntPtr FileSource(string path)
+        {
+            var pathArg = Host.Str(path);
+            return WrpCs_FileData_FEF0A450.ctor_000_FileDataSource(&pathArg);
+        }
+
+        static IntPtr StreamSource(IntPtr pyStream)
+        {
+            var streamArg = Host.Py(pyStream);
+            return WrpCs_StreamDa_94106E12.ctor_000_StreamDataSource(&streamArg);
+        }
+
+        /// <summary>Each result of a container, read through the IOperationResult entry points.</summary>
+        static void PrintResults(TextWriter output, IntPtr container)
+        {
+            var collection = WrpCs_ResultCo_9BB38984.get_ResultCollection(container);
+            for (int i = 0; i < SiApiList_6E918A48.SqLength(collection); i++)
+            {
+                VariantArg item;
+                SiApiList_6E918A48.SqGetItem(collection, i, &item);
+                // A Python-side result comes back as itself; the .NET view reads its members.
+                var factory = item.Kind == 2 ? WrpCs_IOperati_0024E6E2.btp_GetTpExtraBind() : IntPtr.Zero;
+                var result = item.Kind == 2 ? Host.Bind(factory, item.Value) : item.Value;
+                string kinds = $"IsFile {WrpCs_IOperati_0024E6E2.get_IsFile(result)}, IsStream {WrpCs_IOperati_0024E6E2.get_IsStream(result)}, IsString {WrpCs_IOperati_0024E6E2.get_IsString(result)}, IsByteArray {WrpCs_IOperati_0024E6E2.get_IsByteArray(result)}";
+                output.WriteLine($"  result {i + 1}{(item.Kind == 2 ? " (Python-side)" : "")}: {kinds}");
+                output.WriteLine($"    Data {Describe(Host.Take(WrpCs_IOperati_0024E6E2.get_Data(result)))}");
+                var file = WrpCs_IOperati_0024E6E2.call_000_ToFile(result);
+                var stream = WrpCs_IOperati_0024E6E2.call_000_ToStream(result);
+                string streamText = stream.Value != IntPtr.Zero ? StreamLength(stream.Value) : "raised " + Host.TakeError();
+                output.WriteLine($"    ToFile {(file != IntPtr.Zero ? Path.GetFileName((string)Host.Take(file)) : "raised " + Host.TakeError())}; ToStream {streamText}");
+                Host.Release(result);
+                if (item.Kind == 2)
+                {
+                    Host.Release(factory);
+                    Host.DecRef(item.Value);
+                }
+            }
+            Host.Release(collection);
+        }
+
+        static string StreamLength(IntPtr handle)
+        {
+            var stream = (Stream)Host.Target(handle);
+            string text = $"{stream.GetType().Name} of {stream.Length} bytes";
+            // A stream over a host object stays open: the result's Data is the same stream.
+            if (stream is not PyStreamObj)
+            {
+                stream.Dispose();
+            }
+            Host.Release(handle);
+            return text;
+        }
+
+        /// <summary>
+        /// A value that came back: a path with its file's content, text, bytes, or a .NET stream
+        /// (read from the start, then released).
+        /// </summary>
+        static string Describe(object value)
+        {
+            switch (value)
+            {
+                case string path when File.Exists(path):
+                    return $"{Path.GetFileName(path)}: {Summary(File.ReadAllBytes(path))}";
+                case string text:
+                    return Summary(Encoding.UTF8.GetBytes(text));
+                case byte[] bytes:
+                    return $"{bytes.Length} bytes: {Summary(bytes)}";
+                case Wrapped wrapped:
+                    var stream = (Stream)Host.Target(wrapped.Handle);
+                    var copy = new MemoryStream();
+                    stream.Position = 0;
+                    stream.CopyTo(copy);
+                    Host.Release(wrapped.Handle);
+                    return $"{stream.GetType().Name} of {copy.Length} bytes: {Summary(copy.ToArray())}";
+                default:
+                    return value?.ToString() ?? "None";
+            }
+        }
+
+        /// <summary>
+        /// What a stand-in output holds: its kind, its pages, the pixels of an image and the text
+        /// shown; any other text as it is.
+        /// </summary>
+        static string Summary(byte[] content)
+        {
+            string text = Encoding.UTF8.GetString(content);
+            var lines = text.Split('\n').Select(l => l.TrimEnd('\r')).ToArray();
+            var kind = Regex.Match(lines[0], "^% (.*?) (listing|written)");
+            if (!kind.Success)
+            {
+                return $"\"{string.Join(" ", lines)}\"";
+            }
+            int pages = lines.Count(l => l.StartsWith("%%Page:") || l.TrimStart().StartsWith("page "));
+            var pixels = Regex.Match(text, @"(\d+) x (\d+) pixels|pixels=(\d+)x(\d+)");
+            var shown = Regex.Matches(text, "(?:%%Op: show | text=)(?:\"([^\"]*)\"|(\\S+))").Select(m => $"\"{m.Groups[1].Value}{m.Groups[2].Value}\"");
+            string size = pixels.Success ? $", {pixels.Groups[1].Value}{pixels.Groups[3].Value} x {pixels.Groups[2].Value}{pixels.Groups[4].Value} pixels" : "";
+            return $"{kind.Groups[1].Value}, {pages} page{(pages == 1 ? "" : "s")}{size}, text {string.Join(" ", shown)}";
+        }
+
+        /// <summary>
+        /// pyplugins [text] [ps file]: Python-side implementations with the PS converter (by default
+        /// on a PS file written here with the text): a save target whose DataType is String, one whose
         /// DataType is File, a data source, a plug-in called through its .NET view whose Process
         /// converts and adds a result of its own (read through its .NET view too), and options.
         /// </summary>
@@ -72,7 +286,7 @@ namespace Example
             Host.StartPlugins();
             string folder = Path.Combine(Path.GetTempPath(), "example-plugins");
             Directory.CreateDirectory(folder);
-            string ps = args.Length > 0 ? args[0] : WriteSamplePs(Path.Combine(folder, "sample.ps"), args.Length > 1 ? args[1] : "Converted by the plug-ins");
+            string ps = args.Length > 1 ? args[1] : WriteSamplePs(Path.Combine(folder, "sample.ps"), args.Length > 0 ? args[0] : "Converted by the plug-ins");
             var converter = PsConverter.New();
 
             var stringTarget = Host.New(new PyImpl { ["DataType"] = (int)Aspose.Page.Plugins.DataType.String });
@@ -149,125 +363,24 @@ namespace Example
             Host.Reset();
         }
 
-        /// <summary>
-        /// Converts input three times with new options: from its file to the file target, from a
-        /// host stream to a host stream, and from its file into a byte array; prints each result.
-        /// </summary>
-        static void Convert(TextWriter output, Converter converter, delegate*<IntPtr> newOptions, string input, string target)
+        static string WriteSampleXps(string path, string text)
         {
-            var self = converter.New();
-            var inputStream = Host.New(new MemoryStream(File.ReadAllBytes(input)));
-            var outputStream = new MemoryStream();
-            var pyOutput = Host.New(outputStream);
-            var sources = new (string How, Func<IntPtr> Source, Func<IntPtr> SaveTarget)[]
+            var document = WrpCs_XpsDocum_59A5279A.ctor_000_XpsDocument();
+            var family = Host.Str("Times New Roman");
+            foreach (var (line, page) in new[] { (text, 1), ("page two", 2) })
             {
-                ("file to file", () => FileSource(input), () => FileSource(target)),
-                ("host stream to host stream", () => StreamSource(inputStream), () => StreamSource(pyOutput)),
-                ("file to byte array", () => FileSource(input), () => WrpCs_ByteArra_C3D8D465.ctor_000_ByteArrayDataSource()),
-            };
-            foreach (var (how, source, saveTarget) in sources)
-            {
-                var options = newOptions();
-                var sourceArg = Host.Obj(source());
-                var saveTargetArg = Host.Obj(saveTarget());
-                converter.AddDataSource(options, &sourceArg);
-                converter.AddSaveDataSource(options, &saveTargetArg);
-                var optionsArg = Host.Obj(options);
-                var results = converter.Process(self, &optionsArg);
-                Host.Raise();
-                output.WriteLine($"{Host.Take(converter.OperationName(options))}, {how}:");
-                PrintResults(output, results);
-                if (how.Contains("stream"))
+                if (page > 1)
                 {
-                    output.WriteLine($"  the host's output stream holds {outputStream.Length} bytes");
+                    Host.Release(WrpCs_XpsDocum_59A5279A.call_001_AddPage(document, 600, 400, true));
                 }
-                foreach (var handle in new[] { options, sourceArg.Value, saveTargetArg.Value, results })
-                {
-                    Host.Release(handle);
-                }
+                var lineArg = Host.Str(line);
+                Host.Release(WrpCs_XpsDocum_59A5279A.call_001_AddGlyphs(document, &family, 16, 0, 20, 40, &lineArg));
             }
-            Host.Release(self);
-            Host.DecRef(inputStream);
-            Host.DecRef(pyOutput);
-        }
-
-        static IntPtr FileSource(string path)
-        {
             var pathArg = Host.Str(path);
-            return WrpCs_FileData_FEF0A450.ctor_000_FileDataSource(&pathArg);
-        }
-
-        static IntPtr StreamSource(IntPtr pyStream)
-        {
-            var streamArg = Host.Py(pyStream);
-            return WrpCs_StreamDa_94106E12.ctor_000_StreamDataSource(&streamArg);
-        }
-
-        /// <summary>Each result of a container, read through the IOperationResult entry points.</summary>
-        static void PrintResults(TextWriter output, IntPtr container)
-        {
-            var collection = WrpCs_ResultCo_9BB38984.get_ResultCollection(container);
-            for (int i = 0; i < SiApiList_6E918A48.SqLength(collection); i++)
-            {
-                VariantArg item;
-                SiApiList_6E918A48.SqGetItem(collection, i, &item);
-                // A Python-side result comes back as itself; the .NET view reads its members.
-                var factory = item.Kind == 2 ? WrpCs_IOperati_0024E6E2.btp_GetTpExtraBind() : IntPtr.Zero;
-                var result = item.Kind == 2 ? Host.Bind(factory, item.Value) : item.Value;
-                string kinds = $"file {WrpCs_IOperati_0024E6E2.get_IsFile(result)}, stream {WrpCs_IOperati_0024E6E2.get_IsStream(result)}, string {WrpCs_IOperati_0024E6E2.get_IsString(result)}, byte array {WrpCs_IOperati_0024E6E2.get_IsByteArray(result)}";
-                output.WriteLine($"  result {i + 1}{(item.Kind == 2 ? " (Python-side)" : "")}: {kinds}");
-                output.WriteLine($"    Data: {Describe(Host.Take(WrpCs_IOperati_0024E6E2.get_Data(result)))}");
-                var file = WrpCs_IOperati_0024E6E2.call_000_ToFile(result);
-                output.WriteLine($"    ToFile: {(file != IntPtr.Zero ? Host.Take(file) : "raised " + Host.TakeError())}");
-                var stream = WrpCs_IOperati_0024E6E2.call_000_ToStream(result);
-                output.WriteLine($"    ToStream: {(stream.Value != IntPtr.Zero ? Describe(new Wrapped(stream.Value, false)) : "raised " + Host.TakeError())}");
-                Host.Release(result);
-                if (item.Kind == 2)
-                {
-                    Host.Release(factory);
-                    Host.DecRef(item.Value);
-                }
-            }
-            Host.Release(collection);
-        }
-
-        /// <summary>
-        /// A value that came back: a path with its file's content, text, bytes, or a .NET stream
-        /// (read from the start, then released).
-        /// </summary>
-        static string Describe(object value)
-        {
-            switch (value)
-            {
-                case string path when File.Exists(path):
-                    return $"{Path.GetFileName(path)}: {Summary(File.ReadAllBytes(path))}";
-                case string text:
-                    return Summary(Encoding.UTF8.GetBytes(text));
-                case byte[] bytes:
-                    return $"{bytes.Length} bytes: {Summary(bytes)}";
-                case Wrapped wrapped:
-                    var stream = (Stream)Host.Target(wrapped.Handle);
-                    var copy = new MemoryStream();
-                    stream.Position = 0;
-                    stream.CopyTo(copy);
-                    Host.Release(wrapped.Handle);
-                    return $"{stream.GetType().Name} of {copy.Length} bytes: {Summary(copy.ToArray())}";
-                default:
-                    return value?.ToString() ?? "None";
-            }
-        }
-
-        /// <summary>What a stand-in output is: its kind of listing, its pages or image note, its text.</summary>
-        static string Summary(byte[] content)
-        {
-            var lines = Encoding.UTF8.GetString(content).Split('\n').Select(l => l.TrimEnd('\r')).ToArray();
-            if (!lines[0].StartsWith("% "))
-            {
-                return $"\"{string.Join(" ", lines)}\"";
-            }
-            var about = lines.FirstOrDefault(l => l.StartsWith("% page ")) ?? lines.FirstOrDefault(l => l.StartsWith("%%Pages:")) ?? "";
-            var text = lines.Where(l => l.StartsWith("%%Op: show ")).Select(l => l.Substring(11));
-            return $"{lines[0].Split(' ').ElementAtOrDefault(1)} listing, {about.TrimStart('%', ' ')}, text {string.Join(" ", text)}";
+            WrpCs_XpsDocum_59A5279A.call_000_Save(document, &pathArg);
+            Host.Raise();
+            Host.Release(document);
+            return path;
         }
 
         static string WriteSamplePs(string path, string text)

@@ -18,26 +18,28 @@ namespace Tests
         }
 
         [Fact]
-        public void PluginsJobConvertsPsThroughEachTarget()
+        public void PluginsJobConvertsPsAndXpsThroughEachTarget()
         {
-            string ps = WritePs("kilo");
-            var lines = Run("Plugins", ps);
+            var lines = Run("Plugins", "kilo");
             var text = string.Join("\n", lines);
-            Assert.Contains($"PS to PDF, file to file:\nresult 1: file True, stream False, string False, byte array False\nData: {Path.GetFileNameWithoutExtension(ps)}.pdf: PDF listing, Pages: 1, text \"kilo\"", text);
-            Assert.Matches("host stream to host stream:\nresult 1: file False, stream True.*\nData: PyStreamObj of [1-9][0-9]* bytes: PDF listing, Pages: 1, text \"kilo\"", text);
-            Assert.Contains("file to byte array:\nresult 1: file False, stream False, string False, byte array True", text);
-            Assert.Contains("ToFile: raised System.InvalidOperationException: The result is a byte array, not a file", lines);
-            Assert.Equal("PS converter, no data source: result 0, raised System.InvalidOperationException: The options give no data source to convert", lines[^1]);
+            Assert.Equal("PS converter, PS to PDF:", lines[0]);
+            Assert.Contains("file to file:\nresult 1: IsFile True, IsStream False, IsString False, IsByteArray False\nData sample-ps.pdf: PDF, 2 pages, text \"kilo\" \"page two\"", text);
+            Assert.Matches("PS to image \\(Png, 150 dpi, size \\{Width=0, Height=0\\}, smoothing AntiAlias\\):\nfile to file:\nresult 1: IsFile True.*\nData sample-ps.png: Png image, 1 page, 1240 x 1754 pixels, text \"kilo\"\n.*\nresult 2: IsFile False, IsStream False, IsString False, IsByteArray True\nData [0-9]+ bytes: Png image, 1 page, 1240 x 1754 pixels, text \"page two\"", text);
+            Assert.Matches("XPS to PDF:\n(.*\n){4}host stream to host stream \\(the host's output stream holds ([0-9]+) bytes\\):\nresult 1: IsFile False, IsStream True, IsString False, IsByteArray False\nData PyStreamObj of \\2 bytes: Plain PDF, 2 pages, text \"kilo\" \"page two\"", text);
+            Assert.Contains("XPS to image (Jpeg, 96 dpi, size 320 x 200, pages 2):\nfile to file:\nresult 1: IsFile True, IsStream False, IsString False, IsByteArray False\nData sample-xps.jpg: Plain JPG image, 1 page, 320 x 200 pixels, text \"page two\"", text);
+            Assert.Contains("ToFile raised System.InvalidOperationException: The result is a byte array, not a file; ToStream MemoryStream of", text);
+            Assert.Equal("PS converter, no data source: result 0, raised System.InvalidOperationException: The options give no data source to convert", lines[^2]);
+            Assert.Equal("XPS converter, no data source: result 0, raised System.InvalidOperationException: The options give no data source to convert", lines[^1]);
         }
 
         [Fact]
         public void PyPluginsJobReadsPythonSideImplementations()
         {
-            var lines = string.Join("\n", Run("PyPlugins", WritePs("lima")));
-            Assert.Contains("Python-side String save target:\nresult 1: file False, stream False, string True, byte array False\nData: PDF listing, Pages: 1, text \"lima\"", lines);
+            var lines = string.Join("\n", Run("PyPlugins", "lima"));
+            Assert.Contains("Python-side String save target:\nresult 1: IsFile False, IsStream False, IsString True, IsByteArray False\nData PDF, 2 pages, text \"lima\" \"page two\"", lines);
             Assert.Contains("Python-side File save target: raised System.NotSupportedException", lines);
-            Assert.Contains("result 2 (Python-side): file False, stream False, string True, byte array False\nData: \"noted by the Python plug-in for", lines);
-            Assert.Contains("ToStream: PyStreamObj of 24 bytes: \"the plug-in's own stream\"", lines);
+            Assert.Contains("Python-side Stream data source: raised System.NotSupportedException", lines);
+            Assert.Contains("result 2 (Python-side): IsFile False, IsStream False, IsString True, IsByteArray False\nData \"noted by the Python plug-in for sample.ps\"\nToFile raised System.InvalidOperationException: The Python callback did not return a valid result; ToStream PyStreamObj of 24 bytes", lines);
             Assert.Contains("Python-side options: result 0, raised System.ArgumentException", lines);
         }
 
