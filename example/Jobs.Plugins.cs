@@ -319,11 +319,12 @@ namespace Example
 
             // The plug-in converts with the PS converter and adds a Python-side result of its own.
             IntPtr returned = IntPtr.Zero;
+            var noteStream = Host.New(new MemoryStream(Encoding.UTF8.GetBytes("the plug-in's own stream")));
             var note = Host.New(new PyImpl
             {
                 ["IsFile"] = false, ["IsStream"] = false, ["IsString"] = true, ["IsByteArray"] = false,
                 ["Data"] = "noted by the Python plug-in for " + Path.GetFileName(ps),
-                ["ToStream"] = Host.New(new MemoryStream(Encoding.UTF8.GetBytes("the plug-in's own stream"))),
+                ["ToStream"] = noteStream,
             });
             var plugin = Host.New(new PyImpl
             {
@@ -356,7 +357,7 @@ namespace Example
             var pyOptions = Host.Py(Host.New(new PyImpl()));
             output.WriteLine($"Python-side options: result {PsConverter.Process(converter, &pyOptions)}, raised {Host.TakeError()}");
             Host.Release(converter);
-            foreach (var pyObj in new[] { stringTarget, fileTarget, source, plugin, note, pyOptions.Value })
+            foreach (var pyObj in new[] { stringTarget, fileTarget, source, plugin, note, noteStream, pyOptions.Value })
             {
                 Host.DecRef(pyObj);
             }
