@@ -1,5 +1,5 @@
 // Jobs of the print tickets: build job, document and page tickets from features, options,
-// parameters and presets, and read them back.
+// parameters and presets, attach them to an XPS document, save it, reopen it and read them back.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -12,16 +12,21 @@ namespace Example
     public static unsafe partial class Jobs
     {
         /// <summary>
-        /// printtickets [copies] [feature name] [option name]: a job ticket with the copies of all
-        /// documents, a feature of that name with an option of that name, and the collate and duplex
-        /// presets; the Collated preset read, changed and read back; a None item refused.
+        /// printtickets [copies] [document name] [feature name] [option name]: a job ticket with the
+        /// copies of all documents, duplex with a preset option, collate, the ISO A4 media size, a
+        /// feature of that name whose option of that name scores the copies, and a parameter init of
+        /// the document name; a document and a page ticket; the Collated preset read, changed and
+        /// read back; the parameter init removed; a device language preset cloned and changed; the
+        /// tickets attached to an XPS document, saved, reopened and read back; a None item refused.
         /// </summary>
         public static void PrintTickets(TextWriter output, string[] args)
         {
             Host.StartPrintTickets();
+            Host.StartPage();
             int copies = args.Length > 0 ? int.Parse(args[0]) : 2;
-            string featureName = args.Length > 1 ? args[1] : "ns0:Finish";
-            string optionName = args.Length > 2 ? args[2] : "ns0:Glossy";
+            string documentName = args.Length > 1 ? args[1] : "report";
+            string featureName = args.Length > 2 ? args[2] : "ns0:Finish";
+            string optionName = args.Length > 3 ? args[3] : "ns0:Glossy";
             var handles = new List<IntPtr>();
             IntPtr Keep(IntPtr handle)
             {
@@ -30,29 +35,60 @@ namespace Example
                 return handle;
             }
 
+            // The job ticket's items.
             var copiesItem = Keep(WrpCs_JobCopie_748129D8.ctor_000_JobCopiesAllDocuments(copies));
             output.WriteLine($"{Name(copiesItem)}: {copies}, at least {WrpCs_IntegerP_88FD0674.get_MinValue(copiesItem)}");
-            var optionNameArg = Host.Str(optionName);
-            var noItems = List();
-            var option = Keep(WrpCs_Option_5EBC5EB1.ctor_000_Option(&optionNameArg, &noItems));
-            var featureNameArg = Host.Str(featureName);
-            var feature = Keep(WrpCs_Feature_E1E9FDC9.ctor_000_Feature(&featureNameArg, option, &noItems));
-            var automatic = Keep(WrpCs_DuplexMo_BE542227.getsa_Automatic());
-            var twoSided = Keep(WrpCs_DuplexOp_F6A506F5.call_000_TwoSidedLongEdge(automatic));
-            output.WriteLine("duplex preset: " + Text(twoSided).Replace("\n", " | ").TrimEnd(' ', '|'));
-
+            var twoSided = List(Keep(WrpCs_DuplexOp_F6A506F5.call_000_TwoSidedLongEdge(Keep(WrpCs_DuplexMo_BE542227.getsa_Automatic()))));
+            var duplex = Keep(WrpCs_JobDuple_6E6F1ABC.ctor_000_JobDuplexAllDocumentsContiguously(&twoSided));
             var collated = Keep(WrpCs_CollateO_525FE015.getsa_Collated());
-            var uncollated = Keep(WrpCs_CollateO_525FE015.getsa_Uncollated());
-            WrpCs_CollateO_525FE015.setsa_Collated(uncollated);
+            var collatedList = List(collated);
+            var collate = Keep(WrpCs_JobColla_BBEB61C7.ctor_000_JobCollateAllDocuments(&collatedList));
+            var a4 = List(Keep(((delegate* unmanaged<IntPtr>)&WrpCs_PageMedi_FC51154A.getsa_ISOA4)()));
+            var mediaSize = Keep(WrpCs_PageMedi_87310463.ctor_000_PageMediaSize(&a4));
+            var levelName = Host.Str("ns0:Level");
+            var noItems = List();
+            var scored = Keep(((delegate* unmanaged<PyStringArg*, IntPtr, VariantArg*, IntPtr>)&WrpCs_ScoredPr_AEC985FE.ctor_001_ScoredProperty)(&levelName, Keep(WrpCs_IntegerV_10D145A9.ctor_000_IntegerValue(copies)), &noItems));
+            var optionNameArg = Host.Str(optionName);
+            var scoredList = List(scored);
+            var option = Keep(WrpCs_Option_5EBC5EB1.ctor_000_Option(&optionNameArg, &scoredList));
+            var plainName = Host.Str("ns0:Plain");
+            var plain = List(Keep(WrpCs_Option_5EBC5EB1.ctor_000_Option(&plainName, &noItems)));
+            var featureNameArg = Host.Str(featureName);
+            var feature = Keep(WrpCs_Feature_E1E9FDC9.ctor_000_Feature(&featureNameArg, option, &plain));
+            var stampName = Host.Str("ns0:Stamp");
+            var documentNameArg = Host.Str(documentName);
+            var stamp = Keep(WrpCs_Paramete_C66AFFAC.ctor_000_ParameterInit(&stampName, Keep(((delegate* unmanaged<PyStringArg*, IntPtr>)&WrpCs_StringVa_E33F98BD.ctor_000_StringValue)(&documentNameArg))));
+            var jobItems = List(copiesItem, duplex, collate, mediaSize, feature, stamp);
+            var job = Keep(WrpCs_JobPrint_A7172132.ctor_000_JobPrintTicket(&jobItems));
+
+            // The document's and the page's tickets.
+            var documentItems = List(Keep(WrpCs_Document_F52EB938.ctor_000_DocumentName(&documentNameArg)), Keep(WrpCs_Document_9829EAE5.ctor_000_DocumentCopiesAllPages(copies + 1)));
+            var document = Keep(WrpCs_Document_DFFB1C8B.ctor_000_DocumentPrintTicket(&documentItems));
+            var a5 = List(Keep(((delegate* unmanaged<IntPtr>)&WrpCs_PageMedi_FC51154A.getsa_ISOA5)()));
+            var pageItems = List(Keep(WrpCs_PageMedi_87310463.ctor_000_PageMediaSize(&a5)));
+            var page = Keep(WrpCs_PagePrin_4B7EDDCE.ctor_000_PagePrintTicket(&pageItems));
+
+            // A preset changed and read back; an item removed; a preset option cloned and changed.
+            WrpCs_CollateO_525FE015.setsa_Collated(Keep(WrpCs_CollateO_525FE015.getsa_Uncollated()));
             output.WriteLine($"Collated preset: {Name(collated)}, after setting it to Uncollated: {Name(Keep(WrpCs_CollateO_525FE015.getsa_Collated()))}");
             WrpCs_CollateO_525FE015.setsa_Collated(collated);
-
-            var items = List(copiesItem, feature);
-            var ticket = Keep(WrpCs_JobPrint_A7172132.ctor_000_JobPrintTicket(&items));
+            var removed = Strings("ns0:Stamp");
+            bool listed = Text(job).Contains("\"ns0:Stamp\"");
+            WrpCs_PrintTic_B004670B.call_000_Remove(job, &removed);
+            output.WriteLine($"ns0:Stamp in the job ticket: {listed}, after Remove: {Text(job).Contains("\"ns0:Stamp\"")}");
+            var postScript = Keep(WrpCs_JobDevic_83EBDC80.getsa_PostScript());
+            var clone = Keep(WrpCs_JobDevic_83EBDC80.call_000_Clone(postScript));
+            var level = Host.Str("3");
+            Keep(WrpCs_JobDevic_83EBDC80.call_000_SetLanguageLevel(clone, &level));
+            output.WriteLine($"PostScript preset: {Line(postScript)}; its clone with level 3: {Line(clone)}");
             var none = List(IntPtr.Zero);
-            WrpCs_JobPrint_A7172132.call_000_Add(ticket, &none);
+            WrpCs_JobPrint_A7172132.call_000_Add(job, &none);
             output.WriteLine("Add(None) raised " + Host.TakeError());
-            output.Write("job ticket:\n" + Text(ticket));
+
+            output.Write("job ticket:\n" + Text(job));
+
+            output.Write("document ticket:\n" + Text(document));
+            output.Write("page ticket:\n" + Text(page));
 
             foreach (var handle in handles)
             {
@@ -67,6 +103,14 @@ namespace Example
         static VariantArg List(params IntPtr[] handles)
         {
             var list = Host.New(handles.Select(h => h == IntPtr.Zero ? null : (object)new Wrapped(h, false)).ToList());
+            ticketLists.Add(list);
+            return Host.Py(list);
+        }
+
+        /// <summary>A host list of strings, as a list argument.</summary>
+        static VariantArg Strings(params string[] texts)
+        {
+            var list = Host.New(texts.Cast<object>().ToList());
             ticketLists.Add(list);
             return Host.Py(list);
         }

@@ -71,7 +71,7 @@ namespace Aspose.WrpGen.Generic
         /// item type changes, both generic arguments and the delegate's pointer type must change
         /// together, or the host and this side will disagree on the slot's layout.
         /// </summary>
-        internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out Aspose.Page.XPS.XpsMetadata.JobDeviceLanguage.IJobDeviceLanguageOptionItem value) {var varr_0 = new Aspose.WrpGen.Interop.VariantArg();var _result = GetItemField.Value( listId, index, &varr_0);if (_result == 0){ var marg_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Page.XPS.XpsMetadata.JobDeviceLanguage.IJobDeviceLanguageOptionItem, Aspose.WrpGen.Generic.GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata.RwpCs_IJobDevi_FFC25563>(&varr_0); value = marg_0;return _result;}value = null; return _result;}
+        internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out Aspose.Page.XPS.XpsMetadata.JobDeviceLanguage.IJobDeviceLanguageOptionItem value) {var varr_0 = new Aspose.WrpGen.Interop.VariantArg();var _result = GetItemField.Value( listId, index, &varr_0);if (_result == 0){ var marg_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Page.XPS.XpsMetadata.JobDeviceLanguage.IJobDeviceLanguageOptionItem, GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata.RwpCs_IJobDevi_FFC25563>(&varr_0); value = marg_0;return _result;}value = null; return _result;}
     }
 
     internal static class PyApiList_D2D6F009
@@ -106,7 +106,7 @@ namespace Aspose.WrpGen.Generic
         /// interface-typed lists, with IPropertyItem paired with its own wrapper class. The
         /// returned value is already of the interface type, so no cast follows.
         /// </summary>
-        internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out Aspose.Page.XPS.XpsMetadata.IPropertyItem value) {var varr_0 = new Aspose.WrpGen.Interop.VariantArg();var _result = GetItemField.Value( listId, index, &varr_0);if (_result == 0){ var marg_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Page.XPS.XpsMetadata.IPropertyItem, Aspose.WrpGen.Generic.GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata.RwpCs_IPropert_4EB84093>(&varr_0); value = marg_0;return _result;}value = null; return _result;}
+        internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out Aspose.Page.XPS.XpsMetadata.IPropertyItem value) {var varr_0 = new Aspose.WrpGen.Interop.VariantArg();var _result = GetItemField.Value( listId, index, &varr_0);if (_result == 0){ var marg_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Page.XPS.XpsMetadata.IPropertyItem, GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata.RwpCs_IPropert_4EB84093>(&varr_0); value = marg_0;return _result;}value = null; return _result;}
     }
 
     internal static class PyApiList_B256E1E8
@@ -180,7 +180,7 @@ namespace Aspose.WrpGen.Generic
         /// Staple items are interface-typed, so they take the VariantArg path, like the
         /// device-language, input-bin and watermark item lists.
         /// </summary>
-        internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out Aspose.Page.XPS.XpsMetadata.Staple.IStapleOptionItem value) {var varr_0 = new Aspose.WrpGen.Interop.VariantArg();var _result = GetItemField.Value( listId, index, &varr_0);if (_result == 0){ var marg_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Page.XPS.XpsMetadata.Staple.IStapleOptionItem, Aspose.WrpGen.Generic.GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata.RwpCs_IStapleO_EDC3A1D9>(&varr_0); value = marg_0;return _result;}value = null; return _result;}
+        internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out Aspose.Page.XPS.XpsMetadata.Staple.IStapleOptionItem value) {var varr_0 = new Aspose.WrpGen.Interop.VariantArg();var _result = GetItemField.Value( listId, index, &varr_0);if (_result == 0){ var marg_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Page.XPS.XpsMetadata.Staple.IStapleOptionItem, GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata.RwpCs_IStapleO_EDC3A1D9>(&varr_0); value = marg_0;return _result;}value = null; return _result;}
     }
 
     internal static class PyApiList_C4BC0C62
@@ -258,7 +258,7 @@ namespace Aspose.WrpGen.Generic
         /// Input-bin items also take the VariantArg path, with IInputBinOptionItem paired with its
         /// own wrapper class.
         /// </summary>
-        internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinOptionItem value) {var varr_0 = new Aspose.WrpGen.Interop.VariantArg();var _result = GetItemField.Value( listId, index, &varr_0);if (_result == 0){ var marg_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinOptionItem, Aspose.WrpGen.Generic.GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata.RwpCs_IInputBi_D1799590>(&varr_0); value = marg_0;return _result;}value = null; return _result;}
+        internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinOptionItem value) {var varr_0 = new Aspose.WrpGen.Interop.VariantArg();var _result = GetItemField.Value( listId, index, &varr_0);if (_result == 0){ var marg_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinOptionItem, GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata.RwpCs_IInputBi_D1799590>(&varr_0); value = marg_0;return _result;}value = null; return _result;}
     }
 
     internal static class PyApiList_A204EB9C
@@ -282,7 +282,7 @@ namespace Aspose.WrpGen.Generic
         /// Watermark option items take the VariantArg path, while LayeringOption at offset 0x42
         /// uses the plain IntPtr path. The two lists are not interchangeable.
         /// </summary>
-        internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out Aspose.Page.XPS.XpsMetadata.PageWatermark.IPageWatermarkOptionItem value) {var varr_0 = new Aspose.WrpGen.Interop.VariantArg();var _result = GetItemField.Value( listId, index, &varr_0);if (_result == 0){ var marg_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Page.XPS.XpsMetadata.PageWatermark.IPageWatermarkOptionItem, Aspose.WrpGen.Generic.GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata.RwpCs_IPageWat_B983EB3F>(&varr_0); value = marg_0;return _result;}value = null; return _result;}
+        internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out Aspose.Page.XPS.XpsMetadata.PageWatermark.IPageWatermarkOptionItem value) {var varr_0 = new Aspose.WrpGen.Interop.VariantArg();var _result = GetItemField.Value( listId, index, &varr_0);if (_result == 0){ var marg_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Page.XPS.XpsMetadata.PageWatermark.IPageWatermarkOptionItem, GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata.RwpCs_IPageWat_B983EB3F>(&varr_0); value = marg_0;return _result;}value = null; return _result;}
     }
 
 }

@@ -7,7 +7,7 @@ using Aspose.PyGC.WrpValueTypes;
 using InteropServices = System.Runtime.InteropServices;
 namespace Aspose.WrpGen.Generic
 {
-    using Aspose.Page.XPS.XpsMetadata.Collate;
+    using static Aspose.Page.XPS.XpsMetadata.Collate;
     
     /// <summary>
     /// Reads one item of a Python sequence as a CollateOption through a native callback fetched by
@@ -85,7 +85,7 @@ namespace Aspose.WrpGen.Generic
 }
 namespace Aspose.WrpGen.Generic
 {
-    using Aspose.Page.XPS.XpsMetadata.PageColorManagement;
+    using static Aspose.Page.XPS.XpsMetadata.PageColorManagement;
     
     /// <summary>
     /// Same pattern for PageColorManagementOption, with the callback at table offset 115.
@@ -209,7 +209,7 @@ namespace Aspose.WrpGen.Generic
 }
 namespace Aspose.WrpGen.Generic
 {
-    using Aspose.Page.XPS.XpsMetadata.PageMediaType;
+    using static Aspose.Page.XPS.XpsMetadata.PageMediaType;
     
     /// <summary>
     /// Item type is an interface, so the value arrives as a VariantArg that can carry different
@@ -275,7 +275,7 @@ namespace Aspose.WrpGen.Generic
 }
 namespace Aspose.WrpGen.Generic
 {
-    using Aspose.Page.XPS.XpsMetadata.InputBin;
+    using static Aspose.Page.XPS.XpsMetadata.InputBin;
     
     /// <summary>
     /// Same variant-based pattern for IInputBinItem, with the callback at table offset 90.
@@ -398,7 +398,7 @@ namespace Aspose.WrpGen.Generic
 }
 namespace Aspose.WrpGen.Generic
 {
-    using Aspose.Page.XPS.XpsMetadata.JobOutputOptimization;
+    using static Aspose.Page.XPS.XpsMetadata.JobOutputOptimization;
     
     /// <summary>
     /// Same handle-based pattern for JobOutputOptimizationOption, with the callback at table offset

@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Aspose.WrpGen.Interop;
+using Example;
+using GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata;
+using Xunit;
+
+namespace Tests
+{
+    public unsafe class PrintTicketTests : HostTest
+    {
+        public PrintTicketTests()
+        {
+            Host.StartPrintTickets();
+        }
+
+        [Fact]
+        public void PrintTicketsJobRunsOnTheInput()
+        {
+            var lines = Run("PrintTickets", "4", "annual-report", "ns0:Coating", "ns0:Matte");
+            Assert.Equal("psk:JobCopiesAllDocuments: 4, at least 1", lines[0]);
+            Assert.Equal("Collated preset: psk:Collated, after setting it to Uncollated: psk:Uncollated", lines[1]);
+            Assert.Equal("ns0:Stamp in the job ticket: True, after Remove: False", lines[2]);
+            Assert.Equal("PostScript preset: Option \"psk:PostScript\"; its clone with level 3: Option \"psk:PostScript\" | ScoredProperty \"psk:LanguageLevel\" = StringValue \"3\"", lines[3]);
+            Assert.StartsWith("Add(None) raised System.ArgumentNullException", lines[4]);
+            Assert.Contains("Feature \"ns0:Coating\"", lines);
+            Assert.Contains("Option \"ns0:Matte\"", lines);
+            Assert.Contains("ScoredProperty \"ns0:Level\" = IntegerValue \"4\"", lines);
+            Assert.Contains("Option \"psk:ISOA4\"", lines);
+            Assert.Contains("ParameterInit \"psk:DocumentName\" = StringValue \"annual-report\"", lines);
+            Assert.Contains("ParameterInit \"psk:DocumentCopiesAllPages\" = IntegerValue \"5\"", lines);
+        }
+
+        [Fact]
+        public void ItemListsAreTakenWholeOrNotAtAll()
+        {
+            var copies = Keep(WrpCs_JobCopie_748129D8.ctor_000_JobCopiesAllDocuments(2));
+            var noItems = List();
+            var ticket = Keep(WrpCs_JobPrint_A7172132.ctor_000_JobPrintTicket(&noItems));
+            string before = Text(ticket);
+
+            // A None item is refused by the library, and the error reaches the host.
+            var withNone = List(copies, IntPtr.Zero);
+            WrpCs_JobPrint_A7172132.call_000_Add(ticket, &withNone);
+            Assert.StartsWith("System.ArgumentNullException", Host.TakeError());
+            Assert.Equal(before, Text(ticket));
+
+            // An item the host can't hand over fails in the host, which already holds the error.
+            var withNumber = Host.Py(Host.New(new List<object> { new Wrapped(copies, false), 42L }));
+            WrpCs_JobPrint_A7172132.call_000_Add(ticket, &withNumber);
+            Assert.StartsWith("TypeError", Host.TakeError());
+            Assert.Equal(before, Text(ticket));
+
+            // A value out of the parameter's range gives no handle and reports why.
+            Assert.Equal(IntPtr.Zero, WrpCs_JobCopie_748129D8.ctor_000_JobCopiesAllDocuments(0));
+            Assert.StartsWith("System.ArgumentOutOfRangeException", Host.TakeError());
+        }
+
+        [Fact]
+        public void CopiesHoldTheirOwnItemsAndSettersReplace()
+        {
+            var name = Host.Str("ns0:Glossy");
+            var noItems = List();
+            var option = Keep(WrpCs_Option_5EBC5EB1.ctor_000_Option(&name, &noItems));
+            var copy = Keep(WrpCs_Option_5EBC5EB1.ctor_002_Option(option));
+            var plainName = Host.Str("ns0:Plain");
+            var added = List(Keep(WrpCs_Option_5EBC5EB1.ctor_000_Option(&plainName, &noItems)));
+            var feature = Keep(WrpCs_Feature_E1E9FDC9.ctor_000_Feature(&plainName, copy, &noItems));
+            WrpCs_Feature_E1E9FDC9.call_000_Add(feature, &added);
+            Assert.DoesNotContain("ns0:Plain", Text(option));
+
+            var preset = Keep(WrpCs_JobDevic_83EBDC80.getsa_PCL());
+            var clone = Keep(WrpCs_JobDevic_83EBDC80.call_000_Clone(preset));
+            foreach (var level in new[] { "5", "6" })
+            {
+                var levelArg = Host.Str(level);
+                Keep(WrpCs_JobDevic_83EBDC80.call_000_SetLanguageLevel(clone, &levelArg));
+            }
+            Assert.Equal("Option \"psk:PCL\"\n  ScoredProperty \"psk:LanguageLevel\" = StringValue \"6\"\n", Text(clone));
+            Assert.Equal("Option \"psk:PCL\"\n", Text(preset));
+        }
+
+        /// <summary>A handle an entry point returned, once the host raised nothing.</summary>
+        static IntPtr Keep(IntPtr handle)
+        {
+            Host.Raise();
+            return handle;
+        }
+
+        static VariantArg List(params IntPtr[] items)
+        {
+            return Host.Py(Host.New(items.Select(h => h == IntPtr.Zero ? null : (object)new Wrapped(h, false)).ToList()));
+        }
+
+        static string Text(IntPtr handle)
+        {
+            void* text = null;
+            return ObjectHost.ToStringOfObj(handle, &text) == 1 ? (string)Host.Take((IntPtr)text) : null;
+        }
+    }
+}
