@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Aspose.WrpGen.Interop;
+using GarvaLin.WrpNs_Page.WrpNs_XPS;
 using GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata;
 
 namespace Example
@@ -87,8 +88,22 @@ namespace Example
 
             output.Write("job ticket:\n" + Text(job));
 
-            output.Write("document ticket:\n" + Text(document));
-            output.Write("page ticket:\n" + Text(page));
+            // The tickets attached to an XPS document, saved, and read back from the reopened file.
+            var xps = Keep(WrpCs_XpsDocum_59A5279A.ctor_000_XpsDocument());
+            WrpCs_XpsDocum_59A5279A.set_JobPrintTicket(xps, job);
+            WrpCs_XpsDocum_59A5279A.call_000_SetDocumentPrintTicket(xps, 1, document);
+            WrpCs_XpsDocum_59A5279A.call_000_SetPagePrintTicket(xps, 1, 1, page);
+            var path = Host.Str(Path.Combine(Path.GetTempPath(), $"printtickets-{Environment.ProcessId}.xps"));
+            WrpCs_XpsDocum_59A5279A.call_000_Save(xps, &path);
+            Host.Raise();
+            var reopened = Keep(WrpCs_XpsDocum_59A5279A.ctor_001_XpsDocument(&path));
+            var jobBack = Keep(WrpCs_XpsDocum_59A5279A.get_JobPrintTicket(reopened));
+            var documentBack = Keep(WrpCs_XpsDocum_59A5279A.call_000_GetDocumentPrintTicket(reopened, 1));
+            var pageBack = Keep(WrpCs_XpsDocum_59A5279A.call_000_GetPagePrintTicket(reopened, 1, 1));
+            output.WriteLine($"read back from the saved document: job ticket as saved {Text(jobBack) == Text(job)}, document ticket as saved {Text(documentBack) == Text(document)}, page ticket as saved {Text(pageBack) == Text(page)}");
+            output.Write("document ticket read back:\n" + Text(documentBack));
+            output.Write("page ticket read back:\n" + Text(pageBack));
+            File.Delete(new string(path.Data, 0, path.Length));
 
             foreach (var handle in handles)
             {

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Aspose.WrpGen.Interop;
 using Example;
+using GarvaLin.WrpNs_Page.WrpNs_XPS;
 using GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata;
 using Xunit;
 
@@ -28,6 +30,7 @@ namespace Tests
             Assert.Contains("Option \"ns0:Matte\"", lines);
             Assert.Contains("ScoredProperty \"ns0:Level\" = IntegerValue \"4\"", lines);
             Assert.Contains("Option \"psk:ISOA4\"", lines);
+            Assert.Contains("read back from the saved document: job ticket as saved True, document ticket as saved True, page ticket as saved True", lines);
             Assert.Contains("ParameterInit \"psk:DocumentName\" = StringValue \"annual-report\"", lines);
             Assert.Contains("ParameterInit \"psk:DocumentCopiesAllPages\" = IntegerValue \"5\"", lines);
         }
@@ -79,6 +82,35 @@ namespace Tests
             }
             Assert.Equal("Option \"psk:PCL\"\n  ScoredProperty \"psk:LanguageLevel\" = StringValue \"6\"\n", Text(clone));
             Assert.Equal("Option \"psk:PCL\"\n", Text(preset));
+        }
+
+        [Fact]
+        public void SavedTicketsReadBackWithUnnamedOptionsAndQuotedText()
+        {
+            var featureName = Host.Str("ns0:Note \"a\\b\"");
+            var noItems = List();
+            var unnamed = Keep(WrpCs_Option_5EBC5EB1.ctor_001_Option(&noItems));
+            var feature = Keep(WrpCs_Feature_E1E9FDC9.ctor_000_Feature(&featureName, unnamed, &noItems));
+            var rateName = Host.Str("ns0:Rate");
+            uint* words = stackalloc uint[4];
+            decimal.GetBits(1.25m, new Span<int>(words, 4));
+            var rate = Keep(WrpCs_Paramete_C66AFFAC.ctor_000_ParameterInit(&rateName, Keep(WrpCs_DecimalV_357F07A2.ctor_000_DecimalValue(words))));
+            var kindName = Host.Str("ns0:Kind");
+            var kindText = Host.Str("two\nlines");
+            var kind = Keep(WrpCs_Property_9A6B3CF5.ctor_001_Property(&kindName, Keep(((delegate* unmanaged<PyStringArg*, IntPtr>)&WrpCs_StringVa_E33F98BD.ctor_000_StringValue)(&kindText)), &noItems));
+            var items = List(feature, rate, kind);
+            var ticket = Keep(WrpCs_Document_DFFB1C8B.ctor_000_DocumentPrintTicket(&items));
+
+            var xps = Keep(WrpCs_XpsDocum_59A5279A.ctor_000_XpsDocument());
+            WrpCs_XpsDocum_59A5279A.call_000_SetDocumentPrintTicket(xps, 1, ticket);
+            var path = Host.Str(Path.GetTempFileName());
+            WrpCs_XpsDocum_59A5279A.call_000_Save(xps, &path);
+            var reopened = Keep(WrpCs_XpsDocum_59A5279A.ctor_001_XpsDocument(&path));
+            File.Delete(new string(path.Data, 0, path.Length));
+            Host.Raise();
+            Assert.Equal(Text(ticket), Text(Keep(WrpCs_XpsDocum_59A5279A.call_000_GetDocumentPrintTicket(reopened, 1))));
+            Assert.Contains("Option null", Text(ticket));
+            Assert.Contains("= DecimalValue \"1.25\"", Text(ticket));
         }
 
         /// <summary>A handle an entry point returned, once the host raised nothing.</summary>
