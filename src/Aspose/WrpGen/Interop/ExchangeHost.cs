@@ -60,8 +60,6 @@ namespace Aspose.WrpGen.Interop {
 		public const int Caps = 4;
 	}
 	public static unsafe class ExchangeHost {
-		public static class InteropArrCmd {
-		}
 		static HostApi mApi;
 		static volatile bool mStarted;
 		internal static ref HostApi Api {
