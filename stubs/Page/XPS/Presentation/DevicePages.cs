@@ -62,6 +62,18 @@ namespace Aspose.Page.XPS.Presentation
             write(page);
         }
 
+        /// <summary>Records an outline entry that leads to the current page; at says where on it.</summary>
+        public void Outline(int level, string description, string at)
+        {
+            record("outline level " + level + " to page " + Number + at + ": " + description);
+        }
+
+        /// <summary>Records that what is drawn next links to the target.</summary>
+        public void Hyperlink(string target)
+        {
+            record("hyperlink to " + target);
+        }
+
         public void OpenPartition()
         {
             RelativeNumber = 0;

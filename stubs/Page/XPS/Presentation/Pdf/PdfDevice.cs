@@ -22,26 +22,14 @@ namespace Aspose.Page.XPS.Presentation.Pdf
             this.stream = stream;
         }
 
-        public void AddOutline(int outlineLevel, string description)
-        {
-            Record("outline level " + outlineLevel + " to page " + CurrentPageNumber + ": " + description);
-        }
+        public void AddOutline(int outlineLevel, string description) => pages.Outline(outlineLevel, description, "");
 
-        public void AddOutline(PointF origin, int outlineLevel, string description)
-        {
-            Record("outline level " + outlineLevel + " to page " + CurrentPageNumber + " at " + origin.X + " " + origin.Y + ": " + description);
-        }
+        public void AddOutline(PointF origin, int outlineLevel, string description) => pages.Outline(outlineLevel, description, " at " + origin.X + " " + origin.Y);
 
         /// <summary>Makes what is drawn next a link to the address.</summary>
-        public void SetHyperlinkTarget(string targetUri)
-        {
-            Record("hyperlink to " + targetUri);
-        }
+        public void SetHyperlinkTarget(string targetUri) => pages.Hyperlink(targetUri);
 
-        public void SetHyperlinkTarget(int targetPageNumber)
-        {
-            Record("hyperlink to page " + targetPageNumber);
-        }
+        public void SetHyperlinkTarget(int targetPageNumber) => pages.Hyperlink("page " + targetPageNumber);
 
         public int CurrentPageNumber => pages.Number;
 

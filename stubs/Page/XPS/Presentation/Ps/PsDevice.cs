@@ -16,25 +16,13 @@ namespace Aspose.Page.XPS.Presentation.Ps
             this.stream = stream;
         }
 
-        public void AddOutline(int outlineLevel, string description)
-        {
-            Record("outline level " + outlineLevel + " to page " + CurrentPageNumber + ": " + description);
-        }
+        public void AddOutline(int outlineLevel, string description) => pages.Outline(outlineLevel, description, "");
 
-        public void AddOutline(PointF origin, int outlineLevel, string description)
-        {
-            Record("outline level " + outlineLevel + " to page " + CurrentPageNumber + " at " + origin.X + " " + origin.Y + ": " + description);
-        }
+        public void AddOutline(PointF origin, int outlineLevel, string description) => pages.Outline(outlineLevel, description, " at " + origin.X + " " + origin.Y);
 
-        public void SetHyperlinkTarget(string targetUri)
-        {
-            Record("hyperlink to " + targetUri);
-        }
+        public void SetHyperlinkTarget(string targetUri) => pages.Hyperlink(targetUri);
 
-        public void SetHyperlinkTarget(int targetPageNumber)
-        {
-            Record("hyperlink to page " + targetPageNumber);
-        }
+        public void SetHyperlinkTarget(int targetPageNumber) => pages.Hyperlink("page " + targetPageNumber);
 
         public int CurrentPageNumber => pages.Number;
 
