@@ -149,6 +149,21 @@ namespace Aspose.WrpGen.Generic
         internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out Aspose.Page.XPS.XpsMetadata.PageDeviceFontSubstitution.PageDeviceFontSubstitutionOption value) {var varr_0 = new IntPtr();var _result = GetItemField.Value( listId, index, &varr_0);if (_result == 0){ var marg_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(varr_0); value = (Aspose.Page.XPS.XpsMetadata.PageDeviceFontSubstitution.PageDeviceFontSubstitutionOption)marg_0;return _result;}value = null; return _result;}
     }
 
+    internal static class PyApiList_B3A70401
+    {
+        private const Int32 mTypePyApiOffset = 0x4E;
+        private const Int32 GetItemOffset = 0x0;
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate Int32 GetItemDelegate(IntPtr listId, Int32 index, Aspose.WrpGen.Interop.PyStringArg* oarg_0);
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => { return Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset); } ,true);
+        /// <summary>
+        /// Strings arrive in a PyStringArg struct whose address is passed to the host, not as a
+        /// bare IntPtr. GenericMarshaler.ToString reads that struct only after a 0 status. On
+        /// failure, value is null, matching the object-returning lists.
+        /// </summary>
+        internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out wstring value) {var varr_0 = new Aspose.WrpGen.Interop.PyStringArg();var _result = GetItemField.Value( listId, index, &varr_0);if (_result == 0){var marg_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToString(&varr_0); value = marg_0;return _result;}value=null; return _result;}
+    }
+
     internal static class PyApiList_B6243062
     {
         private const Int32 mTypePyApiOffset = 0x3D;
@@ -283,6 +298,22 @@ namespace Aspose.WrpGen.Generic
         /// uses the plain IntPtr path. The two lists are not interchangeable.
         /// </summary>
         internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out Aspose.Page.XPS.XpsMetadata.PageWatermark.IPageWatermarkOptionItem value) {var varr_0 = new Aspose.WrpGen.Interop.VariantArg();var _result = GetItemField.Value( listId, index, &varr_0);if (_result == 0){ var marg_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Page.XPS.XpsMetadata.PageWatermark.IPageWatermarkOptionItem, GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata.RwpCs_IPageWat_B983EB3F>(&varr_0); value = marg_0;return _result;}value = null; return _result;}
+    }
+
+    internal static class PyApiList_A4A4219C
+    {
+        private const Int32 mTypePyApiOffset = 0x4D;
+        private const Int32 GetItemOffset = 0x0;
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate Int32 GetItemDelegate(IntPtr listId, Int32 index, float* oarg_0);
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => { return Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset); } ,true);
+        /// <summary>
+        /// Floats come back by value in a local, so no marshaler call is needed. On a nonzero
+        /// status, value is set to new float(), which is 0, instead of null. A caller that ignores
+        /// the status cannot tell a failed lookup from a stored 0.0f, so the status code is the
+        /// only failure signal.
+        /// </summary>
+        internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out float value) {var varr_0 = new float();var _result = GetItemField.Value( listId, index, &varr_0);if (_result == 0){ var marg_0 = varr_0; value = marg_0;return _result;}value = new float(); return _result;}
     }
 
 }
