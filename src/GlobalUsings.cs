@@ -1,3 +1,2 @@
 // Names that generated files use for plain values.
 global using V_PTR = System.IntPtr;
-global using PyArgKind = System.Int32;

@@ -80,6 +80,10 @@ namespace Tests
             }
             Assert.Equal(new object[] { 7, 1L << 40, 2.5, true, "héllo" }, values);
             var when = new DateTime(2026, 12, 14, 3, 4, 5);
+            int* words = stackalloc int[4];
+            decimal.GetBits(12.345m, new Span<int>(words, 4));
+            Assert.Equal(12.345m, GenericMarshaler.ToDecimal((uint*)words));
+            Assert.Equal(when, GenericMarshaler.ToDateTime(when.Ticks));
             foreach (var value in new object[] { null, "x", 'c', false, (byte)3, 12L, 1.5f, 12.345m, when, new byte[] { 1, 2 } })
             {
                 var back = Host.Take(VariantMarshaler.FromVariant(value));
@@ -89,17 +93,6 @@ namespace Tests
             Assert.True(box.IsStruct);
             Assert.Equal(new Aspose.Page.Drawing.Size(2, 3), GenericMarshaler.ToStcInstance<Aspose.Page.Drawing.Size>(box.Handle));
             Host.Release(box.Handle);
-        }
-
-        [Fact]
-        public void DecimalAndDateTimeWordsRoundTrip()
-        {
-            uint* words = stackalloc uint[4];
-            GenericMarshaler.FromDecimal(-79.0001m, (IntPtr)words);
-            Assert.Equal(-79.0001m, GenericMarshaler.ToDecimal(words));
-            long ticks;
-            GenericMarshaler.FromDateTime(new DateTime(2001, 2, 3), &ticks);
-            Assert.Equal(new DateTime(2001, 2, 3), GenericMarshaler.ToDateTime(ticks));
         }
 
         [Fact]

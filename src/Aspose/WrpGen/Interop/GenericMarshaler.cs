@@ -11,9 +11,6 @@ namespace Aspose.WrpGen.Interop {
 		public static IntPtr FromObjInstance( object o ) {
 			return o == null ? IntPtr.Zero : GCHandle.ToIntPtr( GCHandle.Alloc( o ) );
 		}
-		public static IntPtr FromObjInstance<T>( T o ) {
-			return FromObjInstance( (object)o );
-		}
 		public static IntPtr FromNotNullInstance( object o ) {
 			return FromObjInstance( o ?? throw new ArgumentNullException( nameof( o ) ) );
 		}
@@ -95,9 +92,6 @@ namespace Aspose.WrpGen.Interop {
 			decimal.GetBits( d, new Span<int>( words, 4 ) );
 			return NewValue( HostValueType.Decimal, 0, words, 4, PyExceptionOrigin.PyInterrupt );
 		}
-		public static void FromDecimal( decimal d, IntPtr dst ) {
-			decimal.GetBits( d, new Span<int>( (void*)dst, 4 ) );
-		}
 		public static decimal ToDecimal( uint* words ) {
 			return new decimal( new ReadOnlySpan<int>( words, 4 ) );
 		}
@@ -109,9 +103,6 @@ namespace Aspose.WrpGen.Interop {
 		}
 		public static IntPtr FromDateTime( DateTime d, PyExceptionOrigin origin ) {
 			return NewValue( HostValueType.DateTime, d.Ticks, null, 0, origin );
-		}
-		public static void FromDateTime( DateTime d, long* dst ) {
-			*dst = d.Ticks;
 		}
 		internal static IntPtr NewValue( int type, long number, void* data, int length, PyExceptionOrigin origin ) {
 			var result = ExchangeHost.Api.NewValue( type, number, data, length );
