@@ -15,9 +15,7 @@ namespace Aspose.WrpGen.Interop {
 	public sealed class PyInterruptContextException : Exception {
 		public PyInterruptContextException( PyExceptionOrigin origin )
 			: base( origin == PyExceptionOrigin.PyCallback ? "A Python callback failed" : "A Python call failed" ) {
-			Origin = origin;
 		}
-		public PyExceptionOrigin Origin { get; }
 	}
 	public static class PyExceptionFactory {
 		public static Exception FromOrigin( PyExceptionOrigin origin ) {
