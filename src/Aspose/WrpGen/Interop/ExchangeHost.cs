@@ -61,22 +61,13 @@ namespace Aspose.WrpGen.Interop {
 	}
 	public static unsafe class ExchangeHost {
 		static HostApi mApi;
-		static volatile bool mStarted;
-		internal static ref HostApi Api {
-			get {
-				if( !mStarted ) {
-					throw new InvalidOperationException( "The host has not called ExchangeHost.Start" );
-				}
-				return ref mApi;
-			}
-		}
+		internal static ref HostApi Api => ref mApi;
 		/// <summary>
 		/// The start: the host hands over its functions. Returns 1.
 		/// </summary>
 		[UnmanagedCallersOnly( CallConvs = new[] { typeof( CallConvCdecl ) } )]
 		public static int Start( HostApi* api ) {
 			mApi = *api;
-			mStarted = true;
 			return 1;
 		}
 		/// <summary>
@@ -126,13 +117,7 @@ namespace Aspose.WrpGen.Interop {
 		}
 		static readonly ConcurrentDictionary<(int, int, int, Type), Delegate> mCallbacks = new ConcurrentDictionary<(int, int, int, Type), Delegate>();
 		static T GetCallback<T>( int table, int index, int slot ) where T : Delegate {
-			return (T)mCallbacks.GetOrAdd( (table, index, slot, typeof( T )), key => {
-				var fx = Api.GetCallback( key.Item1, key.Item2, key.Item3 );
-				if( fx == IntPtr.Zero ) {
-					throw new EntryPointNotFoundException( $"The host has no function {key.Item2}.{key.Item3} in table {key.Item1}" );
-				}
-				return Marshal.GetDelegateForFunctionPointer<T>( fx );
-			} );
+			return (T)mCallbacks.GetOrAdd( (table, index, slot, typeof( T )), key => Marshal.GetDelegateForFunctionPointer<T>( Api.GetCallback( key.Item1, key.Item2, key.Item3 ) ) );
 		}
 		/// <summary>
 		/// A function of the collection protocol. Different element types can share an offset, so

@@ -14,7 +14,7 @@ namespace Aspose.WrpGen.Interop {
 	public sealed class ReverseComparer<T> : System.Collections.Generic.IComparer<T> {
 		readonly System.Collections.Generic.IComparer<T> mComparer;
 		public ReverseComparer( System.Collections.Generic.IComparer<T> comparer ) {
-			mComparer = comparer ?? System.Collections.Generic.Comparer<T>.Default;
+			mComparer = comparer;
 		}
 		public int Compare( T x, T y ) {
 			return mComparer.Compare( y, x );

@@ -26,22 +26,16 @@ namespace Aspose.WrpGen.Interop {
 		PyObjCriticalHandle mHandle;
 		int mCaps = -1;
 		internal void SetHandle( IntPtr pyObj ) {
-			if( mHandle != null ) {
-				throw new InvalidOperationException( "object already initialized!" );
-			}
 			mHandle = new PyObjCriticalHandle( pyObj );
 		}
 		long Call( int op, byte* buffer, long a, long b ) {
-			if( mHandle == null || mHandle.IsClosed ) {
-				throw new ObjectDisposedException( nameof( PyStreamObj ) );
-			}
 			var result = ExchangeHost.Api.StreamOp( mHandle.PyObjId, op, buffer, a, b );
 			return result >= 0 ? result : throw PyExceptionFactory.FromOrigin( PyExceptionOrigin.PyCallback );
 		}
 		int Caps => mCaps >= 0 ? mCaps : ( mCaps = (int)Call( StreamOp.Caps, null, 0, 0 ) );
-		public override bool CanRead => mHandle != null && !mHandle.IsClosed && ( Caps & 1 ) != 0;
-		public override bool CanWrite => mHandle != null && !mHandle.IsClosed && ( Caps & 2 ) != 0;
-		public override bool CanSeek => mHandle != null && !mHandle.IsClosed && ( Caps & 4 ) != 0;
+		public override bool CanRead => ( Caps & 1 ) != 0;
+		public override bool CanWrite => ( Caps & 2 ) != 0;
+		public override bool CanSeek => ( Caps & 4 ) != 0;
 		public override long Length {
 			get {
 				long position = Position;
@@ -55,13 +49,11 @@ namespace Aspose.WrpGen.Interop {
 			set => Call( StreamOp.Seek, null, value, (long)SeekOrigin.Begin );
 		}
 		public override int Read( byte[] buffer, int offset, int count ) {
-			ValidateBufferArguments( buffer, offset, count );
 			fixed( byte* p = buffer ) {
 				return (int)Call( StreamOp.Read, p + offset, count, 0 );
 			}
 		}
 		public override void Write( byte[] buffer, int offset, int count ) {
-			ValidateBufferArguments( buffer, offset, count );
 			fixed( byte* p = buffer ) {
 				while( count > 0 ) {
 					int written = (int)Call( StreamOp.Write, p + offset, count, 0 );
