@@ -1,2 +1,2 @@
-// Names that generated files use for plain values.
+// V_PTR is IntPtr in every file.
 global using V_PTR = System.IntPtr;

@@ -1,9 +1,8 @@
 using System;
 namespace Aspose.WrpGen {
 	/// <summary>
-	/// A box that carries a value type across the host boundary. Declared here, in a namespace
-	/// that encloses all its unqualified users, so that the name resolves the same way in all of
-	/// them; Aspose.PyGC.ISiApiStruct is the same contract under the name the callers qualify.
+	/// A box that carries a value type across the host boundary: the value, and its string, type,
+	/// hash and equality.
 	/// </summary>
 	public interface ISiApiStruct {
 		object Target { get; }
@@ -43,8 +42,7 @@ namespace Aspose.PyGC {
 }
 namespace Aspose.PyGC.WrpValueTypes {
 	/// <summary>
-	/// The box under the name that the struct factories use; it is an Aspose.PyGC.SiApiStruct, so
-	/// callers that cast to that name read it too.
+	/// The box of a value type, made from the value.
 	/// </summary>
 	public class SiApiStruct<T> : Aspose.PyGC.SiApiStruct<T> where T : struct {
 		public SiApiStruct( T value ) : base( value ) {

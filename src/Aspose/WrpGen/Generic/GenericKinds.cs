@@ -1,7 +1,6 @@
 namespace Aspose.WrpGen.Generic {
 	/// <summary>
-	/// Names of the VariantArg kinds (0 managed object, 1 struct box, 2 host list, 3 host
-	/// sequence), under the names that the generated files use.
+	/// The VariantArg kinds: 0 managed object, 1 struct box, 2 host list, 3 host sequence.
 	/// </summary>
 	public static class VariantKind {
 		public const int GenericObject = 0;

@@ -1,6 +1,6 @@
 using System;
 namespace Aspose.WrpGen.Interop {
-	// Metadata that the generator writes on entry points for a binder: nothing in the program reads it.
+	// Attributes that take their arguments and keep nothing.
 	[AttributeUsage( AttributeTargets.Method )]
 	public sealed class const_MethodHandleAttribute : Attribute {
 		public const_MethodHandleAttribute( string kind, string member, string signature ) {

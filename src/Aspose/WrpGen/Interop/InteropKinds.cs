@@ -1,7 +1,6 @@
 namespace Aspose.WrpGen.Interop {
 	/// <summary>
-	/// Names of the VariantArg kinds (0 managed object, 2 host list, 3 host sequence), under the
-	/// names that the generated files use.
+	/// The VariantArg kinds: 0 managed object, 2 host list, 3 host sequence.
 	/// </summary>
 	public static class PyVariantKind {
 		public const int Mirror = 0;
@@ -36,18 +35,12 @@ namespace Aspose.WrpGen.Interop {
 			return value ? 1 : 0;
 		}
 	}
-	/// <summary>
-	/// Named only by using directives of generated files.
-	/// </summary>
 	public static class ErrorFlow {
 	}
 	public static class WrpCx_CONST_INIT_REF {
 	}
 }
 namespace GarvaLin {
-	/// <summary>
-	/// Named only by using directives of generated files.
-	/// </summary>
 	public static class WrpDef {
 	}
 }
