@@ -20,8 +20,9 @@ namespace Example
     {
         /// <summary>
         /// epsdraw [output file] [text...]: a two-page document drawn on a file path and on a host
-        /// stream with PsSaveOptions (shapes, polygons and polylines from host lists, the text with
-        /// a font, a rotation and a translation); the pages and operations read back.
+        /// stream with PsSaveOptions of the PageConstants' size and margins (shapes, polygons and
+        /// polylines from host lists, the text with a font, a rotation and a translation); the
+        /// pages and operations read back; then a page size name that does not exist.
         /// </summary>
         public static void EpsDraw(TextWriter output, string[] args)
         {
@@ -29,8 +30,15 @@ namespace Example
             string path = args.Length > 0 ? args[0] : Path.Combine(Path.GetTempPath(), "example-draw.ps");
             string text = args.Length > 1 ? string.Join(" ", args.Skip(1)) : "Hello from the host";
             var options = WrpCs_PsSaveOp_2F9837B4.ctor_000_PsSaveOptions();
-            var pageSize = Host.DrawingValue(new Aspose.Page.Drawing.Size(300, 200));
+            // A5 across with small margins, by the names the host reads from the constants.
+            var a5 = Host.Str((string)Host.Take(WrpCs_PageCons_AB1C7093.getsa_SIZE_A5()));
+            var landscape = Host.Str((string)Host.Take(WrpCs_PageCons_AB1C7093.getsa_ORIENTATION_LANDSCAPE()));
+            var small = Host.Str((string)Host.Take(WrpCs_PageCons_AB1C7093.getsa_MARGINS_SMALL()));
+            var pageSize = Host.Box(WrpCs_PageCons_AB1C7093.call_001_GetSize(&a5, &landscape));
+            var margins = WrpCs_PageCons_AB1C7093.call_000_GetMargins(&small);
+            Host.Raise();
             WrpCs_PsSaveOp_2F9837B4.set_PageSize(options, &pageSize);
+            WrpCs_PsSaveOp_2F9837B4.set_Margins(options, margins);
             var pathArg = Host.Str(path);
             var document = Doc.ctor_001_PsDocument(&pathArg, options);
             DrawPages(document, text);
@@ -51,11 +59,14 @@ namespace Example
             Host.Raise();
             int pages = Doc.get_NumberOfPages(reopened);
             output.WriteLine($"read back: {pages} pages, text {Show(Doc.call_000_ExtractText(reopened, IntPtr.Zero, 1, pages))}");
-            foreach (var line in File.ReadLines(path).Where(l => l.StartsWith("%%Page") || l.StartsWith("%%Op:")))
+            foreach (var line in File.ReadLines(path).Where(l => l.StartsWith("%%Page") || l.StartsWith("%%Op:") || l.StartsWith("% options:")))
             {
                 output.WriteLine("  " + line);
             }
-            foreach (var handle in new[] { options, document, streamDocument, reopened, pageSize.Value })
+            var unknown = Host.Str("A7");
+            WrpCs_PageCons_AB1C7093.call_000_GetSize(&unknown);
+            output.WriteLine($"page size A7: raised {Host.TakeError()}");
+            foreach (var handle in new[] { options, document, streamDocument, reopened, pageSize.Value, margins })
             {
                 Host.Release(handle);
             }

@@ -23,7 +23,9 @@ namespace Tests
             Assert.Equal("read back: 2 pages, text \"kilo lima\\nkilo lima\"", lines[2]);
             Assert.Contains("%%Op: draw-polygon 3 points 220 20 300 20 269 100", lines);
             Assert.Contains("%%Op: draw-polyline 4 points 20 150 120 180 220 150 320 180", lines);
-            Assert.Contains("%%PageBoundingBox: 0 0 300 200", lines);
+            Assert.Contains("%%PageBoundingBox: 0 0 595 420", lines);
+            Assert.Contains(lines, l => l.StartsWith("% options: format PS, page size 595 x 420, margins 10 10 10 10,"));
+            Assert.Equal("page size A7: raised System.ArgumentException: No page size is named A7", lines[^1]);
         }
 
         [Fact]
@@ -38,7 +40,7 @@ namespace Tests
             Assert.Equal(name + ": 1 pages, bounding box 0 0 144 72, size {Width=144, Height=72}, text \"juliett\"", lines[0]);
             Assert.Contains("page 1 of 1, 144 x 72 points at 144 dpi: 288 x 144 pixels, smoothing default, image fragments joined True", lines);
             Assert.Contains("cropped by 5 points: 5 5 139 67; resized to 2 x 1.5 inches: 0 0 144 108", lines);
-            Assert.Contains("page 2 of 2, 300 x 200 points at 144 dpi: 600 x 400 pixels, smoothing default, image fragments joined True", lines);
+            Assert.Contains("page 2 of 2, 595 x 420 points at 144 dpi: 1190 x 840 pixels, smoothing default, image fragments joined True", lines);
             Assert.Contains(lines, l => l.StartsWith("merged with") && l.EndsWith(": 4 pages"));
             Assert.StartsWith("missing.eps: handle 0, raised System.IO.FileNotFoundException", lines[^1]);
         }

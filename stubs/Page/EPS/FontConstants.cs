@@ -5,9 +5,9 @@ namespace Aspose.Page.EPS
 {
     public class FontConstants
     {
-        public const string EMBED_FONTS = "embed.fonts";
+        public const string EMBED_FONTS = "EmbedFonts";
 
-        public const string EMBED_FONTS_AS = "embed.fonts.as";
+        public const string EMBED_FONTS_AS = "EmbedFontsAs";
 
         public const string EMBED_FONTS_TYPE1 = "Type1";
 

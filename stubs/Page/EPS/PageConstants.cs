@@ -8,17 +8,17 @@ namespace Aspose.Page.EPS
 {
     public class PageConstants
     {
-        public const string ORIENTATION = "orientation";
+        public const string ORIENTATION = "Orientation";
 
-        public const string VIEWING_ORIENTATION = "viewing.orientation";
+        public const string VIEWING_ORIENTATION = "ViewingOrientation";
 
-        public const string ORIENTATION_PORTRAIT = "portrait";
+        public const string ORIENTATION_PORTRAIT = "Portrait";
 
-        public const string ORIENTATION_LANDSCAPE = "landscape";
+        public const string ORIENTATION_LANDSCAPE = "Landscape";
 
-        public const string ORIENTATION_BEST_FIT = "best.fit";
+        public const string ORIENTATION_BEST_FIT = "Best Fit";
 
-        public const string PAGE_SIZE = "page.size";
+        public const string PAGE_SIZE = "PageSize";
 
         public const string SIZE_INTERNATIONAL = "International";
 
@@ -38,23 +38,23 @@ namespace Aspose.Page.EPS
 
         public const string SIZE_LEDGER = "Ledger";
 
-        public const string PAGE_MARGINS = "page.margins";
+        public const string PAGE_MARGINS = "PageMargins";
 
-        public const string MARGINS_ZERO = "zero";
+        public const string MARGINS_ZERO = "Zero";
 
-        public const string MARGINS_SMALL = "small";
+        public const string MARGINS_SMALL = "Small";
 
-        public const string MARGINS_MEDIUM = "medium";
+        public const string MARGINS_MEDIUM = "Medium";
 
-        public const string MARGINS_LARGE = "large";
+        public const string MARGINS_LARGE = "Large";
 
-        public const string FIT_TO_PAGE = "fit.to.page";
+        public const string FIT_TO_PAGE = "FitToPage";
 
-        public const string TRANSPARENT = "transparent";
+        public const string TRANSPARENT = "Transparent";
 
-        public const string BACKGROUND = "background";
+        public const string BACKGROUND = "Background";
 
-        public const string BACKGROUND_COLOR = "background.color";
+        public const string BACKGROUND_COLOR = "BackgroundColor";
 
         private static readonly Dictionary<string, (int Width, int Height)> sizes = new Dictionary<string, (int, int)>
         {
