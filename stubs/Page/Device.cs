@@ -116,8 +116,7 @@ namespace Aspose.Page
 
         public void Draw(GraphicsPath path)
         {
-            var color = Stroke?.Color ?? System.Drawing.Color.Empty;
-            Record("draw " + Text(Placed(path)) + " stroke " + color.Name + " width " + Text(Stroke?.Width ?? 0));
+            Record("draw " + Text(Placed(path)) + " stroke " + EPS.PsDocument.Describe(Stroke));
         }
 
         public void Fill(GraphicsPath path)

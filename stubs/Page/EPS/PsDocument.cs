@@ -809,7 +809,7 @@ namespace Aspose.Page.EPS
             return PsListing.Quote(font.FamilyName) + " " + PsListing.Number(font.SizePoints) + " " + font.Style;
         }
 
-        private static string Describe(Pen pen)
+        internal static string Describe(Pen pen)
         {
             if (pen == null)
             {
