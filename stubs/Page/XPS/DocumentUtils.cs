@@ -79,7 +79,7 @@ namespace Aspose.Page.XPS
         {
             var start = OnCircle(center, radius, startAngle);
             var end = OnCircle(center, radius, endAngle);
-            bool large = Math.Abs(endAngle - startAngle) % 360 > 180;
+            bool large = ((endAngle - startAngle) % 360 + 360) % 360 > 180;
             return $"{P(start.X, start.Y)} A {P(radius, radius)} 0 {(large ? 1 : 0)} 1 {P(end.X, end.Y)}";
         }
 
