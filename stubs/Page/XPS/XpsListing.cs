@@ -145,7 +145,7 @@ namespace Aspose.Page.XPS
                     node = new ListingNode("canvas").Set("edge", canvas.EdgeMode);
                     break;
                 case XpsPath path:
-                    node = new ListingNode("path").Set("data", path.Data?.ToString()).Set("data-transform", path.Data?.Transform?.ToString())
+                    node = new ListingNode("path").Set("data", path.Data?.ToString()).Set("data-transform", path.Data?.Transform?.ToString()).Set("data-flags", Flags(path.Data))
                         .Set("thickness", F(path.StrokeThickness))
                         .Set("dash", path.StrokeDashArray == null ? null : string.Join(",", path.StrokeDashArray.Select(F)))
                         .Set("dash-cap", path.StrokeDashCap).Set("dash-offset", F(path.StrokeDashOffset))
@@ -163,7 +163,7 @@ namespace Aspose.Page.XPS
                 default:
                     throw new NotSupportedException(element.GetType().Name);
             }
-            node.Set("transform", element.RenderTransform?.ToString()).Set("clip", element.Clip?.ToString()).Set("clip-transform", element.Clip?.Transform?.ToString())
+            node.Set("transform", element.RenderTransform?.ToString()).Set("clip", element.Clip?.ToString()).Set("clip-transform", element.Clip?.Transform?.ToString()).Set("clip-flags", Flags(element.Clip))
                 .Set("opacity", F(element.Opacity)).Set("link", Target(((XpsHyperlinkElement)element).HyperlinkTarget))
                 .Add(BrushNode("mask", element.OpacityMask));
             foreach (var child in element.Children)
@@ -225,6 +225,16 @@ namespace Aspose.Page.XPS
             return target?.ToString();
         }
 
+        /// <summary>
+        /// What the path markup leaves out: each figure's IsFilled and its segments' IsStroked ("f"
+        /// and "s", "-" when false), figures apart by commas; null when all are true.
+        /// </summary>
+        static string Flags(XpsPathGeometry geometry)
+        {
+            string flags = geometry == null ? "" : string.Join(",", geometry.PathFigures.Select(f => (f.IsFilled ? "f" : "-") + string.Concat(f.Segments.Select(s => s.IsStroked ? "s" : "-"))));
+            return flags.Contains('-') ? flags : null;
+        }
+
         static string F(float value) => XpsPathGeometry.Format(value);
 
         static string P(PointF point) => XpsPathGeometry.Format(point);
@@ -259,7 +269,7 @@ namespace Aspose.Page.XPS
                     element = new XpsCanvas { EdgeMode = Enum<XpsEdgeMode>(node["edge"]) };
                     break;
                 case "path":
-                    element = new XpsPath(ReadGeometry(node["data"], node["data-transform"]))
+                    element = new XpsPath(ReadGeometry(node["data"], node["data-transform"], node["data-flags"]))
                     {
                         StrokeThickness = Float(node["thickness"]),
                         StrokeDashArray = node["dash"]?.Split(',').Select(Float).ToArray(),
@@ -289,7 +299,7 @@ namespace Aspose.Page.XPS
                 elements.Add(element);
             }
             element.RenderTransform = ReadMatrix(node["transform"]);
-            element.Clip = ReadGeometry(node["clip"], node["clip-transform"]);
+            element.Clip = ReadGeometry(node["clip"], node["clip-transform"], node["clip-flags"]);
             element.Opacity = Float(node["opacity"]);
             element.OpacityMask = ReadBrush(node.Named("mask").FirstOrDefault());
             element.HyperlinkTarget = ReadTarget(node["link"], t => element.HyperlinkTarget = t);
@@ -373,12 +383,21 @@ namespace Aspose.Page.XPS
             }
         }
 
-        static XpsPathGeometry ReadGeometry(string data, string transform)
+        static XpsPathGeometry ReadGeometry(string data, string transform, string flags)
         {
             var geometry = data == null ? null : XpsPathGeometry.Parse(data);
             if (geometry != null)
             {
                 geometry.Transform = ReadMatrix(transform);
+            }
+            var figures = flags?.Split(',') ?? new string[0];
+            for (int f = 0; f < figures.Length; f++)
+            {
+                geometry.PathFigures[f].IsFilled = figures[f][0] == 'f';
+                for (int s = 1; s < figures[f].Length; s++)
+                {
+                    geometry.PathFigures[f].Segments[s - 1].IsStroked = figures[f][s] == 's';
+                }
             }
             return geometry;
         }

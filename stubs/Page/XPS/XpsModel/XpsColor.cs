@@ -21,11 +21,12 @@ namespace Aspose.Page.XPS.XpsModel
                 return new XpsRgbColor(Color.FromArgb(int.Parse(text.Substring(1), NumberStyles.HexNumber, CultureInfo.InvariantCulture)));
             }
             var parts = text.Split(' ');
-            if (parts.Length != 3 || parts[0] != "ContextColor")
+            if (parts.Length < 3 || parts[0] != "ContextColor")
             {
                 throw new FormatException("Not a colour: " + text);
             }
-            return new XpsIccBasedColor(new XpsIccProfile(parts[1], null), parts[2].Split(',').Select(v => float.Parse(v, CultureInfo.InvariantCulture)).ToArray());
+            // The profile's path may hold spaces: it is all between the first and the last word.
+            return new XpsIccBasedColor(new XpsIccProfile(string.Join(" ", parts, 1, parts.Length - 2), null), parts[^1].Split(',').Select(v => float.Parse(v, CultureInfo.InvariantCulture)).ToArray());
         }
     }
 }
