@@ -44,11 +44,16 @@ namespace Aspose.Page.XPS
         {
         }
 
-        public XpsDocument(string fileName, LoadOptions loadOptions)
+        public XpsDocument(string fileName, LoadOptions loadOptions) : this(fileName, 0)
+        {
+        }
+
+        /// <summary>Reads the file; its page links count on from pageOffset pages that come before it.</summary>
+        XpsDocument(string fileName, int pageOffset)
         {
             using (var stream = File.OpenRead(fileName))
             {
-                Load(stream);
+                Load(stream, pageOffset);
             }
             sourcePath = Path.GetFullPath(fileName);
         }
@@ -58,9 +63,9 @@ namespace Aspose.Page.XPS
             Load(stream);
         }
 
-        void Load(Stream stream)
+        void Load(Stream stream, int pageOffset = 0)
         {
-            var (documents, outline, texts, others) = XpsListing.Read(stream);
+            var (documents, outline, texts, others) = XpsListing.Read(stream, pageOffset);
             if (documents.Count == 0 || documents.Any(d => d.Count == 0))
             {
                 throw new InvalidDataException("The listing holds a document without pages");
@@ -633,7 +638,7 @@ namespace Aspose.Page.XPS
             var merged = new Dictionary<object, PrintTicket>(tickets);
             foreach (var file in files)
             {
-                var other = new XpsDocument(file, new XpsLoadOptions());
+                var other = new XpsDocument(file, documents.Sum(d => d.Count));
                 documents.AddRange(other.Documents);
                 outline.AddRange(other.Outline);
                 foreach (var ticket in other.tickets)

@@ -17,6 +17,7 @@ namespace Aspose.Page.XPS
         // Pages and content elements in document order, so that element links can name them.
         readonly List<XpsElement> elements = new List<XpsElement>();
         readonly List<(Action<XpsHyperlinkTarget> Assign, int Ordinal)> elementLinks = new List<(Action<XpsHyperlinkTarget>, int)>();
+        int pageOffset;
 
         public XpsListing(IEnumerable<List<XpsPage>> documents)
         {
@@ -64,16 +65,16 @@ namespace Aspose.Page.XPS
 
         /// <summary>
         /// Reads a listing: its documents, outline entries, the print ticket texts of documents and
-        /// pages, and the nodes it leaves to the caller.
+        /// pages, and the nodes it leaves to the caller; page links count on from pageOffset.
         /// </summary>
-        public static (List<List<XpsPage>> Documents, List<(string, int, XpsHyperlinkTarget)> Outline, Dictionary<object, string> Tickets, List<ListingNode> Others) Read(Stream stream)
+        public static (List<List<XpsPage>> Documents, List<(string, int, XpsHyperlinkTarget)> Outline, Dictionary<object, string> Tickets, List<ListingNode> Others) Read(Stream stream, int pageOffset)
         {
             var reader = new StreamReader(stream);
             if (reader.ReadLine() != Header)
             {
                 throw new InvalidDataException("The input is not an XPS document listing written by the stand-in");
             }
-            var listing = new XpsListing();
+            var listing = new XpsListing { pageOffset = pageOffset };
             var documents = new List<List<XpsPage>>();
             var outline = new List<(string, int, XpsHyperlinkTarget)>();
             var rest = new List<ListingNode>();
@@ -362,7 +363,7 @@ namespace Aspose.Page.XPS
             switch (kind)
             {
                 case "page":
-                    return new XpsPageLinkTarget(Int(value));
+                    return new XpsPageLinkTarget(Int(value) + pageOffset);
                 case "uri":
                     return new XpsExternalLinkTarget(value);
                 default:
