@@ -32,6 +32,7 @@ namespace Aspose.Page.EPS
         private Brush paint;
         private Pen stroke;
         private bool eps;
+        private Aspose.Page.Drawing.Size? pageSize;
 
         public PsDocument() : this((string)null, new PsSaveOptions())
         {
@@ -86,6 +87,9 @@ namespace Aspose.Page.EPS
 
         public int NumberOfPages => listing.Pages.Count;
 
+        // The size of the pages to come: the one SetPageSize gave, else the options'.
+        private Aspose.Page.Drawing.Size PageSize => pageSize ?? options.PageSize;
+
         // Setting an input stream reads the document from it.
         public Stream InputStream
         {
@@ -102,7 +106,7 @@ namespace Aspose.Page.EPS
 
         private void Load(string text)
         {
-            var size = options.PageSize;
+            var size = PageSize;
             listing = PsListing.Read(text, size.Width, size.Height);
             inputText = text;
             eps = text.Split('\n')[0].Contains("EPSF");
@@ -122,7 +126,7 @@ namespace Aspose.Page.EPS
         public void OpenPage(string pageName)
         {
             ClosePage();
-            current = new PsPage(pageName, options.PageSize.Width, options.PageSize.Height);
+            current = new PsPage(pageName, PageSize.Width, PageSize.Height);
             listing.Pages.Add(current);
         }
 
@@ -141,7 +145,7 @@ namespace Aspose.Page.EPS
             }
             else
             {
-                options.PageSize = new Aspose.Page.Drawing.Size((int)Math.Round(width), (int)Math.Round(height));
+                pageSize = new Aspose.Page.Drawing.Size((int)Math.Round(width), (int)Math.Round(height));
             }
         }
 
@@ -150,7 +154,7 @@ namespace Aspose.Page.EPS
         {
             if (current == null)
             {
-                OpenPage(options.PageSize.Width, options.PageSize.Height);
+                OpenPage(PageSize.Width, PageSize.Height);
             }
             current.Operations.Add(operation);
         }
@@ -517,7 +521,7 @@ namespace Aspose.Page.EPS
             else
             {
                 var margins = options.Margins;
-                notes.Add("options: format " + options.SaveFormat + ", page size " + options.PageSize.Width + " x " + options.PageSize.Height
+                notes.Add("options: format " + options.SaveFormat + ", page size " + PageSize.Width + " x " + PageSize.Height
                     + ", margins " + margins.top + " " + margins.left + " " + margins.bottom + " " + margins.right
                     + ", background " + (options.BackgroundColor?.ToString() ?? "none") + ", transparent " + options.Transparent
                     + ", fonts embedded " + options.EmbedFonts + " as " + options.EmbedFontsAs);
@@ -566,7 +570,7 @@ namespace Aspose.Page.EPS
             merged.Pages.AddRange(listing.Pages);
             foreach (var file in files)
             {
-                merged.Pages.AddRange(PsListing.Read(File.ReadAllText(file), options.PageSize.Width, options.PageSize.Height).Pages);
+                merged.Pages.AddRange(PsListing.Read(File.ReadAllText(file), PageSize.Width, PageSize.Height).Pages);
             }
             return merged;
         }

@@ -63,9 +63,9 @@ namespace Aspose.Page.XPS.Presentation
         }
 
         /// <summary>Records an outline entry that leads to the current page; at says where on it.</summary>
-        public void Outline(int level, string description, string at)
+        public void Outline(int level, string description, PointF? at)
         {
-            record("outline level " + level + " to page " + Number + at + ": " + description);
+            record("outline level " + level + " to page " + Number + (at is PointF p ? " at " + XpsPathGeometry.Format(p.X) + " " + XpsPathGeometry.Format(p.Y) : "") + ": " + description);
         }
 
         /// <summary>Records that what is drawn next links to the target.</summary>

@@ -22,9 +22,9 @@ namespace Aspose.Page.XPS.Presentation.Pdf
             this.stream = stream;
         }
 
-        public void AddOutline(int outlineLevel, string description) => pages.Outline(outlineLevel, description, "");
+        public void AddOutline(int outlineLevel, string description) => pages.Outline(outlineLevel, description, null);
 
-        public void AddOutline(PointF origin, int outlineLevel, string description) => pages.Outline(outlineLevel, description, " at " + origin.X + " " + origin.Y);
+        public void AddOutline(PointF origin, int outlineLevel, string description) => pages.Outline(outlineLevel, description, origin);
 
         /// <summary>Makes what is drawn next a link to the address.</summary>
         public void SetHyperlinkTarget(string targetUri) => pages.Hyperlink(targetUri);

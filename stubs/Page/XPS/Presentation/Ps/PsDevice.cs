@@ -16,9 +16,9 @@ namespace Aspose.Page.XPS.Presentation.Ps
             this.stream = stream;
         }
 
-        public void AddOutline(int outlineLevel, string description) => pages.Outline(outlineLevel, description, "");
+        public void AddOutline(int outlineLevel, string description) => pages.Outline(outlineLevel, description, null);
 
-        public void AddOutline(PointF origin, int outlineLevel, string description) => pages.Outline(outlineLevel, description, " at " + origin.X + " " + origin.Y);
+        public void AddOutline(PointF origin, int outlineLevel, string description) => pages.Outline(outlineLevel, description, origin);
 
         public void SetHyperlinkTarget(string targetUri) => pages.Hyperlink(targetUri);
 
@@ -46,7 +46,7 @@ namespace Aspose.Page.XPS.Presentation.Ps
 
         public override Device Create()
         {
-            return new PsDevice(stream);
+            return new PsDevice(stream) { Size = Size };
         }
 
         void WritePage(ListingNode page)
