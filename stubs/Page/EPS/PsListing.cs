@@ -168,7 +168,7 @@ namespace Aspose.Page.EPS
                 {
                     foreach (Match match in shown.Matches(line))
                     {
-                        (page ??= listing.NewPage()).Operations.Add("show " + Quote(Regex.Unescape(match.Groups[1].Value)));
+                        (page ??= listing.NewPage()).Operations.Add("show " + Quote(Unescape(match.Groups[1].Value)));
                     }
                 }
             }
@@ -220,7 +220,16 @@ namespace Aspose.Page.EPS
         public static string TextOf(string operation)
         {
             var match = Regex.Match(operation, "\"((?:[^\"\\\\]|\\\\.)*)\"");
-            return Regex.Unescape(match.Groups[1].Value);
+            return Unescape(match.Groups[1].Value);
+        }
+
+        // The escapes of a PostScript string, which take in those Quote writes: \n \r \t \b \f,
+        // \ddd in octal, and else the character after the backslash.
+        private static string Unescape(string text)
+        {
+            return Regex.Replace(text, @"\\(?:([0-7]{1,3})|(.))", m => m.Groups[1].Success
+                ? ((char)Convert.ToInt32(m.Groups[1].Value, 8)).ToString()
+                : "nrtbf".IndexOf(m.Groups[2].Value[0]) is int i && i >= 0 ? "\n\r\t\b\f".Substring(i, 1) : m.Groups[2].Value);
         }
     }
 }
