@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Globalization;
+using static Aspose.Page.EPS.PsDocument;
 
 namespace Aspose.Page
 {
@@ -75,60 +75,60 @@ namespace Aspose.Page
         public void SetTransform(Matrix matrix)
         {
             transform = matrix.Clone();
-            Record("set transform " + Text(transform));
+            Record("set transform " + Numbers(transform));
         }
 
         public void Transform(Matrix matrix)
         {
             transform.Multiply(matrix);
-            Record("transform " + Text(matrix));
+            Record("transform " + Numbers(matrix));
         }
 
         public void Translate(double x, double y)
         {
             transform.Translate((float)x, (float)y);
-            Record("translate " + Text(x) + " " + Text(y));
+            Record("translate " + Numbers(x, y));
         }
 
         public void Scale(double x, double y)
         {
             transform.Scale((float)x, (float)y);
-            Record("scale " + Text(x) + " " + Text(y));
+            Record("scale " + Numbers(x, y));
         }
 
         public void Rotate(double angle)
         {
             transform.Rotate((float)angle);
-            Record("rotate " + Text(angle));
+            Record("rotate " + Numbers(angle));
         }
 
         public void Shear(double x, double y)
         {
             transform.Shear((float)x, (float)y);
-            Record("shear " + Text(x) + " " + Text(y));
+            Record("shear " + Numbers(x, y));
         }
 
         public void SetClip(GraphicsPath path)
         {
             clip = Placed(path);
-            Record("clip " + Text(clip));
+            Record("clip " + Describe(clip));
         }
 
         public void Draw(GraphicsPath path)
         {
-            Record("draw " + Text(Placed(path)) + " stroke " + EPS.PsDocument.Describe(Stroke));
+            Record("draw " + Describe(Placed(path)) + " stroke " + Describe(Stroke));
         }
 
         public void Fill(GraphicsPath path)
         {
-            Record("fill " + Text(Placed(path)) + " paint " + (Paint?.GetType().Name ?? "none"));
+            Record("fill " + Describe(Placed(path)) + " paint " + (Paint?.GetType().Name ?? "none"));
         }
 
         public void DrawString(string text, double x, double y)
         {
             var point = new[] { new PointF((float)x, (float)y) };
             transform.TransformPoints(point);
-            Record("text \"" + text + "\" at " + Text(point[0].X) + " " + Text(point[0].Y));
+            Record("text \"" + text + "\" at " + Numbers(point[0].X, point[0].Y));
         }
 
         public virtual void Dispose()
@@ -147,22 +147,6 @@ namespace Aspose.Page
             var placed = (GraphicsPath)path.Clone();
             placed.Transform(transform);
             return placed;
-        }
-
-        private static string Text(double value)
-        {
-            return value.ToString("0.###", CultureInfo.InvariantCulture);
-        }
-
-        private static string Text(Matrix matrix)
-        {
-            return string.Join(" ", Array.ConvertAll(matrix.Elements, e => Text(e)));
-        }
-
-        private static string Text(GraphicsPath path)
-        {
-            var bounds = path.GetBounds();
-            return "path of " + path.PointCount + " points in " + Text(bounds.X) + " " + Text(bounds.Y) + " " + Text(bounds.Width) + " " + Text(bounds.Height);
         }
     }
 }

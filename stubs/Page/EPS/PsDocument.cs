@@ -773,9 +773,14 @@ namespace Aspose.Page.EPS
 
         // ---- descriptions of System.Drawing objects ----
 
-        private static string Numbers(params double[] values)
+        internal static string Numbers(params double[] values)
         {
             return string.Join(" ", values.Select(PsListing.Number));
+        }
+
+        internal static string Numbers(Matrix matrix)
+        {
+            return Numbers(matrix.Elements.Select(e => (double)e).ToArray());
         }
 
         private static string Describe(Color color)
@@ -790,10 +795,10 @@ namespace Aspose.Page.EPS
 
         private static string Describe(Matrix matrix)
         {
-            return matrix == null ? "matrix none" : "matrix " + Numbers(matrix.Elements.Select(e => (double)e).ToArray());
+            return matrix == null ? "matrix none" : "matrix " + Numbers(matrix);
         }
 
-        private static string Describe(GraphicsPath path)
+        internal static string Describe(GraphicsPath path)
         {
             return "path of " + path.PointCount + " points in " + Describe(path.GetBounds());
         }

@@ -15,20 +15,7 @@ namespace Aspose.Page.Plugins
         public ResultContainer Process(IPluginOptions options)
         {
             var psOptions = options as PsConverterOptions ?? throw new ArgumentException("The PS converter takes PS converter options, not " + (options?.GetType().Name ?? "none"), nameof(options));
-            if (psOptions.DataCollection.Count == 0)
-            {
-                throw new InvalidOperationException("The options give no data source to convert");
-            }
-            var results = new ResultContainer();
-            int target = 0;
-            foreach (var source in psOptions.DataCollection)
-            {
-                foreach (var output in Convert(Open(source), psOptions))
-                {
-                    results.Add(target < psOptions.SaveTargetsCollection.Count ? psOptions.SaveTargetsCollection[target++] : null, output);
-                }
-            }
-            return results;
+            return ResultContainer.Collect(psOptions.DataCollection, psOptions.SaveTargetsCollection, source => Convert(Open(source), psOptions));
         }
 
         private static PsDocument Open(IDataSource source)

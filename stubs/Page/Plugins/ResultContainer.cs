@@ -14,6 +14,26 @@ namespace Aspose.Page.Plugins
 
         public List<IOperationResult> ResultCollection { get; } = new List<IOperationResult>();
 
+        // Converts the data sources in turn; each output goes to the next save target, and is kept
+        // as a byte array when the save targets have run out.
+        internal static ResultContainer Collect(List<IDataSource> sources, List<IDataSource> targets, Func<IDataSource, IEnumerable<byte[]>> convert)
+        {
+            if (sources.Count == 0)
+            {
+                throw new InvalidOperationException("The options give no data source to convert");
+            }
+            var results = new ResultContainer();
+            int target = 0;
+            foreach (var source in sources)
+            {
+                foreach (var output in convert(source))
+                {
+                    results.Add(target < targets.Count ? targets[target++] : null, output);
+                }
+            }
+            return results;
+        }
+
         // Puts one output of a conversion where its save target says and keeps the result; an
         // output without a save target is kept as a byte array.
         internal void Add(IDataSource target, byte[] output)

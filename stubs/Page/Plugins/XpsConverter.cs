@@ -18,20 +18,7 @@ namespace Aspose.Page.Plugins
         public ResultContainer Process(IPluginOptions options)
         {
             var xpsOptions = options as XpsConverterOptions ?? throw new ArgumentException("The XPS converter takes XPS converter options, not " + (options?.GetType().Name ?? "none"), nameof(options));
-            if (xpsOptions.DataCollection.Count == 0)
-            {
-                throw new InvalidOperationException("The options give no data source to convert");
-            }
-            var results = new ResultContainer();
-            int target = 0;
-            foreach (var source in xpsOptions.DataCollection)
-            {
-                foreach (var output in Convert(Open(source), xpsOptions))
-                {
-                    results.Add(target < xpsOptions.SaveTargetsCollection.Count ? xpsOptions.SaveTargetsCollection[target++] : null, output);
-                }
-            }
-            return results;
+            return ResultContainer.Collect(xpsOptions.DataCollection, xpsOptions.SaveTargetsCollection, source => Convert(Open(source), xpsOptions));
         }
 
         private static XpsDocument Open(IDataSource source)

@@ -135,7 +135,7 @@ namespace Aspose.Page.XPS
             {
                 return value;
             }
-            return "\"" + value.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\n", "\\n") + "\"";
+            return EPS.PsListing.Quote(value);
         }
     }
 }

@@ -422,8 +422,7 @@ namespace Aspose.Page.XPS
         /// <summary>A colour from channel values from 0 to 1.</summary>
         public XpsColor CreateColor(float a, float r, float g, float b)
         {
-            int Byte(float v) => (int)Math.Round(Math.Clamp(v, 0f, 1f) * 255);
-            return new XpsRgbColor(Color.FromArgb(Byte(a), Byte(r), Byte(g), Byte(b)));
+            return new XpsRgbColor(Color.FromArgb(XpsColor.Byte(a), XpsColor.Byte(r), XpsColor.Byte(g), XpsColor.Byte(b)));
         }
 
         public XpsColor CreateColor(float r, float g, float b)

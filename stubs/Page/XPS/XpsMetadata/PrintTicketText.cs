@@ -121,7 +121,7 @@ namespace Aspose.Page.XPS.XpsMetadata
 
         static string Quote(string s)
         {
-            return s == null ? "null" : "\"" + s.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\n", "\\n").Replace("\r", "\\r") + "\"";
+            return s == null ? "null" : EPS.PsListing.Quote(s).Replace("\r", "\\r");
         }
 
         /// <summary>Reads the quoted string (or null) after the space at pos, and moves pos past it.</summary>

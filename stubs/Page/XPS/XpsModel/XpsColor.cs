@@ -14,6 +14,9 @@ namespace Aspose.Page.XPS.XpsModel
     {
         public abstract Color ToColor();
 
+        /// <summary>A channel value from 0 to 1 as a byte.</summary>
+        internal static int Byte(float v) => (int)Math.Round(Math.Clamp(v, 0f, 1f) * 255);
+
         internal static XpsColor Parse(string text)
         {
             if (text.StartsWith("#", StringComparison.Ordinal))

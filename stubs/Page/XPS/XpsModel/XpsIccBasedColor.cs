@@ -1,5 +1,4 @@
 // A plain stand-in for the wrapped library's XpsIccBasedColor, which can't be had here.
-using System;
 using System.Drawing;
 using System.Linq;
 
@@ -23,7 +22,6 @@ namespace Aspose.Page.XPS.XpsModel
 
         public override Color ToColor()
         {
-            int Byte(float v) => (int)Math.Round(Math.Clamp(v, 0f, 1f) * 255);
             float V(int i) => i < values.Length ? values[i] : 0f;
             switch (values.Length)
             {
