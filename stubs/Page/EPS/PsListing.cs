@@ -223,8 +223,8 @@ namespace Aspose.Page.EPS
             return Unescape(match.Groups[1].Value);
         }
 
-        // The escapes of a PostScript string, which take in those Quote writes: \n \r \t \b \f,
-        // \ddd in octal, and else the character after the backslash.
+        // Reads the escapes of a PostScript string, Quote's among them: \n \r \t \b \f, \ddd in
+        // octal, and else the character after the backslash.
         private static string Unescape(string text)
         {
             return Regex.Replace(text, @"\\(?:([0-7]{1,3})|(.))", m => m.Groups[1].Success
