@@ -44,11 +44,16 @@ namespace Aspose.Page.XPS
         {
         }
 
-        public XpsDocument(string fileName, LoadOptions loadOptions)
+        public XpsDocument(string fileName, LoadOptions loadOptions) : this(fileName, 0)
+        {
+        }
+
+        /// <summary>Reads the file; its page links count on from pageOffset pages that come before it.</summary>
+        XpsDocument(string fileName, int pageOffset)
         {
             using (var stream = File.OpenRead(fileName))
             {
-                Load(stream);
+                Load(stream, pageOffset);
             }
             sourcePath = Path.GetFullPath(fileName);
         }
@@ -58,9 +63,9 @@ namespace Aspose.Page.XPS
             Load(stream);
         }
 
-        void Load(Stream stream)
+        void Load(Stream stream, int pageOffset = 0)
         {
-            var (documents, outline, texts, others) = XpsListing.Read(stream);
+            var (documents, outline, texts, others) = XpsListing.Read(stream, pageOffset);
             if (documents.Count == 0 || documents.Any(d => d.Count == 0))
             {
                 throw new InvalidDataException("The listing holds a document without pages");
@@ -417,8 +422,7 @@ namespace Aspose.Page.XPS
         /// <summary>A colour from channel values from 0 to 1.</summary>
         public XpsColor CreateColor(float a, float r, float g, float b)
         {
-            int Byte(float v) => (int)Math.Round(Math.Clamp(v, 0f, 1f) * 255);
-            return new XpsRgbColor(Color.FromArgb(Byte(a), Byte(r), Byte(g), Byte(b)));
+            return new XpsRgbColor(Color.FromArgb(XpsColor.Byte(a), XpsColor.Byte(r), XpsColor.Byte(g), XpsColor.Byte(b)));
         }
 
         public XpsColor CreateColor(float r, float g, float b)
@@ -633,7 +637,7 @@ namespace Aspose.Page.XPS
             var merged = new Dictionary<object, PrintTicket>(tickets);
             foreach (var file in files)
             {
-                var other = new XpsDocument(file, new XpsLoadOptions());
+                var other = new XpsDocument(file, documents.Sum(d => d.Count));
                 documents.AddRange(other.Documents);
                 outline.AddRange(other.Outline);
                 foreach (var ticket in other.tickets)
