@@ -17,8 +17,18 @@ namespace Example
                 return 2;
             }
             Host.Start();
-            job.Invoke(null, new object[] { Console.Out, args.Skip(1).ToArray() });
-            return 0;
+            try
+            {
+                job.Invoke(null, new object[] { Console.Out, args.Skip(1).ToArray() });
+                return 0;
+            }
+            catch (TargetInvocationException e)
+            {
+                // An uncaught error ends the run as it ends the interpreter's: its type and message, on one line.
+                var error = e.InnerException;
+                Console.Error.WriteLine((error is HostError ? error.Message : error.GetType().FullName + ": " + error.Message).Split('\n')[0]);
+                return 1;
+            }
         }
     }
 }
