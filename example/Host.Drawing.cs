@@ -1,7 +1,6 @@
 // The host's part for drawing values: the struct factories that the value converters of
-// Generic/ToCli.cs ask the host for (table 2), and the collection protocol for lists of points.
+// Generic/ToCli.cs ask the host for (table 2), and lists of points.
 using System;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
@@ -30,8 +29,8 @@ namespace Example
             Factory(2, new Func<System.Drawing.SizeF, object>(v => new SiApiStruct<System.Drawing.SizeF>(v)));
             Factory(3, new Func<System.Drawing.Color, object>(v => new SiApiStruct<System.Drawing.Color>(v)));
             Factory(4, new Func<System.Drawing.Size, object>(v => new SiApiStruct<System.Drawing.Size>(v)));
-            Collection(75, 0, (IntPtr)(delegate* unmanaged[Cdecl]<IntPtr, int, VariantArg*, int>)&ListPoint);
-            Collection(153, 0, (IntPtr)(delegate* unmanaged[Cdecl]<IntPtr, int, void**, VariantArg*, int>)&SeqPoint);
+            // Lists and tuples of points hold boxed points (Wrapped struct handles).
+            Items(true, 75, 153);
         }
 
         static void Factory(int typeIndex, Delegate factory)
@@ -54,23 +53,6 @@ namespace Example
             var value = ((SiApiStruct<T>)Target(handle)).Value;
             Release(handle);
             return value;
-        }
-
-        // A list of points holds boxed points (Wrapped struct handles); an item goes out as a box.
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-        static int ListPoint(IntPtr list, int i, VariantArg* value) => ReadBox(list, i, true, value);
-
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-        static int SeqPoint(IntPtr seq, int i, void** item, VariantArg* value) => ReadBox(seq, i, false, value);
-
-        static int ReadBox(IntPtr pyObj, int index, bool listOnly, VariantArg* value)
-        {
-            int code = Item(pyObj, index, listOnly, out var item);
-            if (code == 0)
-            {
-                *value = Box(((Wrapped)item).Handle);
-            }
-            return code;
         }
     }
 }

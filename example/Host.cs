@@ -39,6 +39,7 @@ namespace Example
         static readonly Dictionary<IntPtr, Entry> objects = new();
         static readonly Dictionary<(int, int, int), IntPtr> callbacks = new();
         static readonly List<IntPtr> strings = new();
+        static readonly List<IntPtr> kept = new();
         static long nextId = 0x10000;
         static (string Type, string Message)? pending;
         static bool started;
@@ -76,9 +77,7 @@ namespace Example
             Collection(74, 0, (IntPtr)(delegate* unmanaged[Cdecl]<IntPtr, int, double*, int>)&ListDouble);
             Collection(152, 0, (IntPtr)(delegate* unmanaged[Cdecl]<IntPtr, int, void**, double*, int>)&SeqDouble);
             Collection(77, 0, (IntPtr)(delegate* unmanaged[Cdecl]<IntPtr, int, float*, int>)&ListFloat);
-            Collection(155, 0, (IntPtr)(delegate* unmanaged[Cdecl]<IntPtr, int, void**, float*, int>)&SeqFloat);
             Collection(76, 0, (IntPtr)(delegate* unmanaged[Cdecl]<IntPtr, int, int*, int>)&ListInt);
-            Collection(154, 0, (IntPtr)(delegate* unmanaged[Cdecl]<IntPtr, int, void**, int*, int>)&SeqInt);
             Collection(78, 0, (IntPtr)(delegate* unmanaged[Cdecl]<IntPtr, int, PyStringArg*, int>)&ListString);
             Collection(156, 0, (IntPtr)(delegate* unmanaged[Cdecl]<IntPtr, int, void**, PyStringArg*, int>)&SeqString);
             Collection(73, 0, (IntPtr)(delegate* unmanaged[Cdecl]<IntPtr, int, PyBytesArg*, int>)&ListBytes);
@@ -178,6 +177,33 @@ namespace Example
             release(handle);
         }
 
+        /// <summary>
+        /// A handle that an entry point returned, once the error the call reported is raised, as
+        /// Python raises it right after the call; Reset releases it.
+        /// </summary>
+        public static IntPtr Keep(IntPtr handle)
+        {
+            Raise();
+            kept.Add(handle);
+            return handle;
+        }
+
+        /// <summary>
+        /// What an entry point returned, as the host prints it: a host string quoted on one line,
+        /// or None; str() of a .NET object or struct box, or the host's own where .NET has none.
+        /// </summary>
+        public static string Text(IntPtr handle)
+        {
+            if (handle == IntPtr.Zero || objects.ContainsKey(handle))
+            {
+                return Take(handle) is string text ? "\"" + text.Replace("\n", "\\n") + "\"" : "None";
+            }
+            void* own = null;
+            int found = Target(handle) is Aspose.PyGC.ISiApiStruct ? ObjectHost.ToStringOfStc(handle, &own) : ObjectHost.ToStringOfObj(handle, &own);
+            Raise();
+            return found == 1 ? (string)Take((IntPtr)own) : "a " + Target(handle).GetType().Name;
+        }
+
         // ---- errors ----
 
         /// <summary>Throws the pending host error, as Python raises it after a call returns.</summary>
@@ -215,7 +241,7 @@ namespace Example
         /// <summary>Deposits a struct factory, a handle to a delegate (table 2).</summary>
         public static void StructFactory(int typeIndex, int slot, IntPtr handle) => callbacks[(2, typeIndex, slot)] = handle;
 
-        /// <summary>Frees the strings of finished calls.</summary>
+        /// <summary>Frees the strings of finished calls and releases the handles kept.</summary>
         public static void Reset()
         {
             foreach (var data in strings)
@@ -223,6 +249,8 @@ namespace Example
                 Marshal.FreeHGlobal(data);
             }
             strings.Clear();
+            kept.ForEach(Release);
+            kept.Clear();
             pending = null;
         }
 
@@ -350,13 +378,7 @@ namespace Example
         static int ListFloat(IntPtr list, int i, float* value) => ReadNumber(list, i, true, value);
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-        static int SeqFloat(IntPtr seq, int i, void** item, float* value) => ReadNumber(seq, i, false, value);
-
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
         static int ListInt(IntPtr list, int i, int* value) => ReadNumber(list, i, true, value);
-
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-        static int SeqInt(IntPtr seq, int i, void** item, int* value) => ReadNumber(seq, i, false, value);
 
         static int ReadNumber<T>(IntPtr pyObj, int index, bool listOnly, T* value) where T : unmanaged
         {
@@ -398,6 +420,74 @@ namespace Example
                 FillBytes((byte[])item, value);
             }
             return code;
+        }
+
+        /// <summary>
+        /// Registers the reader of items of .NET types at these type offsets (a list's below 79, a
+        /// sequence's 78 further on), tagged where the runtime takes a tagged argument.
+        /// </summary>
+        static void Items(bool tagged, params int[] offsets)
+        {
+            foreach (int offset in offsets)
+            {
+                Collection(offset, 0, (offset < 79, tagged) switch
+                {
+                    (true, false) => (IntPtr)(delegate* unmanaged[Cdecl]<IntPtr, int, IntPtr*, int>)&ListHandle,
+                    (false, false) => (IntPtr)(delegate* unmanaged[Cdecl]<IntPtr, int, void**, IntPtr*, int>)&SeqHandle,
+                    (true, true) => (IntPtr)(delegate* unmanaged[Cdecl]<IntPtr, int, VariantArg*, int>)&ListItem,
+                    (false, true) => (IntPtr)(delegate* unmanaged[Cdecl]<IntPtr, int, void**, VariantArg*, int>)&SeqItem,
+                });
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+        static int ListHandle(IntPtr list, int i, IntPtr* value) => ReadHandle(list, i, true, value, null);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+        static int SeqHandle(IntPtr seq, int i, void** item, IntPtr* value) => ReadHandle(seq, i, false, value, null);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+        static int ListItem(IntPtr list, int i, VariantArg* value) => ReadHandle(list, i, true, &value->Value, value);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+        static int SeqItem(IntPtr seq, int i, void** item, VariantArg* value) => ReadHandle(seq, i, false, &value->Value, value);
+
+        /// <summary>
+        /// Item i of a host list or sequence of .NET objects: a wrapped .NET object or struct box
+        /// gives its handle and None gives 0; where a tagged argument is asked for, it is tagged
+        /// as what it is, and a host object (held in the list by its pointer) is passed as
+        /// itself. Anything else is a TypeError.
+        /// </summary>
+        static int ReadHandle(IntPtr pyObj, int index, bool listOnly, IntPtr* handle, VariantArg* tagged)
+        {
+            int code = Item(pyObj, index, listOnly, out var item);
+            if (code != 0)
+            {
+                return code;
+            }
+            int kind = 0;
+            switch (item)
+            {
+                case null:
+                    *handle = IntPtr.Zero;
+                    break;
+                case Wrapped wrapped:
+                    *handle = wrapped.Handle;
+                    kind = wrapped.IsStruct ? 1 : 0;
+                    break;
+                case IntPtr hostObject when tagged != null:
+                    *handle = hostObject;
+                    kind = 2;
+                    break;
+                default:
+                    SetError("TypeError", $"'{item.GetType().Name}' object is not a wrapped .NET object");
+                    return -1;
+            }
+            if (tagged != null)
+            {
+                tagged->Kind = kind;
+            }
+            return 0;
         }
 
         // A buffer view holds the pin of the bytes it exposes.

@@ -50,7 +50,7 @@ namespace Example
             var reopened = Doc.ctor_007_PsDocument(&pathArg);
             Host.Raise();
             int pages = Doc.get_NumberOfPages(reopened);
-            output.WriteLine($"read back: {pages} pages, text {Show(Doc.call_000_ExtractText(reopened, IntPtr.Zero, 1, pages))}");
+            output.WriteLine($"read back: {pages} pages, text {Host.Text(Doc.call_000_ExtractText(reopened, IntPtr.Zero, 1, pages))}");
             foreach (var line in File.ReadLines(path).Where(l => l.StartsWith("%%Page") || l.StartsWith("%%Op:")))
             {
                 output.WriteLine("  " + line);
@@ -117,26 +117,24 @@ namespace Example
         public static void EpsConvert(TextWriter output, string[] args)
         {
             Host.DrawingStart();
-            string folder = Path.Combine(Path.GetTempPath(), "example-eps-convert");
-            Directory.CreateDirectory(folder);
+            string folder = Folder("example-eps-convert");
             string eps = args.Length > 0 ? args[0] : WriteSampleEps(Path.Combine(folder, "sample.eps"));
             string ps = args.Length > 1 ? args[1] : Path.Combine(folder, "drawn.ps");
             if (args.Length < 2)
             {
                 EpsDraw(TextWriter.Null, new[] { ps, "Drawn for the conversion" });
             }
-            var pdfOptions = WrpCs_PdfSaveO_06C05D7F.ctor_000_PdfSaveOptions();
-            var imageOptions = WrpCs_ImageSav_23ED7B62.ctor_001_ImageSaveOptions((int)Aspose.Page.Drawing.Imaging.ImageFormat.Png);
+            var pdfOptions = Host.Keep(WrpCs_PdfSaveO_06C05D7F.ctor_000_PdfSaveOptions());
+            var imageOptions = Host.Keep(WrpCs_ImageSav_23ED7B62.ctor_001_ImageSaveOptions((int)Aspose.Page.Drawing.Imaging.ImageFormat.Png));
             WrpCs_ImageSav_23ED7B62.set_Resolution(imageOptions, 144);
             foreach (var file in new[] { eps, ps })
             {
                 string name = Path.GetFileNameWithoutExtension(file);
                 var fileArg = Host.Str(file);
-                var document = Doc.ctor_007_PsDocument(&fileArg);
-                Host.Raise();
+                var document = Host.Keep(Doc.ctor_007_PsDocument(&fileArg));
                 int pages = Doc.get_NumberOfPages(document);
                 var size = Host.Unbox<Size>(Doc.call_000_ExtractEpsSize(document));
-                output.WriteLine($"{name}: {pages} pages, bounding box {BoundingBox(document)}, size {size}, text {Show(Doc.call_000_ExtractText(document, pdfOptions, 1, pages))}");
+                output.WriteLine($"{name}: {pages} pages, bounding box {BoundingBox(document)}, size {size}, text {Host.Text(Doc.call_000_ExtractText(document, pdfOptions, 1, pages))}");
 
                 var pdfArg = Host.Str(Path.Combine(folder, name + ".pdf"));
                 Doc.call_000_SaveAsPdf(document, &pdfArg, pdfOptions);
@@ -151,22 +149,18 @@ namespace Example
                 var folderArg = Host.Str(folder);
                 var nameArg = Host.Str(name);
                 Doc.call_001_SaveAsImage(document, imageOptions, &folderArg, &nameArg);
-                var images = Doc.call_000_SaveAsImagesBytes(document, imageOptions);
-                Host.Raise();
+                var images = Host.Keep(Doc.call_000_SaveAsImagesBytes(document, imageOptions));
                 var files = Directory.GetFiles(folder, name + "_*.png").Select(Path.GetFileName).OrderBy(f => f);
                 output.WriteLine($"  images: {string.Join(", ", files)}; as bytes {SiApiArray_728689B6.SqLength(images)}:");
                 for (int i = 0; i < SiApiArray_728689B6.SqLength(images); i++)
                 {
-                    IntPtr bytes;
-                    SiApiArray_728689B6.SqGetItem(images, i, &bytes);
-                    var lines = System.Text.Encoding.UTF8.GetString((byte[])Host.Take(bytes)).Split('\n');
+                    var lines = System.Text.Encoding.UTF8.GetString(Bytes(images, i)).Split('\n');
                     output.WriteLine("    " + lines.First(l => l.Contains(" pixels")).TrimStart('%', ' '));
                 }
-                Host.Release(images);
 
                 string cropped = Path.Combine(folder, name + "-cropped.eps");
                 var croppedArg = Host.Str(cropped);
-                var box = Doc.call_000_ExtractEpsBoundingBox(document);
+                var box = Host.Keep(Doc.call_000_ExtractEpsBoundingBox(document));
                 var cropBox = Host.Py(Host.New(Enumerable.Range(0, 4).Select(i => (object)(double)(IntItem(box, i) + (i < 2 ? 5 : -5))).ToList()));
                 Doc.call_000_CropEps(document, &croppedArg, &cropBox);
                 string resized = Path.Combine(folder, name + "-resized.eps");
@@ -175,15 +169,12 @@ namespace Example
                 Doc.call_000_ResizeEps(document, &resizedArg, &newSize, (int)Aspose.Page.Units.Inches);
                 Host.Raise();
                 output.WriteLine($"  cropped by 5 points: {BoundingBoxOf(cropped)}; resized to 2 x 1.5 inches: {BoundingBoxOf(resized)}");
-                foreach (var handle in new[] { document, box, newSize.Value })
-                {
-                    Host.Release(handle);
-                }
+                Host.Release(newSize.Value);
                 Host.DecRef(cropBox.Value);
             }
 
             var first = Host.Str(eps);
-            var merging = Doc.ctor_007_PsDocument(&first);
+            var merging = Host.Keep(Doc.ctor_007_PsDocument(&first));
             var merged = Host.Str(Path.Combine(folder, "merged.pdf"));
             var others = Host.Py(Host.New(new List<object> { ps, eps }));
             Doc.call_000_MergeToPdf(merging, &merged, &others, pdfOptions);
@@ -193,10 +184,6 @@ namespace Example
             var missing = Host.Str(Path.Combine(folder, "missing.eps"));
             var none = Doc.ctor_007_PsDocument(&missing);
             output.WriteLine($"missing.eps: handle {none}, raised {Host.TakeError()}");
-            foreach (var handle in new[] { pdfOptions, imageOptions, merging })
-            {
-                Host.Release(handle);
-            }
             Host.DecRef(others.Value);
             Host.Reset();
         }
@@ -209,21 +196,19 @@ namespace Example
         public static void EpsXmp(TextWriter output, string[] args)
         {
             Host.DrawingStart();
-            string folder = Path.Combine(Path.GetTempPath(), "example-eps-xmp");
-            Directory.CreateDirectory(folder);
+            string folder = Folder("example-eps-xmp");
             string eps = args.Length > 0 ? args[0] : WriteSampleEps(Path.Combine(folder, "sample.eps"));
             string note = args.Length > 1 ? string.Join(" ", args.Skip(1)) : "edited by the host";
             var epsArg = Host.Str(eps);
-            var document = Doc.ctor_007_PsDocument(&epsArg);
-            var metadata = Doc.call_000_GetXmpMetadata(document);
-            Host.Raise();
+            var document = Host.Keep(Doc.ctor_007_PsDocument(&epsArg));
+            var metadata = Host.Keep(Doc.call_000_GetXmpMetadata(document));
             output.WriteLine("read from the file:");
             PrintXmp(output, metadata);
 
             var prefix = Host.Str("ex");
             var uri = Host.Str("http://example.org/ns/eps/");
             Xmp.call_000_RegisterNamespaceUri(metadata, &prefix, &uri);
-            output.WriteLine($"namespace ex: {Show(Xmp.call_000_GetNamespaceUriByPrefix(metadata, &prefix))}, prefix of it: {Show(Xmp.call_000_GetPrefixByNamespaceUri(metadata, &uri))}");
+            output.WriteLine($"namespace ex: {Host.Text(Xmp.call_000_GetNamespaceUriByPrefix(metadata, &prefix))}, prefix of it: {Host.Text(Xmp.call_000_GetPrefixByNamespaceUri(metadata, &uri))}");
             // Host values of three kinds: text, integer and float.
             var noteKey = Host.Str("ex:note");
             var noteValue = Host.Str(note);
@@ -237,8 +222,8 @@ namespace Example
             Xmp.call_001_Add(metadata, &ratioKey, &ratio);
             // An array of values already there, a structure, and the date read from the file.
             var listKey = Host.Str("ex:list");
-            var noteHandle = Xmp.call_000_GetValue(metadata, &noteKey);
-            var countHandle = Xmp.call_000_GetValue(metadata, &countKey);
+            var noteHandle = Host.Keep(Xmp.call_000_GetValue(metadata, &noteKey));
+            var countHandle = Host.Keep(Xmp.call_000_GetValue(metadata, &countKey));
             Xmp.call_000_AddArrayItem(metadata, &listKey, noteHandle);
             Xmp.call_001_AddArrayItem(metadata, &listKey, 0, countHandle);
             var dateKey = Host.Str("xmp:CreateDate");
@@ -248,7 +233,7 @@ namespace Example
             bool hasDate = Xmp.call_000_TryGetValue(metadata, &dateKey, &dateHandle);
             if (hasDate)
             {
-                Xmp.call_000_AddNamedValue(metadata, &structKey, &memberKey, dateHandle);
+                Xmp.call_000_AddNamedValue(metadata, &structKey, &memberKey, Host.Keep(dateHandle));
             }
             Host.Raise();
             output.WriteLine("after the edits:");
@@ -257,22 +242,17 @@ namespace Example
             string saved = Path.Combine(folder, "saved.eps");
             var savedArg = Host.Str(saved);
             Doc.call_000_Save(document, &savedArg);
-            var reopened = Doc.ctor_007_PsDocument(&savedArg);
-            var again = Doc.call_000_GetXmpMetadata(reopened);
             Host.Raise();
+            var again = Host.Keep(Doc.call_000_GetXmpMetadata(Host.Keep(Doc.ctor_007_PsDocument(&savedArg))));
             output.WriteLine("saved and reopened:");
             PrintXmp(output, again);
-            output.WriteLine($"namespace ex after reopening: {Show(Xmp.call_000_GetNamespaceUriByPrefix(again, &prefix))}");
+            output.WriteLine($"namespace ex after reopening: {Host.Text(Xmp.call_000_GetNamespaceUriByPrefix(again, &prefix))}");
 
             var absentKey = Host.Str("ex:absent");
             IntPtr absent;
             output.WriteLine($"ex:absent: contains {Xmp.call_000_ContainsKey(again, &absentKey)}, try-get {Xmp.call_000_TryGetValue(again, &absentKey, &absent)}");
             var value = Xmp.call_000_GetValue(again, &absentKey);
             output.WriteLine($"get ex:absent: handle {value}, raised {Host.TakeError()}");
-            foreach (var handle in new[] { document, metadata, noteHandle, countHandle, hasDate ? dateHandle : IntPtr.Zero, reopened, again })
-            {
-                Host.Release(handle);
-            }
             Host.Reset();
         }
 
@@ -287,10 +267,7 @@ namespace Example
             IntPtr key, value;
             while (SiApiEnumerator_B3A70401.MoveNext(keyEnumerator.Value, &key) == 0 && SiApiEnumerator_72E22571.MoveNext(valueEnumerator.Value, &value) == 0)
             {
-                void* text = null;
-                ObjectHost.ToStringOfObj(value, &text);
-                output.WriteLine($"  {Host.Take(key)} = {Host.Take((IntPtr)text)}");
-                Host.Release(value);
+                output.WriteLine($"  {Host.Take(key)} = {Host.Text(Host.Keep(value))}");
             }
             output.WriteLine($"  ({Xmp.get_Count(metadata)} values)");
             foreach (var handle in new[] { keys.Value, values.Value, keyEnumerator.Value, valueEnumerator.Value })
@@ -341,13 +318,6 @@ namespace Example
             string box = BoundingBox(document);
             Host.Release(document);
             return box;
-        }
-
-        /// <summary>A host string the runtime made, quoted, or None.</summary>
-        static string Show(IntPtr pyString)
-        {
-            var text = (string)Host.Take(pyString);
-            return text == null ? "None" : "\"" + text.Replace("\n", "\\n") + "\"";
         }
     }
 }

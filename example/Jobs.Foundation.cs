@@ -6,6 +6,10 @@ using System.Linq;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using GarvaLin.WrpNs_Page;
+using GarvaLin.WrpNs_Page.WrpNs_Drawing;
+using GarvaLin.WrpNs_Page.WrpNs_EPS;
+using GarvaLin.WrpNs_Page.WrpNs_XPS;
+using GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_Presentation.WrpNs_Image;
 
 namespace Example
 {
@@ -48,20 +52,24 @@ namespace Example
         }
 
         /// <summary>
-        /// objects [word...]: handles of a licence, a string array and a list of the words and a
-        /// point; their type names, strings, hashes and equality; the casts; the array and the list
-        /// read and changed through the bridges; host lists and sequences read by .NET.
+        /// objects [word...]: handles of a licence, a string array of the words, the list of page
+        /// orientations and a point; their type names, strings, hashes and equality; the casts;
+        /// the array and the list read and changed through the bridges; host lists and sequences
+        /// read by .NET.
         /// </summary>
         public static void Objects(TextWriter output, string[] args)
         {
             var words = args.Length > 0 ? args : new[] { "delta", "alpha", "charlie", "bravo" };
-            var license = WrpCs_License_A6872448.ctor_000_License();
-            // The .NET side hands these over as an entry point returns them.
-            var array = GenericMarshaler.FromObjInstance(words.ToArray());
-            var list = GenericMarshaler.FromObjInstance(new List<string>(words));
-            var point = GenericMarshaler.FromTwinOrgnInstance(new Aspose.Page.Drawing.PointF(words.Length, words[0].Length));
+            var license = Host.Keep(WrpCs_License_A6872448.ctor_000_License());
+            // The words come back as the string array of the fonts folders of save options.
+            var options = Host.Keep(WrpCs_SaveOpti_BC7E48C7.ctor_000_SaveOptions());
+            var folders = Host.Py(Host.New(words.Cast<object>().ToList()));
+            WrpCs_SaveOpti_BC7E48C7.set_AdditionalFontsFolders(options, &folders);
+            var array = Host.Keep(WrpCs_SaveOpti_BC7E48C7.get_AdditionalFontsFolders(options));
+            var list = Host.Keep(WrpCs_PageCons_AB1C7093.getsa_OrientationList());
+            var point = Host.Keep(WrpCs_PointF_27BDE7CF.ctor_000_PointF(words.Length, words[0].Length));
 
-            foreach (var (name, arg) in new[] { ("licence", Host.Obj(license)), ("array", Host.Obj(array)), ("point", point) })
+            foreach (var (name, arg) in new[] { ("licence", Host.Obj(license)), ("array", Host.Obj(array)), ("point", Host.Box(point)) })
             {
                 var value = arg;
                 void* text = null;
@@ -69,8 +77,8 @@ namespace Example
                 output.WriteLine($"{name}: type {Host.Take((IntPtr)text)}");
             }
             void* pointText = null;
-            ObjectHost.ToStringOfStc(point.Value, &pointText);
-            output.WriteLine($"point: str {Host.Take((IntPtr)pointText)}, hash {ObjectHost.GetHashOfStc(point.Value)}");
+            ObjectHost.ToStringOfStc(point, &pointText);
+            output.WriteLine($"point: str {Host.Take((IntPtr)pointText)}, hash {ObjectHost.GetHashOfStc(point)}");
             void* licenceText = null;
             output.WriteLine($"licence: str {(ObjectHost.ToStringOfObj(license, &licenceText) == 0 ? "(the host's own)" : Host.Take((IntPtr)licenceText))}, hash {ObjectHost.GetHashOfObj(license)}");
             var sameArray = Host.Obj(array);
@@ -95,8 +103,9 @@ namespace Example
             output.WriteLine($"array: length {SiApiArray_B3A70401.SqLength(array)}, [0] {Item(array, 0)}");
             var zulu = Host.Str("zulu");
             SiApiArray_B3A70401.SqSetItem(array, 0, &zulu);
-            var alpha = Host.Str(words.Length > 1 ? words[1] : "alpha");
-            output.WriteLine($"after array[0] = zulu: contains zulu {SiApiArray_B3A70401.SqContains(array, &zulu)}, index of {words.ElementAtOrDefault(1)} {SiApiArray_B3A70401.IndexBy(array, 0, 0, 0, 0, &alpha)}, count of zulu {SiApiArray_B3A70401.CountOf(array, &zulu)}");
+            string second = words.ElementAtOrDefault(1) ?? "alpha";
+            var secondArg = Host.Str(second);
+            output.WriteLine($"after array[0] = zulu: contains zulu {SiApiArray_B3A70401.SqContains(array, &zulu)}, index of {second} {SiApiArray_B3A70401.IndexBy(array, 0, 0, 0, 0, &secondArg)}, count of zulu {SiApiArray_B3A70401.CountOf(array, &zulu)}");
             SiApiArray_B3A70401.Sort(array, 0);
             output.WriteLine("sorted: " + string.Join(" ", Iterate(array)));
             SiApiArray_B3A70401.Reverse(array);
@@ -104,42 +113,34 @@ namespace Example
             IntPtr item;
             output.WriteLine($"array[{words.Length}]: code {SiApiArray_B3A70401.SqGetItem(array, words.Length, &item)}");
 
+            output.WriteLine("orientations: " + string.Join(" ", Iterate(list)));
             var echo = Host.Str("echo");
             SiApiCntCollection_B3A70401.Add(list, &echo);
-            var first = Host.Str(words[0]);
-            output.WriteLine($"list after add echo, remove {words[0]}: removed {SiApiCntCollection_B3A70401.Remove(list, &first)}, length {SiApiCntCollection_B3A70401.SqLength(list)}, contains echo {SiApiCntCollection_B3A70401.SqContains(list, &echo)}");
+            var portrait = Host.Str("portrait");
+            output.WriteLine($"list after add echo, remove portrait: removed {SiApiCntCollection_B3A70401.Remove(list, &portrait)}, length {SiApiCntCollection_B3A70401.SqLength(list)}, contains echo {SiApiCntCollection_B3A70401.SqContains(list, &echo)}");
             SiApiCntCollection_B3A70401.SqInplaceConcat(list, &sameArray);
             output.WriteLine($"list += array: length {SiApiCntCollection_B3A70401.SqLength(list)}, count of zulu {SiApiCntCollection_B3A70401.CountOf(list, &zulu)}");
 
-            // A host list and a host tuple of bytes, read on the .NET side into a byte[][][].
-            var container = GenericMarshaler.FromObjInstance(new byte[2][][]);
+            // A host list and a host tuple of bytes, each read on the .NET side into the byte[][][]
+            // that an XPS document gives its images as bytes in.
+            var xps = Host.Keep(WrpCs_XpsDocum_59A5279A.ctor_000_XpsDocument());
+            var container = Host.Keep(WrpCs_XpsDocum_59A5279A.call_000_SaveAsImageBytes(xps, Host.Keep(WrpCs_PngSaveO_ED269F1C.ctor_000_PngSaveOptions())));
             var hostList = Host.New(words.Select(w => (object)System.Text.Encoding.UTF8.GetBytes(w)).ToList());
             var hostTuple = Host.New(new PyTuple(words.Reverse().Select(w => (object)System.Text.Encoding.UTF8.GetBytes(w)).ToArray()));
-            var listArg = Host.Py(hostList, 2);
-            var tupleArg = Host.Py(hostTuple, 3);
-            SiApiArray_7CEB0E5C.SqSetItem(container, 0, &listArg);
-            SiApiArray_7CEB0E5C.SqSetItem(container, 1, &tupleArg);
-            for (int i = 0; i < 2; i++)
+            foreach (var (kind, items) in new[] { ("list", Host.Py(hostList, 2)), ("tuple", Host.Py(hostTuple, 3)) })
             {
-                IntPtr element;
-                SiApiArray_7CEB0E5C.SqGetItem(container, i, &element);
-                var texts = new List<string>();
-                for (int k = 0; k < SiApiArray_728689B6.SqLength(element); k++)
-                {
-                    IntPtr bytes;
-                    SiApiArray_728689B6.SqGetItem(element, k, &bytes);
-                    texts.Add(System.Text.Encoding.UTF8.GetString((byte[])Host.Take(bytes)));
-                }
-                output.WriteLine($"from host {(i == 0 ? "list" : "tuple")}: {string.Join(" ", texts)}");
-                Host.Release(element);
+                var itemsArg = items;
+                SiApiArray_7CEB0E5C.SqSetItem(container, 0, &itemsArg);
+                IntPtr got;
+                SiApiArray_7CEB0E5C.SqGetItem(container, 0, &got);
+                var element = Host.Keep(got);
+                var texts = Enumerable.Range(0, SiApiArray_728689B6.SqLength(element)).Select(k => System.Text.Encoding.UTF8.GetString(Bytes(element, k)));
+                output.WriteLine($"from host {kind}: {string.Join(" ", texts)}");
             }
             var notAList = Host.Py(Host.New(42L), 2);
             output.WriteLine($"from host int: code {SiApiArray_7CEB0E5C.SqSetItem(container, 0, &notAList)}, raised {Host.TakeError()}");
 
-            foreach (var handle in new[] { license, array, list, point.Value, container })
-            {
-                Host.Release(handle);
-            }
+            Host.DecRef(folders.Value);
             Host.DecRef(hostList);
             Host.DecRef(hostTuple);
             Host.Reset();

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Text.RegularExpressions;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using GarvaLin.WrpNs_Page.WrpNs_Plugins;
@@ -61,8 +60,7 @@ namespace Example
         {
             Host.StartPlugins();
             Host.DrawingStart();
-            string folder = Path.Combine(Path.GetTempPath(), "example-plugins");
-            Directory.CreateDirectory(folder);
+            string folder = Folder("example-plugins");
             string text = args.Length > 0 ? args[0] : "Converted by the plug-ins";
             string ps = args.Length > 1 ? args[1] : WriteSamplePs(Path.Combine(folder, "sample.ps"), text);
             string xps = args.Length > 2 ? args[2] : WriteSampleXps(Path.Combine(folder, "sample.xps"), text);
@@ -229,50 +227,22 @@ namespace Example
             return text;
         }
 
-        /// <summary>
-        /// A value that came back: a path with its file's content, text, bytes, or a .NET stream
-        /// (read from the start, then released).
-        /// </summary>
+        /// <summary>A value that came back: a file by its name, a text, bytes or a .NET stream, with its length.</summary>
         static string Describe(object value)
         {
             switch (value)
             {
                 case string path when File.Exists(path):
-                    return $"{Path.GetFileName(path)}: {Summary(File.ReadAllBytes(path))}";
+                    return $"{Path.GetFileName(path)} of {new FileInfo(path).Length} bytes";
                 case string text:
-                    return Summary(Encoding.UTF8.GetBytes(text));
+                    return $"text of {text.Length} characters";
                 case byte[] bytes:
-                    return $"{bytes.Length} bytes: {Summary(bytes)}";
+                    return $"{bytes.Length} bytes";
                 case Wrapped wrapped:
-                    var stream = (Stream)Host.Target(wrapped.Handle);
-                    var copy = new MemoryStream();
-                    stream.Position = 0;
-                    stream.CopyTo(copy);
-                    Host.Release(wrapped.Handle);
-                    return $"{stream.GetType().Name} of {copy.Length} bytes: {Summary(copy.ToArray())}";
+                    return StreamLength(wrapped.Handle);
                 default:
                     return value?.ToString() ?? "None";
             }
-        }
-
-        /// <summary>
-        /// What a stand-in output holds: its kind, its pages, the pixels of an image and the text
-        /// shown; any other text as it is.
-        /// </summary>
-        static string Summary(byte[] content)
-        {
-            string text = Encoding.UTF8.GetString(content);
-            var lines = text.Split('\n').Select(l => l.TrimEnd('\r')).ToArray();
-            var kind = Regex.Match(lines[0], "^% (.*?) (listing|written)");
-            if (!kind.Success)
-            {
-                return $"\"{string.Join(" ", lines)}\"";
-            }
-            int pages = lines.Count(l => l.StartsWith("%%Page:") || l.TrimStart().StartsWith("page "));
-            var pixels = Regex.Match(text, @"(\d+) x (\d+) pixels|pixels=(\d+)x(\d+)");
-            var shown = Regex.Matches(text, "(?:%%Op: show | text=)(?:\"([^\"]*)\"|(\\S+))").Select(m => $"\"{m.Groups[1].Value}{m.Groups[2].Value}\"");
-            string size = pixels.Success ? $", {pixels.Groups[1].Value}{pixels.Groups[3].Value} x {pixels.Groups[2].Value}{pixels.Groups[4].Value} pixels" : "";
-            return $"{kind.Groups[1].Value}, {pages} page{(pages == 1 ? "" : "s")}{size}, text {string.Join(" ", shown)}";
         }
 
         /// <summary>
@@ -284,8 +254,7 @@ namespace Example
         public static void PyPlugins(TextWriter output, string[] args)
         {
             Host.StartPlugins();
-            string folder = Path.Combine(Path.GetTempPath(), "example-plugins");
-            Directory.CreateDirectory(folder);
+            string folder = Folder("example-plugins");
             string ps = args.Length > 1 ? args[1] : WriteSamplePs(Path.Combine(folder, "sample.ps"), args.Length > 0 ? args[0] : "Converted by the plug-ins");
             var converter = PsConverter.New();
 
@@ -332,6 +301,11 @@ namespace Example
                 {
                     returned = PsConverter.Process(converter, &given);
                     Host.Release(given.Value);
+                    if (returned == IntPtr.Zero)
+                    {
+                        // The error leaves the Python method as it came.
+                        return returned;
+                    }
                     var collection = WrpCs_ResultCo_9BB38984.get_ResultCollection(returned);
                     var noteArg = Host.Py(note);
                     SiApiList_6E918A48.Add(collection, &noteArg);
@@ -393,7 +367,7 @@ namespace Example
                 "%%EndComments",
                 "%%Page: 1 1",
                 "/Helvetica findfont 12 scalefont setfont",
-                $"72 720 moveto ({text}) show",
+                $"72 720 moveto ({text.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)")}) show",
                 "showpage",
                 "%%Page: 2 2",
                 "72 720 moveto (page two) show",

@@ -35,12 +35,13 @@ namespace Tests
             Assert.Contains("units: 0 Points, 1 Inches, 2 Millimeters, 3 Centimeters, 4 Percents, 5 5; a plain 1 casts to a unit: 0", lines);
             Assert.Contains("margins: Margins [top=10, left=20, bottom=30, right=40]", lines);
             Assert.Contains("after top = 20: top 20, left 20, bottom 30, right 40", lines);
-            Assert.Contains("save options: supress errors True, size {Width=595, Height=842}, JPEG quality 60", lines);
+            Assert.Contains("save options: supress errors True, size {Width=595, Height=842}, JPEG quality 90", lines);
             Assert.Contains("set title: previous None, again: previous Draft", lines);
             Assert.Contains("title Memo, copies 2 (as text 2), scale 0.5 (as float 0.5), duplex True", lines);
             Assert.Contains("frame back: {X=20,Y=10,Width=535,Height=802}", lines);
             Assert.Contains("transform back: 0.5 0 0 0.5 20 10", lines);
             Assert.Contains("missing: text None, text or Draft Draft, int or 7 7, flag False, margins None", lines);
+            Assert.Contains(lines, line => line.StartsWith("title as int: 0, raised System.FormatException"));
             Assert.Contains(lines, line => line.StartsWith("title as margins: raised System.InvalidCastException"));
             Assert.Contains("names: title copies scale duplex folders margins frame transform", lines);
         }

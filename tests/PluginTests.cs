@@ -20,14 +20,17 @@ namespace Tests
         [Fact]
         public void PluginsJobConvertsPsAndXpsThroughEachTarget()
         {
-            var lines = Run("Plugins", "kilo");
+            var lines = Run("Plugins", "kilo)");
             var text = string.Join("\n", lines);
             Assert.Equal("PS converter, PS to PDF:", lines[0]);
-            Assert.Contains("file to file:\nresult 1: IsFile True, IsStream False, IsString False, IsByteArray False\nData sample-ps.pdf: PDF, 2 pages, text \"kilo\" \"page two\"", text);
-            Assert.Matches("PS to image \\(Png, 150 dpi, size \\{Width=0, Height=0\\}, smoothing AntiAlias\\):\nfile to file:\nresult 1: IsFile True.*\nData sample-ps.png: Png image, 1 page, 1240 x 1754 pixels, text \"kilo\"\n.*\nresult 2: IsFile False, IsStream False, IsString False, IsByteArray True\nData [0-9]+ bytes: Png image, 1 page, 1240 x 1754 pixels, text \"page two\"", text);
-            Assert.Matches("XPS to PDF:\n(.*\n){4}host stream to host stream \\(the host's output stream holds ([0-9]+) bytes\\):\nresult 1: IsFile False, IsStream True, IsString False, IsByteArray False\nData PyStreamObj of \\2 bytes: Plain PDF, 2 pages, text \"kilo\" \"page two\"", text);
-            Assert.Contains("XPS to image (Jpeg, 96 dpi, size 320 x 200, pages 2):\nfile to file:\nresult 1: IsFile True, IsStream False, IsString False, IsByteArray False\nData sample-xps.jpg: Plain JPG image, 1 page, 320 x 200 pixels, text \"page two\"", text);
-            Assert.Contains("ToFile raised System.InvalidOperationException: The result is a byte array, not a file; ToStream MemoryStream of", text);
+            // The same output reaches the file target, the host stream and a byte array.
+            Assert.Matches("^PS converter, PS to PDF:\nfile to file:\n.*\nData sample-ps.pdf of ([0-9]+) bytes\n.*\nhost stream to host stream \\(the host's output stream holds \\1 bytes\\):\n.*\nData PyStreamObj of \\1 bytes\n.*\nfile to byte array:\nresult 1: .*IsByteArray True\nData \\1 bytes\n", text);
+            Assert.Contains("kilo)", File.ReadAllText(Path.Combine(Path.GetTempPath(), "example-plugins", "sample-ps.pdf")));
+            // Two pages give two images: the second, past the one save target, stays a byte array.
+            Assert.Contains("PS to image (Png, 150 dpi, size {Width=0, Height=0}, smoothing AntiAlias):\nfile to file:\nresult 1: IsFile True, IsStream False, IsString False, IsByteArray False\nData sample-ps.png of ", text);
+            Assert.Matches("\nresult 2: IsFile False, IsStream False, IsString False, IsByteArray True\nData ([0-9]+) bytes\nToFile raised System.InvalidOperationException: The result is a byte array, not a file; ToStream MemoryStream of \\1 bytes", text);
+            Assert.Matches("XPS to PDF:\n(.*\n){4}host stream to host stream \\(the host's output stream holds ([0-9]+) bytes\\):\nresult 1: IsFile False, IsStream True, IsString False, IsByteArray False\nData PyStreamObj of \\2 bytes", text);
+            Assert.Contains("XPS to image (Jpeg, 96 dpi, size 320 x 200, pages 2):\nfile to file:\nresult 1: IsFile True, IsStream False, IsString False, IsByteArray False\nData sample-xps.jpg of ", text);
             Assert.Equal("PS converter, no data source: result 0, raised System.InvalidOperationException: The options give no data source to convert", lines[^2]);
             Assert.Equal("XPS converter, no data source: result 0, raised System.InvalidOperationException: The options give no data source to convert", lines[^1]);
         }
@@ -36,10 +39,10 @@ namespace Tests
         public void PyPluginsJobReadsPythonSideImplementations()
         {
             var lines = string.Join("\n", Run("PyPlugins", "lima"));
-            Assert.Contains("Python-side String save target:\nresult 1: IsFile False, IsStream False, IsString True, IsByteArray False\nData PDF, 2 pages, text \"lima\" \"page two\"", lines);
+            Assert.Matches("Python-side String save target:\nresult 1: IsFile False, IsStream False, IsString True, IsByteArray False\nData text of ([0-9]+) characters\nToFile raised System.InvalidOperationException: The result is a string, not a file; ToStream MemoryStream of \\1 bytes", lines);
             Assert.Contains("Python-side File save target: raised System.NotSupportedException", lines);
             Assert.Contains("Python-side Stream data source: raised System.NotSupportedException", lines);
-            Assert.Contains("result 2 (Python-side): IsFile False, IsStream False, IsString True, IsByteArray False\nData \"noted by the Python plug-in for sample.ps\"\nToFile raised System.InvalidOperationException: The Python callback did not return a valid result; ToStream PyStreamObj of 24 bytes", lines);
+            Assert.Contains("result 2 (Python-side): IsFile False, IsStream False, IsString True, IsByteArray False\nData text of " + "noted by the Python plug-in for sample.ps".Length + " characters\nToFile raised System.InvalidOperationException: The Python callback did not return a valid result; ToStream PyStreamObj of 24 bytes", lines);
             Assert.Contains("Python-side options: result 0, raised System.ArgumentException", lines);
         }
 

@@ -14,7 +14,7 @@ namespace Tests
 
         public PrintTicketPageTests()
         {
-            Host.StartPage();
+            Host.StartPrintTickets();
         }
 
         [Fact]
@@ -68,7 +68,7 @@ namespace Tests
             var second = WrpCs_PageMedi_D13ADF56.call_000_SetWeight(option, 120);
             Assert.Same(Host.Target(option), Host.Target(second));
             string held = "Option \"ns0:Heavy\" | ScoredProperty \"psk:Material\" = QNameValue \"psk:Paper\" | ScoredProperty \"psk:Weight\" = IntegerValue \"120\"";
-            Assert.Equal(held, Line(option));
+            Assert.Equal(held, Jobs.Line(option));
 
             var clone = WrpCs_PageMedi_D13ADF56.call_000_Clone(option);
             var copy = WrpCs_PageMedi_D13ADF56.ctor_001_PageMediaTypeOption(option);
@@ -76,9 +76,9 @@ namespace Tests
             var more = List(W(glossy));
             var added = WrpCs_PageMedi_D13ADF56.call_000_Add(clone, &more);
             var heavier = WrpCs_PageMedi_D13ADF56.call_000_SetWeight(copy, 200);
-            Assert.Equal(held, Line(option));
-            Assert.Equal(held + " | ScoredProperty \"psk:FrontCoating\" = QNameValue \"psk:Glossy\"", Line(clone));
-            Assert.Equal(held.Replace("\"120\"", "\"200\""), Line(copy));
+            Assert.Equal(held, Jobs.Line(option));
+            Assert.Equal(held + " | ScoredProperty \"psk:FrontCoating\" = QNameValue \"psk:Glossy\"", Jobs.Line(clone));
+            Assert.Equal(held.Replace("\"120\"", "\"200\""), Jobs.Line(copy));
             Release(paper, option, first, second, clone, copy, glossy, added, heavier);
         }
 
@@ -101,7 +101,7 @@ namespace Tests
             var items = List(tab);
             var same = add(option, &items);
             Host.Raise();
-            Assert.Equal("Option \"psk:JISB5\" | Property \"ns0:TabStock\"", Line(option));
+            Assert.Equal("Option \"psk:JISB5\" | Property \"ns0:TabStock\"", Jobs.Line(option));
 
             var notAnItem = Host.New("just a string");
             hostObjects.Add(notAnItem);
@@ -123,7 +123,7 @@ namespace Tests
             hostObjects.Add(tuple);
             var colours = Host.Py(tuple, 3);
             var feature = WrpCs_PageMedi_87ECA2FC.ctor_000_PageMediaColor(&colours);
-            Assert.Equal("Feature \"psk:PageMediaColor\" | Option \"psk:Red\" | Option \"ns0:Salmon\"", Line(feature));
+            Assert.Equal("Feature \"psk:PageMediaColor\" | Option \"psk:Red\" | Option \"ns0:Salmon\"", Jobs.Line(feature));
 
             var wrong = List(42L);
             Assert.Equal(IntPtr.Zero, WrpCs_PageMedi_87ECA2FC.ctor_000_PageMediaColor(&wrong));
@@ -140,13 +140,6 @@ namespace Tests
         }
 
         static Wrapped W(IntPtr handle) => new Wrapped(handle, false);
-
-        static string Line(IntPtr element)
-        {
-            void* text = null;
-            Assert.Equal(1, ObjectHost.ToStringOfObj(element, &text));
-            return string.Join(" | ", ((string)Host.Take((IntPtr)text)).TrimEnd('\n').Split('\n').Select(l => l.Trim()));
-        }
 
         void Release(params IntPtr[] handles)
         {

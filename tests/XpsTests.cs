@@ -112,7 +112,7 @@ namespace Tests
             var start = Host.DrawingValue(new System.Drawing.PointF(0, 0));
             var segments = Host.Py(Host.New(new System.Collections.Generic.List<object> { "not a segment" }), 2);
             Assert.Equal(IntPtr.Zero, Doc.call_001_CreatePathFigure(doc, &start, &segments, false));
-            Assert.Equal("TypeError: the item is not a .NET object", Host.TakeError());
+            Assert.Equal("TypeError: 'String' object is not a wrapped .NET object", Host.TakeError());
             var figure = Doc.call_000_CreatePathFigure(doc, &start, false);
             var points = Host.XpsTuple(Host.Obj(figure));
             Assert.Equal(IntPtr.Zero, Doc.call_000_CreatePolyLineSegment(doc, &points, true));
