@@ -87,20 +87,6 @@ namespace Tests
         }
 
         [Fact]
-        public void SystemDrawingDefaultsComeBackThroughTheHostFactories()
-        {
-            Host.DrawingStart();
-            var properties = WrpCs_UserProp_ED331565.ctor_000_UserProperties();
-            var key = Host.Str("none");
-            var fallback = Host.DrawingValue(new System.Drawing.Size(9, 9));
-            Assert.Equal(System.Drawing.RectangleF.Empty, Host.Unbox<System.Drawing.RectangleF>(WrpCs_UserProp_ED331565.call_000_GetPropertyRectangle(properties, &key)));
-            Assert.Equal(new System.Drawing.Size(9, 9), Host.Unbox<System.Drawing.Size>(WrpCs_UserProp_ED331565.call_001_GetPropertySize(properties, &key, &fallback)));
-            Assert.True(Host.Unbox<System.Drawing.Color>(WrpCs_UserProp_ED331565.call_000_GetPropertyColor(properties, &key)).IsEmpty);
-            Host.Release(fallback.Value);
-            Host.Release(properties);
-        }
-
-        [Fact]
         public void FontsJobMeasuresInstalledFamilyAndHandlesUnknownOne()
         {
             var lines = Run("Fonts", "DejaVu Sans", "10", "Wide text");

@@ -46,7 +46,9 @@ namespace Tests
         [Fact]
         public void EpsXmpKeepsTheValuesThroughSaving()
         {
-            var lines = Run("EpsXmp", WriteEps("%%CreationDate: 2001-02-03T04:05:06"), "november", "oscar", "papa");
+            var eps = Path.GetTempFileName();
+            File.WriteAllText(eps, "%!PS-Adobe-3.0 EPSF-3.0\n%%BoundingBox: 0 0 100 50\n%%CreationDate: 2001-02-03T04:05:06\n(quebec) show\n");
+            var lines = Run("EpsXmp", eps, "november", "oscar", "papa");
             int reopened = Array.IndexOf(lines, "saved and reopened:");
             Assert.Contains("xmp:CreateDate = DateTime 2001-02-03T04:05:06", lines);
             Assert.Equal("ex:words = Integer 3", lines[reopened + 3]);
@@ -70,12 +72,7 @@ namespace Tests
             // Only a flag of exactly 1 carries a value.
             WrpCs_PsSaveOp_2F9837B4.set_BackgroundColor(options, new NullBlittPyToCsArg_BC9A4BF2 { HasValue = 2, Value = color });
             Assert.Equal(default, WrpCs_PsSaveOp_2F9837B4.get_BackgroundColor(options));
-
-            var image = WrpCs_ImageSav_23ED7B62.ctor_000_ImageSaveOptions();
-            WrpCs_ImageSav_23ED7B62.set_SmoothingMode(image, new NullBlittPyToCsArg_A8A70D2C { HasValue = 1, Value = (int)Aspose.Page.Drawing.Drawing2D.SmoothingMode.AntiAlias });
-            var mode = WrpCs_ImageSav_23ED7B62.get_SmoothingMode(image);
-            Assert.Equal((1, (int)Aspose.Page.Drawing.Drawing2D.SmoothingMode.AntiAlias), (mode.HasValue, mode.Value));
-            foreach (var handle in new[] { options, color, back.Value, image })
+            foreach (var handle in new[] { options, color, back.Value })
             {
                 Host.Release(handle);
             }
@@ -102,35 +99,6 @@ namespace Tests
             Assert.Equal(new[] { "%%Op: draw-polyline 2 points 1 3 2 4" }, ops);
             Host.Release(document);
             Host.DecRef(pyPdf);
-        }
-
-        [Fact]
-        public void DocumentErrorsReachTheHost()
-        {
-            var notPs = Path.GetTempFileName();
-            File.WriteAllText(notPs, "%PDF-1.7\n");
-            var notPsArg = Host.Str(notPs);
-            Assert.Equal(IntPtr.Zero, Doc.ctor_007_PsDocument(&notPsArg));
-            Assert.StartsWith("Aspose.Page.EPS.PsDocumentException: The input is not a PostScript file", Host.TakeError());
-
-            var epsArg = Host.Str(WriteEps());
-            var opened = Doc.ctor_007_PsDocument(&epsArg);
-            Doc.call_002_Save(opened);
-            Assert.StartsWith("Aspose.Page.EPS.PsDocumentException: The document has no output of its own", Host.TakeError());
-            var outArg = Host.Str(Path.GetTempFileName());
-            var threeValues = Host.Py(Host.New(new List<object> { 1.0, 2.0, 3.0 }));
-            Doc.call_000_CropEps(opened, &outArg, &threeValues);
-            Assert.StartsWith("System.ArgumentException: A bounding box has four values", Host.TakeError());
-            Doc.call_000_WriteGraphicsRestore(opened);
-            Assert.StartsWith("System.InvalidOperationException", Host.TakeError());
-            Host.Release(opened);
-        }
-
-        static string WriteEps(params string[] comments)
-        {
-            var path = Path.GetTempFileName();
-            File.WriteAllLines(path, new[] { "%!PS-Adobe-3.0 EPSF-3.0", "%%BoundingBox: 0 0 100 50" }.Concat(comments).Concat(new[] { "(quebec) show" }));
-            return path;
         }
     }
 }

@@ -63,6 +63,8 @@ namespace Tests
             Assert.Equal(IntPtr.Zero, GenericMarshaler.FromObjInstance(null));
             Assert.Null(GenericMarshaler.ToObjInstance(IntPtr.Zero));
             Assert.Throws<ArgumentNullException>(() => GenericMarshaler.ToNotNullInstance(IntPtr.Zero));
+            var none = default(PyStringArg);
+            Assert.Null(GenericMarshaler.ToString(&none));
             Assert.Equal(-1, WrpCs_License_A6872448.btp_CastAs(IntPtr.Zero, null));
             Assert.StartsWith("System.ArgumentNullException", Host.TakeError());
         }

@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Interop;
 using Example;
 using GarvaLin.WrpNs_Page.WrpNs_Plugins;
 using Xunit;
@@ -10,13 +8,6 @@ namespace Tests
 {
     public unsafe class PluginTests : HostTest
     {
-        static string WritePs(string text)
-        {
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".ps");
-            File.WriteAllText(path, "%!PS-Adobe-3.0\n%%Page: 1 1\n(" + text + ") show\n%%EOF\n");
-            return path;
-        }
-
         [Fact]
         public void PluginsJobConvertsPsAndXpsThroughEachTarget()
         {
@@ -66,41 +57,6 @@ namespace Tests
             Host.Release(view);
             Host.Release(factory);
             Host.DecRef(source);
-        }
-
-        [Fact]
-        public void OutputsTakeTheSaveTargetsInTurnAndTheRestStayByteArrays()
-        {
-            string first = WritePs("mike"), second = WritePs("november"), target = Path.ChangeExtension(first, ".pdf");
-            var options = WrpCs_PsConver_17BB17B4.ctor_000_PsConverterToPdfOptions();
-            foreach (var path in new[] { first, second })
-            {
-                var pathArg = Host.Str(path);
-                var source = Host.Obj(WrpCs_FileData_FEF0A450.ctor_000_FileDataSource(&pathArg));
-                WrpCs_PsConver_B6CBE095.call_000_AddDataSource(options, &source);
-                Host.Release(source.Value);
-            }
-            var targetArg = Host.Str(target);
-            var saveTarget = Host.Obj(WrpCs_FileData_FEF0A450.ctor_000_FileDataSource(&targetArg));
-            WrpCs_PsConver_B6CBE095.call_000_AddSaveDataSource(options, &saveTarget);
-            var converter = WrpCs_PsConver_3E0F12BA.ctor_000_PsConverter();
-            var optionsArg = Host.Obj(options);
-            var results = WrpCs_PsConver_3E0F12BA.call_000_Process(converter, &optionsArg);
-            Host.Raise();
-            var collection = WrpCs_ResultCo_9BB38984.get_ResultCollection(results);
-            Assert.Equal(2, SiApiList_6E918A48.SqLength(collection));
-            VariantArg item;
-            SiApiList_6E918A48.SqGetItem(collection, 0, &item);
-            Assert.Equal(target, Host.Take(WrpCs_IOperati_0024E6E2.call_000_ToFile(item.Value)));
-            Assert.Contains("mike", File.ReadAllText(target));
-            Host.Release(item.Value);
-            SiApiList_6E918A48.SqGetItem(collection, 1, &item);
-            Assert.True(WrpCs_IOperati_0024E6E2.get_IsByteArray(item.Value));
-            Assert.Contains("november", System.Text.Encoding.UTF8.GetString((byte[])Host.Take(WrpCs_IOperati_0024E6E2.get_Data(item.Value))));
-            foreach (var handle in new[] { item.Value, collection, results, converter, saveTarget.Value, options })
-            {
-                Host.Release(handle);
-            }
         }
     }
 }

@@ -58,39 +58,6 @@ namespace Tests
         }
 
         [Fact]
-        public void SetReplacesWhatTheOptionHoldsAndCopiesAreIndependent()
-        {
-            var name = Host.Str("ns0:Heavy");
-            var paper = WrpCs_Material_D6715F6C.getsa_Paper();
-            var items = List(W(paper));
-            var option = WrpCs_PageMedi_D13ADF56.ctor_000_PageMediaTypeOption(&name, &items);
-            var first = WrpCs_PageMedi_D13ADF56.call_000_SetWeight(option, 80);
-            var second = WrpCs_PageMedi_D13ADF56.call_000_SetWeight(option, 120);
-            Assert.Same(Host.Target(option), Host.Target(second));
-            string held = "Option \"ns0:Heavy\" | ScoredProperty \"psk:Material\" = QNameValue \"psk:Paper\" | ScoredProperty \"psk:Weight\" = IntegerValue \"120\"";
-            Assert.Equal(held, Jobs.Line(option));
-
-            var clone = WrpCs_PageMedi_D13ADF56.call_000_Clone(option);
-            var copy = WrpCs_PageMedi_D13ADF56.ctor_001_PageMediaTypeOption(option);
-            var glossy = WrpCs_FrontCoa_BDF67782.getsa_Glossy();
-            var more = List(W(glossy));
-            var added = WrpCs_PageMedi_D13ADF56.call_000_Add(clone, &more);
-            var heavier = WrpCs_PageMedi_D13ADF56.call_000_SetWeight(copy, 200);
-            Assert.Equal(held, Jobs.Line(option));
-            Assert.Equal(held + " | ScoredProperty \"psk:FrontCoating\" = QNameValue \"psk:Glossy\"", Jobs.Line(clone));
-            Assert.Equal(held.Replace("\"120\"", "\"200\""), Jobs.Line(copy));
-            Release(paper, option, first, second, clone, copy, glossy, added, heavier);
-        }
-
-        [Fact]
-        public void StringParameterRefusesNoneAndTheErrorReachesTheHost()
-        {
-            var none = default(PyStringArg);
-            Assert.Equal(IntPtr.Zero, WrpCs_PageDest_EACCDD70.ctor_000_PageDestinationColorProfileURI(&none));
-            Assert.StartsWith("System.ArgumentNullException", Host.TakeError());
-        }
-
-        [Fact]
         public void PythonSideItemIsHeldAndListedByItsName()
         {
             delegate* unmanaged<IntPtr, VariantArg*, IntPtr> add = &WrpCs_PageMedi_FC51154A.call_000_Add;

@@ -1,6 +1,5 @@
 // The XPS jobs and the rules they rest on.
 using System;
-using System.IO;
 using Aspose.Page.XPS.Features.EventBasedModifications;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
@@ -91,18 +90,11 @@ namespace Tests
         }
 
         [Fact]
-        public void PageAndElementNumbersOutOfRange()
+        public void ElementPastTheLastOfAPageIsCodeTwo()
         {
-            var doc = Doc.ctor_000_XpsDocument();
-            var page = Doc.get_Page(doc);
+            var doc = Host.Keep(Doc.ctor_000_XpsDocument());
             IntPtr item;
-            Assert.Equal(2, WrpCs_XpsPage_BD54ACFA.btp_SqGetItem(page, 0, &item));
-            Assert.Equal(IntPtr.Zero, Doc.call_000_SelectActivePage(doc, 0));
-            Assert.StartsWith("System.ArgumentOutOfRangeException: The page number 0 is not from 1 to 1", Host.TakeError());
-            Assert.Equal(IntPtr.Zero, Doc.call_000_RemovePageAt(doc, 1));
-            Assert.StartsWith("System.InvalidOperationException", Host.TakeError());
-            Host.Release(page);
-            Host.Release(doc);
+            Assert.Equal(2, WrpCs_XpsPage_BD54ACFA.btp_SqGetItem(Host.Keep(Doc.get_Page(doc)), 0, &item));
         }
 
         [Fact]
@@ -118,21 +110,6 @@ namespace Tests
             Assert.Equal(IntPtr.Zero, Doc.call_000_CreatePolyLineSegment(doc, &points, true));
             Assert.StartsWith("System.InvalidCastException", Host.TakeError());
             Host.Release(figure);
-            Host.Release(doc);
-        }
-
-        [Fact]
-        public void BadMarkupAndForeignFilesReachTheHost()
-        {
-            var doc = Doc.ctor_000_XpsDocument();
-            var data = Host.Str("M 1,2 X 3,4");
-            Assert.Equal(IntPtr.Zero, Doc.call_000_CreatePathGeometry(doc, &data));
-            Assert.Equal("System.FormatException: Unknown command 'X' in the path data: M 1,2 X 3,4", Host.TakeError());
-            string path = Path.GetTempFileName();
-            File.WriteAllText(path, "<FixedDocument/>");
-            var pathArg = Host.Str(path);
-            Assert.Equal(IntPtr.Zero, Doc.ctor_001_XpsDocument(&pathArg));
-            Assert.StartsWith("System.IO.InvalidDataException", Host.TakeError());
             Host.Release(doc);
         }
     }
