@@ -1,7 +1,6 @@
 // Jobs of the page print-ticket types: media size and media type options from presets, copied and
 // changed, the presets set and read back, and a page ticket of Page features and parameters.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;

@@ -279,7 +279,6 @@ namespace Example
         static List<string> XpsHyperlinks(IntPtr doc)
         {
             var collected = WrpCs_Hyperlin_30C77D42.call_000_CollectHyperlinks(doc);
-            Host.Raise();
             Host.Keep(collected.Value);
             var result = new List<string>();
             VariantArg enumerator;
