@@ -259,7 +259,8 @@ namespace Example
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
         static void OnReportException(char* type, char* message)
         {
-            pending = (new string(type), new string(message));
+            // An error already pending is the cause (a Python-side callback that raised): it stays.
+            pending ??= (new string(type), new string(message));
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]

@@ -33,7 +33,7 @@ namespace Tests
             Assert.Matches("Python-side String save target:\nresult 1: IsFile False, IsStream False, IsString True, IsByteArray False\nData text of ([0-9]+) characters\nToFile raised System.InvalidOperationException: The result is a string, not a file; ToStream MemoryStream of \\1 bytes", lines);
             Assert.Contains("Python-side File save target: raised System.NotSupportedException", lines);
             Assert.Contains("Python-side Stream data source: raised System.NotSupportedException", lines);
-            Assert.Contains("result 2 (Python-side): IsFile False, IsStream False, IsString True, IsByteArray False\nData text of " + "noted by the Python plug-in for sample.ps".Length + " characters\nToFile raised System.InvalidOperationException: The Python callback did not return a valid result; ToStream PyStreamObj of 24 bytes", lines);
+            Assert.Contains("result 2 (Python-side): IsFile False, IsStream False, IsString True, IsByteArray False\nData text of " + "noted by the Python plug-in for sample.ps".Length + " characters\nToFile raised AttributeError: 'PyImpl' object has no attribute 'ToFile'; ToStream PyStreamObj of 24 bytes", lines);
             Assert.Contains("Python-side options: result 0, raised System.ArgumentException", lines);
         }
 

@@ -76,7 +76,7 @@ namespace Tests
             add(option, &bad);
             void* text = null;
             Assert.Equal(0, ObjectHost.ToStringOfObj(option, &text));
-            Assert.StartsWith("System.InvalidOperationException", Host.TakeError());
+            Assert.StartsWith("AttributeError", Host.TakeError());
             Release(option, same);
         }
 
