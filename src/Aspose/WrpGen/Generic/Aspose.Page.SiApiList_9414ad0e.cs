@@ -696,11 +696,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is shifted by Count + 1: with Count 5, end -1 becomes 5 and end
-                // -3 becomes 3.
+                // A negative end is shifted by Count: with Count 5, end -1 becomes 4 and end
+                // -3 becomes 2.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
