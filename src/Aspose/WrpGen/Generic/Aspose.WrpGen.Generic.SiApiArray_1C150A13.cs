@@ -269,9 +269,9 @@ namespace Aspose.WrpGen.Generic
 				// becomes 3 and start -9 becomes 0.
 				if (start < 0) { start += target.Length; if (start < 0) { start = 0; } }
 				if (hasEnd == 0) { end = target.Length; }
-				// A negative end adds Length + 1. For Length 5, end -1 becomes 5, unlike Python's
-				// slice, where it would be 4.
-				if (end < 0) { end += target.Length + 1; }
+				// A negative end adds Length, as in Python's slice. For Length 5, end -1 becomes
+				// 4.
+				if (end < 0) { end += target.Length; }
 				if (end > target.Length) { end = target.Length; }
 				// An empty or inverted range returns -1, the same code as not found.
 				if (start < end) { return Array.IndexOf(target, iarg_0, start, end - start); }
