@@ -341,11 +341,11 @@ namespace Aspose.WrpGen.Generic
 
 				}
 
-				// A negative end is shifted by Length+1. For example, end -1 with length 5 gives
-				// 5.
+				// A negative end counts from the end. For example, end -1 with length 5 gives
+				// 4.
 				if (end < 0)
 				{
-					end += array.Length + 1;
+					end += array.Length;
 				}
 				if (end > array.Length)
 				{
