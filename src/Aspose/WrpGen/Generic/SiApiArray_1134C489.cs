@@ -359,11 +359,11 @@ public static class SiApiArray_1134C489
             {
                 end = __this__.Length;
             }
-            // A negative end is adjusted by length + 1, not by length. For example, with length 5,
-            // end -1 becomes 5.
+            // A negative end counts from the end. For example, with length 5,
+            // end -1 becomes 4.
             if (end < 0)
             {
-                end += __this__.Length + 1;
+                end += __this__.Length;
             }
             if (end > __this__.Length)
             {
