@@ -257,9 +257,9 @@ namespace Aspose.WrpGen.Generic
                     end = list.Length;
                 }
                 if (end < 0) {
-                    // A negative end has Length + 1 added: with Length 5, end -1 becomes 5, so the
-                    // last element stays inside the range.
-                    end += list.Length + 1;
+                    // A negative end counts from the end: with Length 5, end -1 becomes 4, so the
+                    // last element is outside the range.
+                    end += list.Length;
                 }
                 if (end > list.Length)
                     end = list.Length;
