@@ -333,7 +333,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += nativeValue.Length + 1;
+                    end += nativeValue.Length;
                 }
 
                 if (end > nativeValue.Length)
