@@ -263,7 +263,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = protoArray.Length;
                 if (end < 0)
-                    end += protoArray.Length + 1;
+                    end += protoArray.Length;
                 if (end > protoArray.Length)
                     end = protoArray.Length;
                 // An empty or inverted range finds nothing and returns -1, the same value used for
