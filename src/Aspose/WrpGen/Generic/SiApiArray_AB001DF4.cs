@@ -293,10 +293,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = array.Length;                
-                // A negative end gets length plus one added, so for length 5, end -1 becomes 5,
-                // not 4.
+                // A negative end counts from the end, so for length 5, end -1 becomes 4.
                 if (end < 0)
-                    end = end + array.Length + 1;
+                    end = end + array.Length;
                 
                 if (end > array.Length)
                     end = array.Length;                
