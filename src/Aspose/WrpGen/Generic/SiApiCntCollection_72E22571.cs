@@ -334,13 +334,27 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// This has no try/catch, so an exception from the conversion is not caught here and
-        /// reaches the caller.
+        /// An exception from the conversion is caught here, reported, and -1 is returned to the
+        /// caller.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var notNullObj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return (notNullObj is ICollection<Aspose.Page.EPS.XMP.XmpValue>) ? 1 : 0;
+            try
+            {
+                var notNullObj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return (notNullObj is ICollection<Aspose.Page.EPS.XMP.XmpValue>) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                // might be interrupt exception from Python
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                // some other exception - report it and raise API error
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         /// <summary>
