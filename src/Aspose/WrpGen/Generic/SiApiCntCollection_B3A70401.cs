@@ -334,13 +334,26 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// With no try/catch here, an exception from the conversion is not caught and reaches the
-        /// caller.
+        /// An exception from the conversion is reported and yields -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var notNullObj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return (notNullObj is ICollection<string>) ? 1 : 0;
+            try
+            {
+                var notNullObj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return (notNullObj is ICollection<string>) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                // might be interrupt exception from Python
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                // some other exception - report it and raise API error
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         /// <summary>
