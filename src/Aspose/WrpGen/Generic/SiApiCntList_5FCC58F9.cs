@@ -453,9 +453,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = target.Count;
-                // A negative end gains Count + 1, so with 5 items an end of -1 becomes 5.
+                // A negative end gains Count, so with 5 items an end of -1 becomes 4.
                 if (end < 0)
-                    end += target.Count + 1;
+                    end += target.Count;
                 if (end > target.Count)
                     end = target.Count;
                 BeforePageSavingEventHandler searchedValue = (BeforePageSavingEventHandler)GenericMarshaler.ToObjInstance(iarg_0);
