@@ -101,7 +101,7 @@ namespace Aspose.WrpGen.Generic
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
             // A type test with no output, returning 1 or 0.
-            if (GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<BeforePageSavingEventHandler>)
+            if (GenericMarshaler.ToVarInstance(arg_0) is IEnumerator<BeforePageSavingEventHandler>)
             {
                 return 1;
             }
