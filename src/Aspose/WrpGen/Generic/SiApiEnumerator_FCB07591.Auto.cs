@@ -93,12 +93,24 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// Not guarded by try, so conversion errors propagate.
+		/// Returns 1 if assignable, 0 if not, -1 on an exception.
 		/// </summary>
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			var matchObj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0);
-			return (matchObj is System.Collections.Generic.IEnumerator<float>) ? 1 : 0;
+			try
+			{
+				var matchObj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0);
+				return (matchObj is System.Collections.Generic.IEnumerator<float>) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>
