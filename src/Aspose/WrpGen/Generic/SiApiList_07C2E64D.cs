@@ -778,9 +778,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = self.Count;
                 if (end < 0)
                 {
-                    // A negative end counts from the end plus one; e.g. with 5 items end -1
-                    // becomes 5.
-                    end += self.Count + 1;
+                    // A negative end counts from the end; e.g. with 5 items end -1
+                    // becomes 4.
+                    end += self.Count;
                 }
                 if (end > self.Count)
                 {
