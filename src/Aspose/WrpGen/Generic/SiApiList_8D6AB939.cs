@@ -688,9 +688,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1, so -1 maps to Count. Example: with
-                    // Count 5, end -1 becomes 5 and end -2 becomes 4.
-                    end += list.Count + 1;
+                    // A negative end is shifted by Count, so -1 maps to Count - 1. Example: with
+                    // Count 5, end -1 becomes 4 and end -2 becomes 3.
+                    end += list.Count;
                 }
 
                 if (end > list.Count)
