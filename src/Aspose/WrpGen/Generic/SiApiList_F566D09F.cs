@@ -643,11 +643,11 @@ public static class SiApiList_F566D09F
                 end = obj.Count;
             }
 
-            // Negative ends are offset by Count+1 rather than by Count. For example, with Count 5,
-            // an end of -1 becomes 5.
+            // Negative ends are offset by Count. For example, with Count 5,
+            // an end of -1 becomes 4.
             if (end < 0)
             {
-                end += obj.Count + 1;
+                end += obj.Count;
             }
 
             if (end > obj.Count)
