@@ -205,12 +205,23 @@ namespace GarvaLin
 						}
 					}
 					/// <summary>
-					/// Has no try block, so any exception from ToNotNullInstance is not caught here
-					/// and propagates to the caller.
+					/// An exception from ToNotNullInstance is caught here and yields -1.
 					/// </summary>
 					public static int btp_IsAssignable(IntPtr arg_0)
 					{
-						return GenericMarshaler.ToNotNullInstance(arg_0) is XpsPage ? 1 : 0;
+						try
+						{
+							return GenericMarshaler.ToNotNullInstance(arg_0) is XpsPage ? 1 : 0;
+						}
+						catch (PyInterruptContextException)
+						{
+							return -1;
+						}
+						catch (Exception ex)
+						{
+							ExchangeHost.ReportException(ex);
+							return -1;
+						}
 					}
 					/// <summary>
 					/// Uses a hard cast, so an object of another type throws InvalidCastException
@@ -579,12 +590,23 @@ namespace GarvaLin
 						}
 					}
 					/// <summary>
-					/// No exception handling here either; an exception from ToNotNullInstance
-					/// propagates to the caller.
+					/// An exception from ToNotNullInstance is caught here as well and yields -1.
 					/// </summary>
 					public static int btp_IsAssignable(IntPtr arg_0)
 					{
-						return GenericMarshaler.ToNotNullInstance(arg_0) is XpsPathFigure ? 1 : 0;
+						try
+						{
+							return GenericMarshaler.ToNotNullInstance(arg_0) is XpsPathFigure ? 1 : 0;
+						}
+						catch (PyInterruptContextException)
+						{
+							return -1;
+						}
+						catch (Exception ex)
+						{
+							ExchangeHost.ReportException(ex);
+							return -1;
+						}
 					}
 					public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
 					{
