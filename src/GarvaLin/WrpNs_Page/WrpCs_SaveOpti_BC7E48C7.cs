@@ -262,13 +262,17 @@ namespace GarvaLin.WrpNs_Page {
             }
         }
         /// <summary>
-        /// This method has no try/catch, so whatever ToNotNullInstance throws is not reported to
-        /// the host.
+        /// Whatever ToNotNullInstance throws is reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0) {
-            {
+            try {
                 var result = GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.SaveOptions;
                 return result ? ( 1 ) : 0;
+            } catch( PyInterruptContextException ) {
+                return -1;   // interrupt marker, do nothing
+            } catch( System.Exception ex2 ) {
+                ExchangeHost.ReportException(ex2);
+                return -1;
             }
         }
         public unsafe static int btp_ReInterpretObj(System.IntPtr iarg_0, System.IntPtr* oarg_1) {
