@@ -76,10 +76,21 @@ namespace GarvaLin.WrpNs_Page
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // No try block: an exception from the marshaler propagates directly to the caller and
-            // is not reported to the host.
-            var value = GenericMarshaler.ToNotNullInstance(arg_0);
-            return value is global::Aspose.Page.Units ? 1 : 0;
+            // An exception from the marshaler is reported to the host and gives -1.
+            try
+            {
+                var value = GenericMarshaler.ToNotNullInstance(arg_0);
+                return value is global::Aspose.Page.Units ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <remarks>
