@@ -588,10 +588,14 @@ public static class WrpCs_UserProp_05A001AA
     // --- TypeProvider.IsAssignable ---
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // This method has no try block. Any exception from ToNotNullInstance reaches the native
-        // caller directly instead of being reported to the host. Keep that in mind before adding
-        // calls here.
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Page.UserProperties ? 1 : 0;
+        // This uses the same 1, 0, -1 scheme as CastAs. Any exception from ToNotNullInstance is
+        // reported to the host and returns -1.
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Page.UserProperties ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
+        catch (Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
     }
 
     // --- TypeProvider.ReInterpret ---
