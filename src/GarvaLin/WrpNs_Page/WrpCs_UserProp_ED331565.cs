@@ -685,12 +685,20 @@ namespace GarvaLin.WrpNs_Page
       }
     }
     /// <summary>
-    /// Has no try/catch, so an exception from resolving the handle escapes to the caller instead of
-    /// being reported and turned into 0.
+    /// An exception from resolving the handle is reported and turned into -1.
     /// </summary>
     public static unsafe int btp_IsAssignable(nint iarg_0) {
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.UserProperties
-        ? 1 : 0;
+      try {
+        return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.UserProperties
+          ? 1 : 0;
+      }
+      catch (PyInterruptContextException) {
+        return -1;
+      }
+      catch (Exception exceptionToReport) {
+        ExchangeHost.ReportException(exceptionToReport);
+        return -1;
+      }
     }
     /// <summary>
     /// Unlike the cast helpers, a handle of the wrong type makes the cast throw, which is reported
