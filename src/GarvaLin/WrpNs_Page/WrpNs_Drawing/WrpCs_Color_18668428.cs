@@ -3521,7 +3521,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_Drawing
 		/// </summary>
 		public unsafe static int btp_IsAssignable (VariantArg* iarg_0)
 		{
-			return (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Page.Drawing.Color) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Page.Drawing.Color) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exn)
+			{
+				ExchangeHost.ReportException(exn);
+				return -1;
+			}
 		}
 		
 		/// <summary>
