@@ -1627,13 +1627,17 @@ catch (Exception __wrpE) { ExchangeHost.ReportException(__wrpE); return (Int32)(
 }//btp_CastAs
 
 /// <summary>
-/// Returns 1 when the variant holds a Color and 0 otherwise. No handle is created and no out value
+/// Returns 1 when the variant holds a Color, 0 otherwise and -1 on an error. No handle is created and no out value
 /// is written.
 /// </summary>
 public static unsafe Int32 btp_IsAssignable(
         VariantArg* arg_0)
 {
+try {
     return ((GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Page.Drawing.Color) ? (Int32)1 : (Int32)0);
+}//try
+catch (PyInterruptContextException __wrpI) { return (Int32)-1; }
+catch (Exception __wrpE) { ExchangeHost.ReportException(__wrpE); return (Int32)-1; }
 }//btp_IsAssignable
 
 /// <summary>
