@@ -741,9 +741,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_EPS
     /// <returns>int - flag if the assignment is possible (1 for success, 0 otherwise)</returns>
     public static int btp_IsAssignable(IntPtr iarg_0)
     {
-      // There is no try/catch here, so any exception from resolving the handle reaches the caller
-      // directly.
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.EPS.PageConstants ? 1 : 0;
+      // Any exception from resolving the handle is reported to the host and gives -1.
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.EPS.PageConstants ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
 
     /// <summary>
