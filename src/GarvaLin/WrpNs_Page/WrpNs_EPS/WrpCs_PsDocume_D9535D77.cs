@@ -1758,9 +1758,21 @@ public static class WrpCs_PsDocume_D9535D77
 	/* .C.WrpsMethodInfo:WrpCs_PsDocume_D9535D77(115); .M. btp_IsAssignable::.N.Aspose.Page.EPS.PsDocument!!isAssignable::4::WrpsMethodInfoEnd.*/
     public static int btp_IsAssignable(IntPtr iarg_0)
     {
-       // This has no try block, so any exception thrown while resolving the handle reaches the
-       // caller unconverted, unlike every other entry point in this class.
-       return GenericMarshaler.ToNotNullInstance((IntPtr)iarg_0) is global::Aspose.Page.EPS.PsDocument ? 1 : 0;
+       // Any exception thrown while resolving the handle is handled like in every other entry
+       // point in this class, and -1 is returned.
+       try
+       {
+			return GenericMarshaler.ToNotNullInstance((IntPtr)iarg_0) is global::Aspose.Page.EPS.PsDocument ? 1 : 0;
+		}
+		catch (PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (Exception e)
+		{
+			ExchangeHost.ReportException(e);
+			return -1;
+		}
     }
 
 	/* .C.WrpsMethodInfo:WrpCs_PsDocume_D9535D77(116); .M. btp_ReInterpretObj::.N.Aspose.Page.EPS.PsDocument!!reInterpret::4::WrpsMethodInfoEnd.*/
