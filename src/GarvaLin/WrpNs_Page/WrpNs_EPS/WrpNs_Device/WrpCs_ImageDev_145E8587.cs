@@ -264,11 +264,13 @@ namespace GarvaLin.WrpNs_Page.WrpNs_EPS.WrpNs_Device
         }
 
         /// <summary>
-        /// There is no exception guard here. Any exception from the conversion propagates to the
-        /// caller.
+        /// Any exception from the conversion is reported, and -1 is returned to the caller, as in
+        /// btp_CastAs.
         /// </summary>
         public static int btp_IsAssignable(IntPtr o) {
-            return GenericMarshaler.ToNotNullInstance(o) is global::Aspose.Page.EPS.Device.ImageDevice ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(o) is global::Aspose.Page.EPS.Device.ImageDevice ? 1 : 0;
+            } catch(PyInterruptContextException) { return -1; } catch(Exception exc) { ExchangeHost.ReportException(exc); return -1; }
         }
 
         /// <summary>
