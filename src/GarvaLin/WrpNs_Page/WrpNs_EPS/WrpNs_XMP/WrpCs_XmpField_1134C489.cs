@@ -361,13 +361,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_EPS.WrpNs_XMP
         }
 
         /// <summary>
-        /// There is no try block here, so an exception from the unwrap is not reported to the host.
+        /// An exception from the unwrap is reported to the host and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var src = GenericMarshaler.ToNotNullInstance(arg_0);
-            return src is Aspose.Page.EPS.XMP.XmpField
-                ? 1 : 0;
+            try
+            {
+                var src = GenericMarshaler.ToNotNullInstance(arg_0);
+                return src is Aspose.Page.EPS.XMP.XmpField
+                    ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         /// <summary>
