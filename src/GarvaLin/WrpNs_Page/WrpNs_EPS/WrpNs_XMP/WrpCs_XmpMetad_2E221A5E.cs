@@ -10,10 +10,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_EPS.WrpNs_XMP
     public static unsafe class WrpCs_XmpMetad_2E221A5E
     {
         /// <summary>
-        /// Returns 1 only when the handle resolves to an XmpMetadata. It has no try block, so
-        /// anything ToNotNullInstance throws goes straight to the host.
+        /// Returns 1 only when the handle resolves to an XmpMetadata. Anything ToNotNullInstance
+        /// throws is reported, and the result is -1.
         /// </summary>
-        public static int btp_IsAssignable(nint arg_0) => Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Page.EPS.XMP.XmpMetadata ? 1 : 0;
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Page.EPS.XMP.XmpMetadata ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// Returns 1 with a fresh handle to the same object seen as XmpMetadata. If the object is
