@@ -403,16 +403,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_EPS.WrpNs_XMP
 		} // end btp_CastAs
 
 		/// <summary>
-		/// There is no try block here, so an exception from ToNotNullInstance is not caught by this
-		/// method and is not sent to ExchangeHost.
+		/// An exception from ToNotNullInstance is sent to ExchangeHost and reported as -1.
 		/// </summary>
 		public static Int32 btp_IsAssignable(nint iarg_0)
 		{
-			object doo = GenericMarshaler.ToNotNullInstance(iarg_0);
+			try {
+				object doo = GenericMarshaler.ToNotNullInstance(iarg_0);
 
-			if (doo is Aspose.Page.EPS.XMP.XmpMetadata) return 1;
+				if (doo is Aspose.Page.EPS.XMP.XmpMetadata) return 1;
 
-			return 0;
+				return 0;
+			}
+			catch (PyInterruptContextException) { }
+			catch (System.Exception e) { ExchangeHost.ReportException(e); }
+
+			return -1;
 		} // end btp_IsAssignable
 
 		/// <summary>
