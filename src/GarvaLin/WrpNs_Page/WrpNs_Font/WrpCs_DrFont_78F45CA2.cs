@@ -652,9 +652,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_Font
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // This method has no try block, so any exception from the conversion escapes to the
-            // caller instead of being reported.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.Font.DrFont ? 1 : 0;
+            // Any exception from the conversion is reported to the host and yields -1.
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.Font.DrFont ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>
