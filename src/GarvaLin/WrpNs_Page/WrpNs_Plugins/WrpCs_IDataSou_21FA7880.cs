@@ -104,17 +104,29 @@ namespace GarvaLin.WrpNs_Page.WrpNs_Plugins
         }
 
         /// <summary>
-        /// Has no try block, so conversion failures escape to the caller.
+        /// Conversion failures are reported to the host and -1 is returned.
         /// </summary>
         public static unsafe int btp_IsAssignable(
             Aspose.WrpGen.Interop.VariantArg* iarg_0)
         {
-            return
-                (Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is
-                    Aspose.Page.Plugins.IDataSource)
-                ? 1
-                : 0
-                ;
+            try
+            {
+                return
+                    (Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is
+                        Aspose.Page.Plugins.IDataSource)
+                    ? 1
+                    : 0
+                    ;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(
