@@ -283,9 +283,17 @@ namespace GarvaLin.WrpNs_Page.WrpNs_Plugins
 
         
         /// <summary>
-        /// Has no try block, so any exception from unpacking the handle is not caught here.
+        /// Any exception from unpacking the handle is caught here and yields -1.
         /// </summary>
-        public static int btp_IsAssignable(nint iarg_0) => GenericMarshaler.ToNotNullInstance(iarg_0) is XpsConverterToImageOptions ? 1 : 0;
+        public static int btp_IsAssignable(nint iarg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is XpsConverterToImageOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
+        }
 
         
         /// <summary>
