@@ -95,13 +95,24 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS
 			}
 		}
 		/// <summary>
-		/// No try block here: any exception from resolving the handle propagates to the caller
-		/// instead of being reported.
+		/// Any exception from resolving the handle is reported and -1 returned.
 		/// </summary>
 		public static Int32 btp_IsAssignable(IntPtr iarg_0)
 		{
+			try
+			{
 				var icast = GenericMarshaler.ToNotNullInstance(iarg_0);
 				return icast is Aspose.Page.XPS.XpsLoadOptions ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception xcp)
+			{
+				ExchangeHost.ReportException(xcp);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// The hard cast throws on a wrong type; the exception is reported and 0 returned, so 0
