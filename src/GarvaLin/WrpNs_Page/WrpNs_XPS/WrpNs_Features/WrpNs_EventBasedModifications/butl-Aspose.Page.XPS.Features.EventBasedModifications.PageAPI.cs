@@ -1066,13 +1066,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_Features.WrpNs_EventBasedModificat
         }
 
         /// <summary>
-        /// This method has no try/catch, so any exception thrown by ToNotNullInstance leaves this
-        /// method uncaught. It is the only entry point in the class without that guard. The `is`
-        /// test gives 1 only for a PageAPI instance, including derived types, and 0 otherwise.
+        /// Any exception thrown by ToNotNullInstance is caught below and yields -1, like the other
+        /// entry points in the class. The `is` test gives 1 only for a PageAPI instance, including
+        /// derived types, and 0 otherwise.
         /// </summary>
         public unsafe static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Page.XPS.Features.EventBasedModifications.PageAPI ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Page.XPS.Features.EventBasedModifications.PageAPI ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception __exc__)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(__exc__);
+                return -1;
+            }
         }
 
         /// <summary>
