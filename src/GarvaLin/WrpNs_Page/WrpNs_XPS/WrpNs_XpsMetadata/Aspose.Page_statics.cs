@@ -204,13 +204,17 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// This has no try/catch, so any exception from the conversion propagates to the caller
-        /// instead of being reported to the host.
+        /// An exception from the conversion is reported to the host, after which -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is 
-                Aspose.Page.XPS.XpsMetadata.PageMediaType.BackCoating ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is 
+                    Aspose.Page.XPS.XpsMetadata.PageMediaType.BackCoating ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (System.Exception _ex_) { ExchangeHost.ReportException(_ex_); return -1; }
         }
 
         /// <summary>
