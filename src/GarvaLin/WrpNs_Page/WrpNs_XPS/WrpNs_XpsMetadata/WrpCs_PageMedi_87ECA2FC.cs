@@ -83,13 +83,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
         
         /// <summary>
-        /// No try block here, so an exception from reading the handle escapes to the caller
-        /// unreported.
+        /// An exception from reading the handle is reported to the host and yields -1, as in
+        /// the casts.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            var __src = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return __src is PageMediaColor ? 1 : 0;
+            try
+            {
+                var __src = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return __src is PageMediaColor ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         
         public static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
