@@ -77,12 +77,24 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
         
         /// <summary>
-        /// No exception handling, so errors from the handle read are not reported to the host here.
+        /// Errors from the handle read are reported to the host and yield -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            var __src = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return __src is PageMediaSizePSWidthOffset ? 1 : 0;
+            try
+            {
+                var __src = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return __src is PageMediaSizePSWidthOffset ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         
         public static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
