@@ -1191,17 +1191,29 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// This is the only entry point without a try/catch. Any exception thrown while converting
-        /// the handle travels straight to the caller instead of being reported and turned into a
-        /// return code. Adding a new step here needs the same guard the other methods use.
+        /// Any exception thrown while converting the handle is caught like in the cast methods:
+        /// it is reported where applicable and turned into a return code of -1. Adding a new step
+        /// here needs the same guard the other methods use.
         /// </summary>
         public static int btp_IsAssignable(TPy arg_0)
         {
-            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+            try
+            {
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            // The result is 1 for PageMediaTypeOption and its subclasses and 0 for everything
-            // else, including null.
-            return obj is PageMediaTypeOption ? 1 : 0;
+                // The result is 1 for PageMediaTypeOption and its subclasses and 0 for everything
+                // else, including null.
+                return obj is PageMediaTypeOption ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
