@@ -382,16 +382,28 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// This method has no try block, so exceptions are not reported through the host.
+        /// Exceptions are reported through the host, and -1 is returned on error.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Page.XPS.XpsMetadata.PageScaling.PageScalingOption)
+            try
             {
-                return 1;
-            }
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Page.XPS.XpsMetadata.PageScaling.PageScalingOption)
+                {
+                    return 1;
+                }
 
-            return 0;
+                return 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException __ex)
+            {
+                return -1;
+            }
+            catch (global::System.Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         /// <summary>
