@@ -221,9 +221,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         public static /*OBJID:af72e751-a599-4d54-8bf4-90e76e5e8b9d*/ int btp_IsAssignable( System.IntPtr arg_0)
         {
         
-            // Has no try block, so any exception from ToNotNullInstance propagates directly to the
-            // caller of this method.
-            return /*MM_TTP*/ GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Page.XPS.XpsMetadata.PageMediaType.PrePrinted ? 1 : 0;
+            // Any exception from ToNotNullInstance is reported to the host, and -1 is returned.
+            try
+            {
+                return /*MM_TTP*/ GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Page.XPS.XpsMetadata.PageMediaType.PrePrinted ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception exc__1)
+            {
+                ExchangeHost.ReportException(exc__1);
+                return -1;
+            }
         }
     
         /// <summary>
