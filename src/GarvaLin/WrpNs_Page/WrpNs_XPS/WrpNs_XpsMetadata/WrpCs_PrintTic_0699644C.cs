@@ -93,11 +93,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
     }
     /// <summary>
-    /// An exception here is not caught in this method.
+    /// The result is 1 for assignable, 0 for a wrong type, and -1 when an error was caught.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is PrintTicketElement ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(iarg_0) is PrintTicketElement ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
     /// <summary>
     /// Failure returns 0 here, while the cast methods return -1.
