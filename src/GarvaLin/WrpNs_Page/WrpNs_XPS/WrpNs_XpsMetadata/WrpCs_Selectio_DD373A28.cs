@@ -36,7 +36,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         [UnmanagedCallersOnly] public static int btp_CastAs(IntPtr iarg_0, IntPtr *oarg_1) { try { var _tmp_123456789 = GenericMarshaler.ToNotNullInstance(iarg_0) as SelectionType; if (_tmp_123456789 != null) {*oarg_1 = GenericMarshaler.FromObjInstance(_tmp_123456789); return 1; } return 0; } catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }  }
 		
         ///<summary< 类继承链SelectionType是否为target的子类, 如果属于返回1, 否则返回0
-        [UnmanagedCallersOnly] public static int btp_IsAssignable(IntPtr iarg_0) { return (GenericMarshaler.ToNotNullInstance(iarg_0) is SelectionType ? 1 : 0);}
+        [UnmanagedCallersOnly] public static int btp_IsAssignable(IntPtr iarg_0) { try { return (GenericMarshaler.ToNotNullInstance(iarg_0) is SelectionType ? 1 : 0); } catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; } }
     	
     	/// <summary>
     	/// Unlike CastTo and CastAs, failure here returns 0, not -1, so the host cannot tell a
