@@ -52,7 +52,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 		[UnmanagedCallersOnly] public static IntPtr getsa_StapleTopRight() { try {return (GenericMarshaler.FromObjInstance(StapleOption.StapleTopRight)); } catch (PyInterruptContextException) { return  default; } catch (Exception ex) { ExchangeHost.ReportException(ex); return  default; }}
 
         ///<summary< 类继承链StapleOption是否为target的子类, 如果属于返回1, 否则返回0
-        [UnmanagedCallersOnly] public static int btp_IsAssignable(IntPtr iarg_0) { return (GenericMarshaler.ToNotNullInstance(iarg_0) is StapleOption ? 1 : 0);}
+        [UnmanagedCallersOnly] public static int btp_IsAssignable(IntPtr iarg_0) { try { return (GenericMarshaler.ToNotNullInstance(iarg_0) is StapleOption ? 1 : 0); } catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; } }
     	
     	[UnmanagedCallersOnly] public static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr *oarg_1) { try { *oarg_1 = GenericMarshaler.FromObjInstance( (StapleOption) GenericMarshaler.ToObjInstance(iarg_0)); return 1; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; } }
     	
