@@ -219,9 +219,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
             IntPtr arg_0
         )
         {
-            // coinductive pattern
-            return (GenericMarshaler.ToNotNullInstance(arg_0)
-                is Aspose.Page.XPS.XpsModel.XpsGradientBrush) ? 1 : 0;
+            try
+            {
+                // coinductive pattern
+                return (GenericMarshaler.ToNotNullInstance(arg_0)
+                    is Aspose.Page.XPS.XpsModel.XpsGradientBrush) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
 
