@@ -548,12 +548,24 @@ using Aspose.Page.XPS.XpsModel;namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_Xps
         }
 
         /// <summary>
-        /// Has no try/catch, so any exception from resolving the handle goes straight to the native
-        /// caller.
+        /// Returns 1 when the handle resolves to an XpsPath, 0 otherwise and -1 on error; an error other
+        /// than an interrupt is reported to the host first.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Page.XPS.XpsModel.XpsPath) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Page.XPS.XpsModel.XpsPath) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
