@@ -269,10 +269,10 @@ namespace Aspose.WrpGen.Generic
 				// hasStart is not read; when no start is given, start is expected to arrive as 0.
 				if(hasEnd == false.ToInt())
 					end = list.Length;
-				// A negative end adds length + 1, so with length 5 an end of -1 becomes 5 and the
-				// last item is still searched.
+				// A negative end adds length, so with length 5 an end of -1 becomes 4 and the
+				// last item is not searched.
 				if(end < 0)
-					end += list.Length + 1;
+					end += list.Length;
 				if(end > list.Length)
 					end = list.Length;
 				// An empty or inverted range returns -1 without converting the argument.

@@ -695,9 +695,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end is shifted by Count+1. For example, with 5 items, -1 becomes
-                    // 5.
-                    end += vList.Count + 1;
+                    // A negative end is shifted by Count. For example, with 5 items, -1 becomes
+                    // 4.
+                    end += vList.Count;
                 }
                 // An end past the list is clamped to Count.
                 if (end > vList.Count)
