@@ -39,6 +39,11 @@ namespace Tests
             Assert.Contains("from host list: kilo lima juliett", lines);
             Assert.Contains("from host tuple: juliett lima kilo", lines);
             Assert.Contains("from host int: code 3, raised TypeError: object is not a list", lines);
+            // A negative end counts from the end, as in Python: end -1 leaves the last item out.
+            var numbers = GenericMarshaler.FromObjInstance(new[] { 4, 5, 6 });
+            Assert.Equal(-1, SiApiArray_1C150A13.IndexBy(numbers, 0, 0, 1, -1, 6));
+            Assert.Equal(1, SiApiArray_1C150A13.IndexBy(numbers, 0, 0, 1, -1, 5));
+            Host.Release(numbers);
         }
 
         [Fact]
@@ -66,6 +71,8 @@ namespace Tests
             var none = default(PyStringArg);
             Assert.Null(GenericMarshaler.ToString(&none));
             Assert.Equal(-1, WrpCs_License_A6872448.btp_CastAs(IntPtr.Zero, null));
+            Assert.StartsWith("System.ArgumentNullException", Host.TakeError());
+            Assert.Equal(-1, WrpCs_SaveOpti_BC7E48C7.btp_IsAssignable(IntPtr.Zero));
             Assert.StartsWith("System.ArgumentNullException", Host.TakeError());
         }
 
