@@ -70,8 +70,17 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static int btp_IsAssignable(IntPtr iarg_0) {
-      // Resolution failures escape unreported because this method has no try block.
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is iudo ? 1 : 0;
+      // Resolution failures are reported to the host and give -1, as the try block catches them.
+      try {
+        return GenericMarshaler.ToNotNullInstance(iarg_0) is iudo ? 1 : 0;
+      }
+      catch (PyInterruptContextException) {
+        return -1;
+      }
+      catch (Exception iexc_) {
+        ExchangeHost.ReportException(iexc_);
+        return -1;
+      }
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {

@@ -69,8 +69,17 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static int btp_IsAssignable(IntPtr iarg_0) {
-      // Errors during resolution are not caught, so they reach the caller directly.
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is iudo ? 1 : 0;
+      // Errors during resolution are caught, reported to the host, and give -1.
+      try {
+        return GenericMarshaler.ToNotNullInstance(iarg_0) is iudo ? 1 : 0;
+      }
+      catch (PyInterruptContextException) {
+        return -1;
+      }
+      catch (Exception iexc_) {
+        ExchangeHost.ReportException(iexc_);
+        return -1;
+      }
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {

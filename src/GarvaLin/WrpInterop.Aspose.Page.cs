@@ -87,14 +87,26 @@ namespace GarvaLin
 						}
 					}
 					/// <summary>
-					/// This method has no try/catch. Any exception from ToDualGensNotNullInstance
-					/// leaves the method and is not turned into a status code or reported to the
-					/// host. It returns 1 or 0 only; a null input never reaches the type test.
+					/// Any exception from ToDualGensNotNullInstance is caught, reported to the
+					/// host, and turned into -1. Otherwise it returns 1 or 0; a null input never
+					/// reaches the type test.
 					/// </summary>
 					public unsafe static Int32 btp_IsAssignable(VariantArg *iarg_0)
 					{
-						Object hoa_0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-						return hoa_0 is IPageMediaSizeOptionItem ? 1 : 0;
+						try
+						{
+							Object hoa_0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+							return hoa_0 is IPageMediaSizeOptionItem ? 1 : 0;
+						}
+						catch (PyInterruptContextException)
+						{
+							return -1;
+						}
+						catch (Exception hea_0)
+						{
+							ExchangeHost.ReportException(hea_0);
+							return -1;
+						}
 					}
 					/// <summary>
 					/// The status codes here differ from the casts: 1 means success and 0 means
@@ -171,7 +183,7 @@ namespace GarvaLin
 				}
 				/// <summary>
 				/// Same entry points as the class above, for IPageMediaTypeOptionItem. Null passes
-				/// btp_CastTo with status 1. btp_IsAssignable has no exception handler.
+				/// btp_CastTo with status 1. btp_IsAssignable reports an exception and gives -1.
 				/// </summary>
 				public static class WrpCs_IPageMed_ED527D65
 				{
@@ -227,12 +239,24 @@ namespace GarvaLin
 						}
 					}
 					/// <summary>
-					/// Exceptions are not caught here and are not reported to the host.
+					/// Exceptions are caught here, reported to the host, and give -1.
 					/// </summary>
 					public unsafe static Int32 btp_IsAssignable(VariantArg *iarg_0)
 					{
-						Object hoa_0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-						return hoa_0 is IPageMediaTypeOptionItem ? 1 : 0;
+						try
+						{
+							Object hoa_0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+							return hoa_0 is IPageMediaTypeOptionItem ? 1 : 0;
+						}
+						catch (PyInterruptContextException)
+						{
+							return -1;
+						}
+						catch (Exception hea_0)
+						{
+							ExchangeHost.ReportException(hea_0);
+							return -1;
+						}
 					}
 					public unsafe static Int32 btp_TypeOf(IntPtr *oarg_0)
 					{
@@ -349,12 +373,24 @@ namespace GarvaLin
 						}
 					}
 					/// <summary>
-					/// Exceptions are not caught here and are not reported to the host.
+					/// Exceptions are caught here, reported to the host, and give -1.
 					/// </summary>
 					public unsafe static Int32 btp_IsAssignable(VariantArg *iarg_0)
 					{
-						Object hoa_0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-						return hoa_0 is IPageMediaSizeItem ? 1 : 0;
+						try
+						{
+							Object hoa_0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+							return hoa_0 is IPageMediaSizeItem ? 1 : 0;
+						}
+						catch (PyInterruptContextException)
+						{
+							return -1;
+						}
+						catch (Exception hea_0)
+						{
+							ExchangeHost.ReportException(hea_0);
+							return -1;
+						}
 					}
 					public unsafe static Int32 btp_TypeOf(IntPtr *oarg_0)
 					{
@@ -470,12 +506,24 @@ namespace GarvaLin
 						}
 					}
 					/// <summary>
-					/// Exceptions are not caught here and are not reported to the host.
+					/// Exceptions are caught here, reported to the host, and give -1.
 					/// </summary>
 					public unsafe static Int32 btp_IsAssignable(VariantArg *iarg_0)
 					{
-						Object hoa_0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-						return hoa_0 is IPageOutputColorOptionItem ? 1 : 0;
+						try
+						{
+							Object hoa_0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+							return hoa_0 is IPageOutputColorOptionItem ? 1 : 0;
+						}
+						catch (PyInterruptContextException)
+						{
+							return -1;
+						}
+						catch (Exception hea_0)
+						{
+							ExchangeHost.ReportException(hea_0);
+							return -1;
+						}
 					}
 					public unsafe static Int32 btp_TypeOf(IntPtr *oarg_0)
 					{
@@ -591,12 +639,24 @@ namespace GarvaLin
 						}
 					}
 					/// <summary>
-					/// Exceptions are not caught here and are not reported to the host.
+					/// Exceptions are caught here, reported to the host, and give -1.
 					/// </summary>
 					public unsafe static Int32 btp_IsAssignable(VariantArg *iarg_0)
 					{
-						Object hoa_0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-						return hoa_0 is IPageOutputColorItem ? 1 : 0;
+						try
+						{
+							Object hoa_0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+							return hoa_0 is IPageOutputColorItem ? 1 : 0;
+						}
+						catch (PyInterruptContextException)
+						{
+							return -1;
+						}
+						catch (Exception hea_0)
+						{
+							ExchangeHost.ReportException(hea_0);
+							return -1;
+						}
 					}
 					public unsafe static Int32 btp_TypeOf(IntPtr *oarg_0)
 					{
@@ -712,12 +772,24 @@ namespace GarvaLin
 						}
 					}
 					/// <summary>
-					/// Exceptions are not caught here and are not reported to the host.
+					/// Exceptions are caught here, reported to the host, and give -1.
 					/// </summary>
 					public unsafe static Int32 btp_IsAssignable(VariantArg *iarg_0)
 					{
-						Object hoa_0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-						return hoa_0 is IPagePrintTicketItem ? 1 : 0;
+						try
+						{
+							Object hoa_0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+							return hoa_0 is IPagePrintTicketItem ? 1 : 0;
+						}
+						catch (PyInterruptContextException)
+						{
+							return -1;
+						}
+						catch (Exception hea_0)
+						{
+							ExchangeHost.ReportException(hea_0);
+							return -1;
+						}
 					}
 					public unsafe static Int32 btp_TypeOf(IntPtr *oarg_0)
 					{
@@ -833,12 +905,24 @@ namespace GarvaLin
 						}
 					}
 					/// <summary>
-					/// Exceptions are not caught here and are not reported to the host.
+					/// Exceptions are caught here, reported to the host, and give -1.
 					/// </summary>
 					public unsafe static Int32 btp_IsAssignable(VariantArg *iarg_0)
 					{
-						Object hoa_0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-						return hoa_0 is IPageResolutionOptionItem ? 1 : 0;
+						try
+						{
+							Object hoa_0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+							return hoa_0 is IPageResolutionOptionItem ? 1 : 0;
+						}
+						catch (PyInterruptContextException)
+						{
+							return -1;
+						}
+						catch (Exception hea_0)
+						{
+							ExchangeHost.ReportException(hea_0);
+							return -1;
+						}
 					}
 					public unsafe static Int32 btp_TypeOf(IntPtr *oarg_0)
 					{

@@ -210,9 +210,14 @@ namespace GarvaLin.WrpNs_Page
         ///<summary>Method to check obj assignability is done</summary>
         unsafe public static int btp_IsAssignable(VariantArg* arg_0) 
         {
-            // This has no try block, so any exception from the conversion escapes to the native
-            // caller instead of being reported to the host.
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Page.ITrFont ? 1 : 0;
+            // An exception from the conversion is reported to the host instead of escaping to the
+            // native caller, and gives -1.
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Page.ITrFont ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception exc_) { ExchangeHost.ReportException(exc_); return -1; }
         }
     }
     public static partial class WrpCs_ITrFont_49ACCF09 

@@ -252,12 +252,23 @@ namespace GarvaLin.WrpNs_Page
             }
         }
         /// <summary>
-        /// This method has no try block, so any exception from ToNotNullInstance leaves here
-        /// without being reported.
+        /// Any exception from ToNotNullInstance is caught here, reported, and gives -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is BuildVersionInfo ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is BuildVersionInfo ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ReportException(x);
+                return -1;
+            }
         }
         /// <summary>
         /// The cast is unchecked by a type test. A wrong type throws InvalidCastException, which is
@@ -358,7 +369,19 @@ namespace GarvaLin.WrpNs_Page
         }
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Document ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Document ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ReportException(x);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
         {
@@ -502,7 +525,19 @@ namespace GarvaLin.WrpNs_Page
         }
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is ExternalFontCache ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is ExternalFontCache ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ReportException(x);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
         {
@@ -801,7 +836,19 @@ namespace GarvaLin.WrpNs_Page
         }
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is GraphicsFactory ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is GraphicsFactory ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ReportException(x);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
         {

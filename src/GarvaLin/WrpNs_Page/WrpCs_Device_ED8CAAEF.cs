@@ -73,13 +73,22 @@ namespace GarvaLin.WrpNs_Page
         }
 
         /// <summary>
-        /// Has no try block, so an exception from unmarshaling the handle escapes to the caller.
+        /// An exception from unmarshaling the handle is reported to the host and gives -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is CsPage_::Device)) {
-                return 0;
+            try {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is CsPage_::Device)) {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception exception) {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -89,10 +89,17 @@ public static class WrpCs_IGlyph_F6FEF2F1 {
     }
 
     /// <summary>
-    /// No try block here, so any exception from the conversion escapes to the host unreported.
+    /// Any exception from the conversion is reported to the host and gives -1.
     /// </summary>
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0) {
-        return ((GenericMarshaler.ToDualGensNotNullInstance(iarg_0)) is global::Aspose.Page.IGlyph) ? 1 : 0;
+        try {
+            return ((GenericMarshaler.ToDualGensNotNullInstance(iarg_0)) is global::Aspose.Page.IGlyph) ? 1 : 0;
+        } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception glveh) {
+            ExchangeHost.ReportException(glveh);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -166,13 +166,22 @@ namespace GarvaLin.WrpNs_Page
         }
 
         /// <summary>
-        /// Outside any try block, so marshaling errors propagate to the caller.
+        /// Marshaling errors are caught, reported to the host, and give -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0) {
-            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is CsPage_::IMultiPageDevice)) {
-                return 0;
+            try {
+                if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is CsPage_::IMultiPageDevice)) {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception exception) {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -98,13 +98,22 @@ namespace GarvaLin.WrpNs_Page
         }
 
         /// <summary>
-        /// Not wrapped in a try block, so exceptions propagate.
+        /// Wrapped in a try block, so exceptions are reported and give -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0) {
-            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is CsPage_::IStreamable)) {
-                return 0;
+            try {
+                if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is CsPage_::IStreamable)) {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception exception) {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         /// <summary>

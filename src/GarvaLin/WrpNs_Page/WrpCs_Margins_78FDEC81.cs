@@ -168,10 +168,17 @@ public static class WrpCs_Margins_78FDEC81 {
     }
 
     /// <summary>
-    /// No exception handling, so errors from the conversion reach the host directly.
+    /// Errors from the conversion are reported to the host and give -1.
     /// </summary>
     public static int btp_IsAssignable(IntPtr iarg_0) {
-        return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.Margins) ? 1 : 0;
+        try {
+            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.Margins) ? 1 : 0;
+        } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception glveh) {
+            ExchangeHost.ReportException(glveh);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -52,12 +52,19 @@ namespace GarvaLin.WrpNs_Page {
             }
         }
         /// <summary>
-        /// This method has no exception handling, so any failure is not reported to the host.
+        /// Any failure in this method is reported to the host and gives -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0) {
-            {
-                var result = GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.TextRenderingMode;
-                return result ? ( 1 ) : 0;
+            try {
+                {
+                    var result = GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.TextRenderingMode;
+                    return result ? ( 1 ) : 0;
+                }
+            } catch( PyInterruptContextException ) {
+                return -1;
+            } catch( System.Exception ex2 ) {
+                ExchangeHost.ReportException(ex2);
+                return -1;
             }
         }
         public unsafe static int btp_ReInterpretObj(System.IntPtr iarg_0, int* oarg_1) {

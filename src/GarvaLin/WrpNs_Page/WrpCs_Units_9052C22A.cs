@@ -50,12 +50,19 @@ namespace GarvaLin.WrpNs_Page {
             }
         }
         /// <summary>
-        /// There is no try/catch here; failures propagate without being reported.
+        /// Failures are caught here, reported to the host, and give -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0) {
-            {
-                var result = GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.Units;
-                return result ? ( 1 ) : 0;
+            try {
+                {
+                    var result = GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.Units;
+                    return result ? ( 1 ) : 0;
+                }
+            } catch( PyInterruptContextException ) {
+                return -1;
+            } catch( System.Exception ex2 ) {
+                ExchangeHost.ReportException(ex2);
+                return -1;
             }
         }
         public unsafe static int btp_ReInterpretObj(System.IntPtr iarg_0, int* oarg_1) {

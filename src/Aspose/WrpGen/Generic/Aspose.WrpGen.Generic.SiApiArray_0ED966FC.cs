@@ -59,7 +59,12 @@ namespace Aspose.WrpGen.Generic
 
 		public static Int32 btp_IsAssignable(IntPtr iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is IPageMediaSizeOptionItem[] ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is IPageMediaSizeOptionItem[] ? 1 : 0;
+			}
+			catch (PyInterruptContextException) { return -1; }
+			catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
 		}
 	}
 }

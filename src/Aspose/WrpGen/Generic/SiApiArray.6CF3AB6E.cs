@@ -100,9 +100,21 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is IBindingOptionItem[] 
-				? 1 
-				: 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is IBindingOptionItem[] 
+					? 1 
+					: 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 	}
 }

@@ -557,9 +557,21 @@ namespace Aspose.WrpGen.Generic
 		public static int
 			btp_IsAssignable(IntPtr iarg_0)
 		{
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is byte[][] 
-                ? 1 
-                : 0;
+			try
+			{
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is byte[][] 
+                    ? 1 
+                    : 0;
+			}
+			catch (PyInterruptContextException teh)
+			{
+				return -1;
+			}
+			catch (Exception teh)
+			{
+				ExchangeHost.ReportException(teh);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -77,8 +77,20 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		public static int btp_IsAssignable(System.IntPtr iarg_0)
 		{
-			var pySrc = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return pySrc is Aspose.Page.XPS.XpsMetadata.IFeatureItem[] ? 1 : 0;
+			try
+			{
+				var pySrc = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return pySrc is Aspose.Page.XPS.XpsMetadata.IFeatureItem[] ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 	}
 }

@@ -80,9 +80,21 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            // Returns 1 for a match and 0 otherwise; the result is an int, not a bool, because it
-            // crosses to the script side.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is PageMirrorImageOption[] ? 1 : 0;
+            try
+            {
+                // Returns 1 for a match and 0 otherwise; the result is an int, not a bool, because it
+                // crosses to the script side.
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is PageMirrorImageOption[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

@@ -78,8 +78,20 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            // Only a double array matches; other numeric array types give 0.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is double[] ? 1 : 0;
+            try
+            {
+                // Only a double array matches; other numeric array types give 0.
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is double[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

@@ -79,8 +79,20 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            // The result is 1 or 0 rather than a bool because it is returned to the script side.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is CoverBackOption[] ? 1 : 0;
+            try
+            {
+                // The result is 1 or 0 rather than a bool because it is returned to the script side.
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is CoverBackOption[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

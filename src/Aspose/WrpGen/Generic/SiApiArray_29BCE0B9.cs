@@ -79,8 +79,20 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            // Returns 1 only when the unwrapped object is a BannerSheetOption array.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is BannerSheetOption[] ? 1 : 0;
+            try
+            {
+                // Returns 1 only when the unwrapped object is a BannerSheetOption array.
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is BannerSheetOption[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

@@ -78,8 +78,20 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            // Array covariance lets arrays of implementing reference types also give 1 here.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is IPageScalingItem[] ? 1 : 0;
+            try
+            {
+                // Array covariance lets arrays of implementing reference types also give 1 here.
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is IPageScalingItem[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

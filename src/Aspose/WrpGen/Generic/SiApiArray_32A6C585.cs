@@ -79,8 +79,20 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            // Returns 1 for a StapleOption array and 0 otherwise, as an int for the script side.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is StapleOption[] ? 1 : 0;
+            try
+            {
+                // Returns 1 for a StapleOption array and 0 otherwise, as an int for the script side.
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is StapleOption[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

@@ -79,8 +79,20 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            // Gives 1 only for a JobOutputOptimizationOption array.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is JobOutputOptimizationOption[] ? 1 : 0;
+            try
+            {
+                // Gives 1 only for a JobOutputOptimizationOption array.
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is JobOutputOptimizationOption[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

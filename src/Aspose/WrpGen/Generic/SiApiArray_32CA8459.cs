@@ -78,8 +78,20 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            // Returns 1 for a CollateOption array and 0 for anything else.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is CollateOption[] ? 1 : 0;
+            try
+            {
+                // Returns 1 for a CollateOption array and 0 for anything else.
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is CollateOption[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

@@ -79,9 +79,21 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            // Arrays of implementing reference types also give 1 here, not just arrays declared
-            // with the interface type.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is IScoredPropertyItem[] ? 1 : 0;
+            try
+            {
+                // Arrays of implementing reference types also give 1 here, not just arrays declared
+                // with the interface type.
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is IScoredPropertyItem[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

@@ -68,8 +68,20 @@ namespace Aspose.WrpGen.Generic
 
             public static Int32 btp_IsAssignable(System.IntPtr iarg_0)
             {
-                // Returns 1 or 0 so it can be used as a flag across the interop boundary.
-                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.IOptionItem[]) ? 1 : 0;
+                try
+                {
+                    // Returns 1 or 0 so it can be used as a flag across the interop boundary.
+                    return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.IOptionItem[]) ? 1 : 0;
+                }
+                catch (PyInterruptContextException)
+                {
+                    return -1;
+                }
+                catch (Exception e)
+                {
+                    ExchangeHost.ReportException(e);
+                    return -1;
+                }
 
             }
 

@@ -357,7 +357,14 @@ namespace Aspose.WrpGen.Generic
 
             public static Int32 btp_IsAssignable(System.IntPtr iarg_0)
             {
-                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.EPS.XMP.XmpField[]) ? 1 : 0;
+                try {
+                    return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.EPS.XMP.XmpField[]) ? 1 : 0;
+                } catch (PyInterruptContextException) {
+                    return -1;
+                } catch (Exception ex) {
+                    ExchangeHost.ReportException(ex);
+                    return -1;
+                }
 
             }
 

@@ -67,8 +67,20 @@ namespace Aspose.WrpGen.Generic
 
             public static Int32 btp_IsAssignable(System.IntPtr iarg_0)
             {
-                // Null is not accepted here, and the result is reported as 1 or 0.
-                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.DocumentBannerSheet.BannerSheetOption[]) ? 1 : 0;
+                try
+                {
+                    // Null is not accepted here, and the result is reported as 1 or 0.
+                    return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.DocumentBannerSheet.BannerSheetOption[]) ? 1 : 0;
+                }
+                catch (PyInterruptContextException)
+                {
+                    return -1;
+                }
+                catch (Exception e)
+                {
+                    ExchangeHost.ReportException(e);
+                    return -1;
+                }
 
             }
 

@@ -67,7 +67,19 @@ namespace Aspose.WrpGen.Generic
 
             public static Int32 btp_IsAssignable(System.IntPtr iarg_0)
             {
-                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.OutputBin.IOutputBinOptionItem[]) ? 1 : 0;
+                try
+                {
+                    return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.OutputBin.IOutputBinOptionItem[]) ? 1 : 0;
+                }
+                catch (PyInterruptContextException)
+                {
+                    return -1;
+                }
+                catch (Exception e)
+                {
+                    ExchangeHost.ReportException(e);
+                    return -1;
+                }
 
             }
 

@@ -67,8 +67,20 @@ namespace Aspose.WrpGen.Generic
 
             public static Int32 btp_IsAssignable(System.IntPtr iarg_0)
             {
-                // The wrapped value must be non-null, and the result is 1 or 0.
-                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PagePhotoPrintingIntent.PagePhotoPrintingIntentOption[]) ? 1 : 0;
+                try
+                {
+                    // The wrapped value must be non-null, and the result is 1 or 0.
+                    return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PagePhotoPrintingIntent.PagePhotoPrintingIntentOption[]) ? 1 : 0;
+                }
+                catch (PyInterruptContextException)
+                {
+                    return -1;
+                }
+                catch (Exception e)
+                {
+                    ExchangeHost.ReportException(e);
+                    return -1;
+                }
 
             }
 

@@ -68,9 +68,21 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // Returns 1 or 0 rather than bool so the result can cross the native boundary as an
-            // int.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is T[] ? 1 : 0;
+            try
+            {
+                // Returns 1 or 0 rather than bool so the result can cross the native boundary as an
+                // int.
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is T[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
 }

@@ -424,9 +424,20 @@ namespace Aspose.WrpGen.Generic
 
 		public static int btp_IsAssignable(IntPtr iarg0)
 		{
-			// Returns 1 or 0 with no try block, so an exception from unwrapping reaches the
-			// caller.
-			return GenericMarshaler.ToNotNullInstance(iarg0) is global::Aspose.Page.EPS.XMP.XmpValue[] ? 1 : 0;
+			// Returns 1 or 0; an exception from unwrapping is reported to the host and gives -1.
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg0) is global::Aspose.Page.EPS.XMP.XmpValue[] ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_ReInterpretObj(IntPtr iarg0, IntPtr* oarg1)

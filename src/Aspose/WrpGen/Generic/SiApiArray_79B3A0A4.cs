@@ -59,7 +59,19 @@ namespace Aspose.WrpGen.Generic
 
 		public static int btp_IsAssignable(IntPtr iarg0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg0) is global::Aspose.Page.XPS.XpsMetadata.DocumentBinding.IBindingOptionItem[] ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg0) is global::Aspose.Page.XPS.XpsMetadata.DocumentBinding.IBindingOptionItem[] ? 1 : 0;
+			}
+			catch(PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch(Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 	}
 }

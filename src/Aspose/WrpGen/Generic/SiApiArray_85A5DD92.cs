@@ -59,10 +59,17 @@ namespace Aspose.WrpGen.Generic
 
         public static Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.NUp.INUpItem[]) {
-                return 1;
+            try {
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.NUp.INUpItem[]) {
+                    return 1;
+                }
+                return 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
             }
-            return 0;
         }
     }
 }

@@ -73,11 +73,23 @@ namespace Aspose.WrpGen.Generic
         }
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // Returns 1 only for an existing IPageWatermarkOptionItem array; a list or sequence
-            // that could be converted still gives 0.
-            if (GenericMarshaler.ToNotNullInstance(iarg_0) is IPageWatermarkOptionItem[])
-                return (1);
-            return (0);
+            try
+            {
+                // Returns 1 only for an existing IPageWatermarkOptionItem array; a list or sequence
+                // that could be converted still gives 0.
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is IPageWatermarkOptionItem[])
+                    return (1);
+                return (0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
 }

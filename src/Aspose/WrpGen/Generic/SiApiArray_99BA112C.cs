@@ -69,11 +69,23 @@ namespace Aspose.WrpGen.Generic
         }
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // Checks the wrapped object's type only; convertible lists are not reported as
-            // assignable.
-            if (GenericMarshaler.ToNotNullInstance(iarg_0) is IPropertyItem[])
-                return (1);
-            return (0);
+            try
+            {
+                // Checks the wrapped object's type only; convertible lists are not reported as
+                // assignable.
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is IPropertyItem[])
+                    return (1);
+                return (0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
 }

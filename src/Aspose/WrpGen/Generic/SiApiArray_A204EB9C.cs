@@ -71,10 +71,22 @@ namespace Aspose.WrpGen.Generic
         }
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // Gives 1 only when the handle already wraps a DocumentSeparatorSheetOption array.
-            if (GenericMarshaler.ToNotNullInstance(iarg_0) is DocumentSeparatorSheetOption[])
-                return (1);
-            return (0);
+            try
+            {
+                // Gives 1 only when the handle already wraps a DocumentSeparatorSheetOption array.
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is DocumentSeparatorSheetOption[])
+                    return (1);
+                return (0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
 }

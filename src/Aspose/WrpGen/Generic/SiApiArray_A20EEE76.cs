@@ -71,11 +71,23 @@ namespace Aspose.WrpGen.Generic
         }
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // Reports 1 only for an already wrapped PageNegativeImageOption array, never for a
-            // list awaiting conversion.
-            if (GenericMarshaler.ToNotNullInstance(iarg_0) is PageNegativeImageOption[])
-                return (1);
-            return (0);
+            try
+            {
+                // Reports 1 only for an already wrapped PageNegativeImageOption array, never for a
+                // list awaiting conversion.
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is PageNegativeImageOption[])
+                    return (1);
+                return (0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
 }

@@ -71,10 +71,22 @@ namespace Aspose.WrpGen.Generic
         }
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // Yields 1 only when the handle already holds a PageDeviceColorSpaceUsageOption array.
-            if (GenericMarshaler.ToNotNullInstance(iarg_0) is PageDeviceColorSpaceUsageOption[])
-                return (1);
-            return (0);
+            try
+            {
+                // Yields 1 only when the handle already holds a PageDeviceColorSpaceUsageOption array.
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is PageDeviceColorSpaceUsageOption[])
+                    return (1);
+                return (0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
 }

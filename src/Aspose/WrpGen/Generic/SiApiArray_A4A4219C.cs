@@ -427,9 +427,21 @@ namespace Aspose.WrpGen.Generic
         }
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(iarg_0) is float[])
-                return (1);
-            return (0);
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is float[])
+                    return (1);
+                return (0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return (-1);
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return (-1);
+            }
         }
         /// <summary>
         /// The cast throws for other types, which is reported and gives 0.

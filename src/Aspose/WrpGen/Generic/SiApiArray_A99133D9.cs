@@ -62,7 +62,14 @@ namespace Aspose.WrpGen.Generic
         }
         public static int btp_IsAssignable(System.IntPtr iarg_0)        
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.JobPrimaryCoverBack.CoverBackOption[] ? 1 : 0;
+            try {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.JobPrimaryCoverBack.CoverBackOption[] ? 1 : 0;
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            } catch (System.Exception e) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }        
     }
 }

@@ -408,7 +408,19 @@ namespace Aspose.WrpGen.Generic
         }
         public static int btp_IsAssignable(System.IntPtr iarg_0)        
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is object[] ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is object[] ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
+            {
+                return -1;
+            }
+            catch (System.Exception error)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(error);
+                return -1;
+            }
         }
         /// <summary>
         /// The cast throws for a non-array, which is reported and gives 0.

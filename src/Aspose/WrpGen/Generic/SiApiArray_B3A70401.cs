@@ -410,11 +410,17 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// There is no try block here, so exceptions reach the caller unreported.
+        /// An exception here is caught: it is reported to the host and the result is -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0) {
-            var obj  = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return (obj is string[]) ? 1 : 0;
+            try {
+                var obj  = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return (obj is string[]) ? 1 : 0;
+            }
+            catch(PyInterruptContextException) {
+                return -1;
+            }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>

@@ -74,12 +74,19 @@ namespace Aspose.WrpGen.Generic
 
         #region implementation of IApiTypeConversions
         /// <summary>
-        /// There is no exception handling here, and the result is 1 only for a
+        /// An exception is reported to the host and gives -1; otherwise the result is 1 only for a
         /// ScaleOffsetAlignmentOption array.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0) {
-            var obj  = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return (obj is Scaling[]) ? 1 : 0;
+            try {
+                var obj  = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return (obj is Scaling[]) ? 1 : 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         #endregion : implemenation of IApiTypeConversions

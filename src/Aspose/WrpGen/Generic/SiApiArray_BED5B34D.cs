@@ -74,12 +74,19 @@ namespace Aspose.WrpGen.Generic
 
         #region implementation of IApiTypeConversions
         /// <summary>
-        /// This has no try block, so conversion errors propagate. It gives 1 only when the object
-        /// is an IStapleOptionItem array.
+        /// Conversion errors are reported to the host and give -1. Otherwise it gives 1 only when
+        /// the object is an IStapleOptionItem array.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0) {
-            var obj  = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return (obj is StapleOptionItem[]) ? 1 : 0;
+            try {
+                var obj  = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return (obj is StapleOptionItem[]) ? 1 : 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         #endregion : implemenation of IApiTypeConversions

@@ -74,12 +74,19 @@ namespace Aspose.WrpGen.Generic
 
         #region implementation of IApiTypeConversions
         /// <summary>
-        /// Exceptions are not caught here. 1 means the object is an IJobDeviceLanguageOptionItem
-        /// array and 0 means it is some other object.
+        /// Exceptions are reported to the host and give -1. 1 means the object is an
+        /// IJobDeviceLanguageOptionItem array and 0 means it is some other object.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0) {
-            var obj  = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return (obj is JobDeviceLanguageOptionItem[]) ? 1 : 0;
+            try {
+                var obj  = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return (obj is JobDeviceLanguageOptionItem[]) ? 1 : 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         #endregion : implemenation of IApiTypeConversions

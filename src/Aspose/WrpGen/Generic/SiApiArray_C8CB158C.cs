@@ -74,11 +74,18 @@ namespace Aspose.WrpGen.Generic
 
         #region implementation of IApiTypeConversions
         /// <summary>
-        /// No exception handling is done here. The result is 1 only for a BindingOption array.
+        /// Exceptions are reported and give -1. The result is 1 only for a BindingOption array.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0) {
-            var obj  = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return (obj is BindingOption[]) ? 1 : 0;
+            try {
+                var obj  = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return (obj is BindingOption[]) ? 1 : 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         #endregion : implemenation of IApiTypeConversions

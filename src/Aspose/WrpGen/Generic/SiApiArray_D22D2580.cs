@@ -75,12 +75,19 @@ namespace Aspose.WrpGen.Generic
 
         #region implementation of IApiTypeConversions
         /// <summary>
-        /// There is no try block, so errors propagate to the caller. The result is 1 only for a
+        /// An error is reported to the host and gives -1. Otherwise the result is 1 only for a
         /// JobDigitalSignatureProcessingOption array.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0) {
-            var obj  = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return (obj is JobDigitalSignatureProcessingOption[]) ? 1 : 0;
+            try {
+                var obj  = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return (obj is JobDigitalSignatureProcessingOption[]) ? 1 : 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         #endregion : implemenation of IApiTypeConversions

@@ -339,7 +339,19 @@ namespace Aspose.WrpGen.Generic
 
         unsafe public static int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is ICollection<global::Aspose.Page.XPS.XpsModel.XpsHyperlinkElement>) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is ICollection<global::Aspose.Page.XPS.XpsModel.XpsHyperlinkElement>) ? 1 : 0;
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

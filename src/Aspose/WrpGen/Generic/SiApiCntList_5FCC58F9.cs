@@ -564,13 +564,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Has no try block, so an exception from unwrapping the argument goes straight to the
-        /// caller.
+        /// An exception from unwrapping the argument is caught, reported to the host, and gives -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var instance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return (instance is IList<BeforePageSavingEventHandler> ? 1 : 0);
+            try
+            {
+                var instance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return (instance is IList<BeforePageSavingEventHandler> ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(nint* oarg_0)

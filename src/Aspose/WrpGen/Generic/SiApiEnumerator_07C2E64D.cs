@@ -106,13 +106,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// There is no try block, so any exception from the conversion passes straight out to the
-        /// native caller.
+        /// Any exception from the conversion is caught, reported to the host, and gives -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var obj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return (obj is global::System.Collections.Generic.IEnumerator<global::Aspose.Page.Plugins.IDataSource>) ? 1 : 0;
+            try
+            {
+                var obj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return (obj is global::System.Collections.Generic.IEnumerator<global::Aspose.Page.Plugins.IDataSource>) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -104,12 +104,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// There is no exception handling, so a conversion failure is not caught here.
+        /// A conversion failure is caught here, reported to the host, and gives -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var obj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return (obj is global::System.Collections.Generic.IEnumerator<System.Int32>) ? 1 : 0;
+            try
+            {
+                var obj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return (obj is global::System.Collections.Generic.IEnumerator<System.Int32>) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -99,12 +99,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// No try block, so exceptions reach the native caller.
+        /// Exceptions are reported to the host and give -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var obj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return (obj is global::System.Collections.Generic.IEnumerator<global::Aspose.Page.XPS.XpsModel.XpsContentElement>) ? 1 : 0;
+            try
+            {
+                var obj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return (obj is global::System.Collections.Generic.IEnumerator<global::Aspose.Page.XPS.XpsModel.XpsContentElement>) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

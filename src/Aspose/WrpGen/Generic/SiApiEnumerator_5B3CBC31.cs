@@ -98,12 +98,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// No exception handling here.
+        /// Exceptions are reported here and give -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var obj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return (obj is global::System.Collections.Generic.IEnumerator<global::Aspose.Page.XPS.XpsModel.XpsHyperlinkElement>) ? 1 : 0;
+            try
+            {
+                var obj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return (obj is global::System.Collections.Generic.IEnumerator<global::Aspose.Page.XPS.XpsModel.XpsHyperlinkElement>) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -97,12 +97,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// No try block, so exceptions reach the caller directly.
+        /// Exceptions are reported to the host and the caller gets -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var obj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return (obj is global::System.Collections.Generic.IEnumerator<System.Byte[]>) ? 1 : 0;
+            try
+            {
+                var obj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return (obj is global::System.Collections.Generic.IEnumerator<System.Byte[]>) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

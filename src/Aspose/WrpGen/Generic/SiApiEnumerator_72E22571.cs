@@ -92,11 +92,19 @@ namespace Aspose.WrpGen.Generic {
         }
         
         /// <summary>
-        /// Has no try/catch, so an exception from the conversion is not turned into a status code
-        /// here.
+        /// An exception from the conversion is reported to the host and turned into -1 here.
         /// </summary>
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* iarg_0) {
-            return (Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Page.EPS.XMP.XmpValue>) ? 1 : 0;
+            try {
+                return (Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Page.EPS.XMP.XmpValue>) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception exception) {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -87,10 +87,19 @@ namespace Aspose.WrpGen.Generic {
         }
         
         /// <summary>
-        /// No exception handling. Conversion failures escape to the caller.
+        /// Conversion failures are reported to the host and give -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* iarg_0) {
-            return (Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<string>) ? 1 : 0;
+            try {
+                return (Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<string>) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception exception) {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
         
         /// <summary>

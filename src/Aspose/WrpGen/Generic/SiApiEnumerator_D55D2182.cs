@@ -90,10 +90,19 @@ namespace Aspose.WrpGen.Generic {
         }
         
         /// <summary>
-        /// Unguarded. An exception in the conversion is not mapped to a status code.
+        /// Guarded. An exception in the conversion is reported and mapped to -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* iarg_0) {
-            return (Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Page.XPS.XpsModel.XpsPathSegment>) ? 1 : 0;
+            try {
+                return (Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Page.XPS.XpsModel.XpsPathSegment>) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception exception) {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
         
         /// <summary>

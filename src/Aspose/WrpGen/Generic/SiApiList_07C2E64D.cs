@@ -915,14 +915,26 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Returns 1 only when the object is this list type; unlike the other entry points, errors
-        /// here are not caught.
+        /// Returns 1 only when the object is this list type; as in the other entry points, errors
+        /// are reported and give -1.
         /// </summary>
         public static
         int btp_IsAssignable(IntPtr iarg_0)
         {
-            var tmp = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return tmp is SELF ? 1 : 0;
+            try
+            {
+                var tmp = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return tmp is SELF ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e_)
+            {
+                ExchangeHost.ReportException(e_);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -818,7 +818,19 @@ namespace Aspose.WrpGen.Generic
         
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) as List<Aspose.Page.Plugins.IOperationResult>)!=null ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) as List<Aspose.Page.Plugins.IOperationResult>)!=null ? 1 : 0;
+            }
+            catch(PyInterruptContextException pyEx)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         public unsafe static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)

@@ -830,8 +830,20 @@ namespace Aspose.WrpGen.Generic
         public static int btp_IsAssignable(
             IntPtr iarg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Page.XPS.XpsModel.XpsGradientStop> _) return 1;
-            return 0;
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Page.XPS.XpsModel.XpsGradientStop> _) return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(

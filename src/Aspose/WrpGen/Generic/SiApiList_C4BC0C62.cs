@@ -694,7 +694,14 @@ namespace Aspose.WrpGen.Generic {
         }
 
         public static int btp_IsAssignable(nint iarg_0) {
-            return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is System.Collections.Generic.List<Aspose.Page.XPS.XpsModel.XpsPathFigure>) ? 1 : 0;
+            try {
+                return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is System.Collections.Generic.List<Aspose.Page.XPS.XpsModel.XpsPathFigure>) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

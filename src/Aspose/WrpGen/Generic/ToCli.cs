@@ -14,14 +14,38 @@ namespace Aspose.WrpGen.Generic
 	{
 		public static int btp_IsAssignable(IntPtr iArg)
 		{
-			return ((GenericMarshaler.ToNotNullInstance(iArg) is Bitmap) ? 1 : 0);
+			try
+			{
+				return ((GenericMarshaler.ToNotNullInstance(iArg) is Bitmap) ? 1 : 0);
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 	}
 	public static class WrpQr_Color_186684281
 	{
 		public static unsafe int btp_IsAssignable(VariantArg* iArg)
 		{
-			return ((GenericMarshaler.ToDualGensNotNullInstance(iArg) is Color) ? 1 : 0);
+			try
+			{
+				return ((GenericMarshaler.ToDualGensNotNullInstance(iArg) is Color) ? 1 : 0);
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// The converter is tried first from the lazily fetched binding (slot 3, 1); if that is
@@ -44,28 +68,76 @@ namespace Aspose.WrpGen.Generic
 	{
 		public static int btp_IsAssignable(IntPtr iArg)
 		{
-			return ((GenericMarshaler.ToNotNullInstance(iArg) is Font) ? 1 : 0);
+			try
+			{
+				return ((GenericMarshaler.ToNotNullInstance(iArg) is Font) ? 1 : 0);
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 	}
 	public static class WrpQr_Graphics_05FC72F6
 	{
 		public static int btp_IsAssignable(IntPtr iArg)
 		{
-			return ((GenericMarshaler.ToNotNullInstance(iArg) is GraphicsPath) ? 1 : 0);
+			try
+			{
+				return ((GenericMarshaler.ToNotNullInstance(iArg) is GraphicsPath) ? 1 : 0);
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 	}
 	public static class WrpQr_Matrix_A642C68D
 	{
 		public static int btp_IsAssignable(IntPtr iArg)
 		{
-			return ((GenericMarshaler.ToNotNullInstance(iArg) is Matrix) ? 1 : 0);
+			try
+			{
+				return ((GenericMarshaler.ToNotNullInstance(iArg) is Matrix) ? 1 : 0);
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 	}
 	public static class WrpQr_Pen_46CC5D23
 	{
 		public static int btp_IsAssignable(IntPtr iArg)
 		{
-			return ((GenericMarshaler.ToNotNullInstance(iArg) is Pen) ? 1 : 0);
+			try
+			{
+				return ((GenericMarshaler.ToNotNullInstance(iArg) is Pen) ? 1 : 0);
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 	}
 	/// <summary>
@@ -77,7 +149,19 @@ namespace Aspose.WrpGen.Generic
 	{
 		public static unsafe int btp_IsAssignable(VariantArg* iArg)
 		{
-			return ((GenericMarshaler.ToDualGensNotNullInstance(iArg) is PointF) ? 1 : 0);
+			try
+			{
+				return ((GenericMarshaler.ToDualGensNotNullInstance(iArg) is PointF) ? 1 : 0);
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// Uses callback slot 1: first the lazy binding (1, 1), then a fresh lookup (1, 0), then a
@@ -94,14 +178,38 @@ namespace Aspose.WrpGen.Generic
 	{
 		public static unsafe int btp_IsAssignable(VariantArg* iArg)
 		{
-			return ((GenericMarshaler.ToDualGensNotNullInstance(iArg) is Rectangle) ? 1 : 0);
+			try
+			{
+				return ((GenericMarshaler.ToDualGensNotNullInstance(iArg) is Rectangle) ? 1 : 0);
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 	}
 	public static class WrpQr_Rectangl_7A8BAB0F
 	{
 		public static unsafe int btp_IsAssignable(VariantArg* iArg)
 		{
-			return ((GenericMarshaler.ToDualGensNotNullInstance(iArg) is RectangleF) ? 1 : 0);
+			try
+			{
+				return ((GenericMarshaler.ToDualGensNotNullInstance(iArg) is RectangleF) ? 1 : 0);
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// Uses callback slot 0, with the same fallback order as the other FromInstance methods.
@@ -117,7 +225,19 @@ namespace Aspose.WrpGen.Generic
 	{
 		public static unsafe int btp_IsAssignable(VariantArg* iArg)
 		{
-			return ((GenericMarshaler.ToDualGensNotNullInstance(iArg) is SizeF) ? 1 : 0);
+			try
+			{
+				return ((GenericMarshaler.ToDualGensNotNullInstance(iArg) is SizeF) ? 1 : 0);
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// Uses callback slot 2, with the same fallback order.
@@ -133,7 +253,19 @@ namespace Aspose.WrpGen.Generic
 	{
 		public static unsafe int btp_IsAssignable(VariantArg* iArg)
 		{
-			return ((GenericMarshaler.ToDualGensNotNullInstance(iArg) is Size) ? 1 : 0);
+			try
+			{
+				return ((GenericMarshaler.ToDualGensNotNullInstance(iArg) is Size) ? 1 : 0);
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// Uses callback slot 4, with the same fallback order.
@@ -149,7 +281,19 @@ namespace Aspose.WrpGen.Generic
 	{
 		public static int btp_IsAssignable(IntPtr iArg)
 		{
-			return ((GenericMarshaler.ToNotNullInstance(iArg) is Brush) ? 1 : 0);
+			try
+			{
+				return ((GenericMarshaler.ToNotNullInstance(iArg) is Brush) ? 1 : 0);
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 	}
 }

@@ -175,9 +175,13 @@ namespace GarvaLin.WrpNs_Page.WrpNs_Drawing
         public static int
         btp_IsAssignable(VariantArg* iarg_0)
         {
-            // This has no try block, so an exception from the lookup is not routed to ExchangeHost
-            // here.
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Page.Drawing.PointF ? 1 : 0;
+            // An exception from the lookup is routed to ExchangeHost here and gives -1.
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Page.Drawing.PointF ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         public static int

@@ -179,9 +179,13 @@ namespace GarvaLin.WrpNs_Page.WrpNs_Drawing
         public static int
         btp_IsAssignable(VariantArg* iarg_0)
         {
-            // No try block here, so lookup exceptions are not reported through ExchangeHost by
-            // this method.
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Page.Drawing.SizeF ? 1 : 0;
+            // Lookup exceptions are reported through ExchangeHost by this method and give -1.
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Page.Drawing.SizeF ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         public static int

@@ -214,9 +214,13 @@ namespace GarvaLin.WrpNs_Page.WrpNs_Drawing
         public static int
         btp_IsAssignable(VariantArg* iarg_0)
         {
-            // No try block, so exceptions from the lookup are not routed to ExchangeHost from
-            // here.
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Page.Drawing.Size ? 1 : 0;
+            // Exceptions from the lookup are routed to ExchangeHost from here and give -1.
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Page.Drawing.Size ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         public static int

@@ -205,9 +205,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_EPS
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // This method has no try block, so a failure during conversion is not reported to the
-            // host.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.EPS.FontConstants ? 1 : 0;
+            // A failure during conversion is reported to the host and gives -1.
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.EPS.FontConstants ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -199,9 +199,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_EPS
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // This method has no try block, so conversion failures propagate to the caller
-            // unreported.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.EPS.GradientBrush ? 1 : 0;
+            // Conversion failures are caught, reported to the host, and give -1.
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.EPS.GradientBrush ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -79,9 +79,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_EPS
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // This method has no try block, so exceptions thrown here are not routed through
-            // ReportException.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.EPS.LoadOptions ? 1 : 0;
+            // Exceptions thrown here are routed through ReportException and give -1.
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.EPS.LoadOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>

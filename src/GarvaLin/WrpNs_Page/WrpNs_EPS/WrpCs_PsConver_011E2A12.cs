@@ -136,9 +136,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_EPS
     /// <returns>int - flag if the assignment is possible (1 for success, 0 otherwise)</returns>
     public static int btp_IsAssignable(IntPtr iarg_0)
     {
-      // There is no exception guard, so a failure while resolving the handle propagates to the
-      // caller.
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.EPS.PsConverterException ? 1 : 0;
+      // A failure while resolving the handle is reported to the host and gives -1.
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.EPS.PsConverterException ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
 
     /// <summary>

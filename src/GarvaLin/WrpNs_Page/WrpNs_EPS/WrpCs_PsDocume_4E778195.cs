@@ -114,8 +114,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_EPS
     /// <returns>int - flag if the assignment is possible (1 for success, 0 otherwise)</returns>
     public static int btp_IsAssignable(IntPtr iarg_0)
     {
-      // Exceptions from resolving the handle are not caught here.
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.EPS.PsDocumentException ? 1 : 0;
+      // Exceptions from resolving the handle are reported here and give -1.
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.EPS.PsDocumentException ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
 
     /// <summary>

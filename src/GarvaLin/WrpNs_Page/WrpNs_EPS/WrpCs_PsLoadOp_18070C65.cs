@@ -88,11 +88,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_EPS {
 
 
         /// <summary>
-        /// No try block here, so any exception from the marshaler passes straight to the caller.
+        /// Any exception from the marshaler is reported to the host and gives -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is PsLoadOptions ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is PsLoadOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

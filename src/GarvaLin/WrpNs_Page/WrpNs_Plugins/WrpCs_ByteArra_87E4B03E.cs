@@ -154,12 +154,18 @@ namespace GarvaLin.WrpNs_Page.WrpNs_Plugins
       }
 
       /// <summary>
-      /// No try block, so an exception thrown in here has nothing in this method to catch it.
+      /// An exception thrown in here is caught, reported to the host, and gives -1.
       /// </summary>
       public static Int32 btp_IsAssignable(IntPtr iarg_0)
       {
-          return (Marshaler.ToNotNullInstance(iarg_0) is ByteArrayResult
-                     instance__9) ? 1 : 0;
+          try
+          {
+              return (Marshaler.ToNotNullInstance(iarg_0) is ByteArrayResult
+                         instance__9) ? 1 : 0;
+          }
+          catch (PyInterruptContextException) { return -1; }
+          catch (Exception exc__15) { ExchangeHost.ReportException(exc__15);
+                 return -1; }
       }
 
       /// <summary>

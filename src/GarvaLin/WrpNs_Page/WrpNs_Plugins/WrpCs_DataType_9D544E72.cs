@@ -50,7 +50,13 @@ namespace GarvaLin.WrpNs_Page.WrpNs_Plugins
 
       public static Int32 btp_IsAssignable(IntPtr iarg_0)
       {
-          return (Marshaler.ToNotNullInstance(iarg_0) is DataType) ? 1 : 0;
+          try
+          {
+              return (Marshaler.ToNotNullInstance(iarg_0) is DataType) ? 1 : 0;
+          }
+          catch (PyInterruptContextException) { return -1; }
+          catch (Exception exc__15) { ExchangeHost.ReportException(exc__15);
+                 return -1; }
       }
 
       public static unsafe Int32 btp_ReInterpretObj(IntPtr iarg_0, Int32* oarg_1)

@@ -167,17 +167,28 @@ namespace GarvaLin.WrpNs_Page.WrpNs_Plugins
         }
 
         /// <summary>
-        /// Has no try block, so an exception from the marshaler escapes to the caller instead of
-        /// being reported.
+        /// An exception from the marshaler is reported to the host and gives -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return
-                (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is
-                    Aspose.Page.Plugins.FileDataSource)
-                ? 1
-                : 0
-                ;
+            try
+            {
+                return
+                    (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is
+                        Aspose.Page.Plugins.FileDataSource)
+                    ? 1
+                    : 0
+                    ;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

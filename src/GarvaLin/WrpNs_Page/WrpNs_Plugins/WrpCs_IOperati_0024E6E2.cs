@@ -250,17 +250,29 @@ namespace GarvaLin.WrpNs_Page.WrpNs_Plugins
         }
 
         /// <summary>
-        /// No try block, so exceptions are not reported through the host.
+        /// Exceptions are reported through the host and give -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(
             Aspose.WrpGen.Interop.VariantArg* iarg_0)
         {
-            return
-                (Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is
-                    Aspose.Page.Plugins.IOperationResult)
-                ? 1
-                : 0
-                ;
+            try
+            {
+                return
+                    (Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is
+                        Aspose.Page.Plugins.IOperationResult)
+                    ? 1
+                    : 0
+                    ;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(

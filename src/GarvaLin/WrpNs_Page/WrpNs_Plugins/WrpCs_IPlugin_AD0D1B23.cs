@@ -113,17 +113,29 @@ namespace GarvaLin.WrpNs_Page.WrpNs_Plugins
         }
 
         /// <summary>
-        /// No exception handling around the conversion.
+        /// Exceptions from the conversion are reported and give -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(
             Aspose.WrpGen.Interop.VariantArg* iarg_0)
         {
-            return
-                (Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is
-                    Aspose.Page.Plugins.IPlugin)
-                ? 1
-                : 0
-                ;
+            try
+            {
+                return
+                    (Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is
+                        Aspose.Page.Plugins.IPlugin)
+                    ? 1
+                    : 0
+                    ;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(

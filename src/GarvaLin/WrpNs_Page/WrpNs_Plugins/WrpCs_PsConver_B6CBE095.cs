@@ -7,7 +7,7 @@ using i4 = GarvaLin.WrpNs_Page.WrpNs_Plugins;
 namespace GarvaLin.WrpNs_Page.WrpNs_Plugins
 {
     /// <summary>
-    /// Host-facing entry points for PsConverterOptions. Every entry point except btp_IsAssignable
+    /// Host-facing entry points for PsConverterOptions. Every entry point, btp_IsAssignable included,
     /// catches all exceptions so none reaches the host. A PyInterruptContextException is dropped
     /// without reporting. Any other exception goes to ExchangeHost.ReportException. In both cases a
     /// default value comes back, so the host must check for a pending error rather than trust a 0,
@@ -367,7 +367,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_Plugins
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.Plugins.PsConverterOptions ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.Plugins.PsConverterOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -96,11 +96,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_Plugins
         }
 
         /// <summary>
-        /// This has no try block, so an exception from ToNotNullInstance is not caught here.
+        /// An exception from ToNotNullInstance is caught here, reported, and gives -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.Plugins.ResultContainer) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.Plugins.ResultContainer) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e__2)
+            {
+                ExchangeHost.ReportException(e__2);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -133,12 +133,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_Plugins
         }
 
         /// <summary>
-        /// This has no exception handling, so a failure in ToNotNullInstance propagates to the
-        /// native caller.
+        /// A failure in ToNotNullInstance is reported to the host and gives -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.Plugins.StreamDataSource) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.Plugins.StreamDataSource) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e__2)
+            {
+                ExchangeHost.ReportException(e__2);
+                return -1;
+            }
         }
 
         /// <summary>

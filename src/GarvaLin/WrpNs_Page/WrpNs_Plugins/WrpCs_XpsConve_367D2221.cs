@@ -207,11 +207,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_Plugins
         }
 
         /// <summary>
-        /// Exceptions from ToNotNullInstance escape this method.
+        /// Exceptions from ToNotNullInstance are reported and give -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.Plugins.XpsConverterOptions) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.Plugins.XpsConverterOptions) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e__2)
+            {
+                ExchangeHost.ReportException(e__2);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -112,9 +112,17 @@ namespace GarvaLin.WrpNs_Page.WrpNs_Plugins
 
         
         /// <summary>
-        /// This one-line check has no exception guard of its own.
+        /// An exception from the check is reported to the host and gives -1.
         /// </summary>
-        public static int btp_IsAssignable(nint iarg_0) => GenericMarshaler.ToNotNullInstance(iarg_0) is XpsConverterToPdfOptions ? 1 : 0;
+        public static int btp_IsAssignable(nint iarg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is XpsConverterToPdfOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
+        }
 
         
         /// <summary>

@@ -86,9 +86,17 @@ namespace GarvaLin.WrpNs_Page.WrpNs_Plugins
 
         
         /// <summary>
-        /// Has no exception guard, so an exception from unpacking the handle propagates.
+        /// An exception from unpacking the handle is reported to the host and gives -1.
         /// </summary>
-        public static int btp_IsAssignable(nint iarg_0) => GenericMarshaler.ToNotNullInstance(iarg_0) is XpsConverter ? 1 : 0;
+        public static int btp_IsAssignable(nint iarg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is XpsConverter ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
+        }
 
         
         /// <summary>

@@ -241,12 +241,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS
         }
 
         /// <summary>
-        /// This has no try/catch, so any exception from ToNotNullInstance propagates to the caller
-        /// and is not reported.
+        /// Any exception from ToNotNullInstance is caught, reported to the host, and gives -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is DocumentUtils) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is DocumentUtils) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -1987,12 +1987,24 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS
         }
 
         /// <summary>
-        /// This is the only entry point here without a try block, so anything ToNotNullInstance
-        /// throws is not reported to the host and is not turned into a return code.
+        /// Like the other entry points here, anything ToNotNullInstance throws is reported to the
+        /// host and turned into the return code -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsDocument) ? (1) : (0);
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsDocument) ? (1) : (0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return ((int)(-1));
+            }
+            catch (Exception wrpEx_163)
+            {
+                ExchangeHost.ReportException(wrpEx_163);
+                return ((int)(-1));
+            }
         }
 
         /// <summary>

@@ -60,8 +60,12 @@ catch (PyInterruptContextException)
 
 public static int btp_IsAssignable(IntPtr iarg_0)
 {
-var anyArg = GenericMarshaler.ToNotNullInstance(iarg_0);
-return anyArg is _InnType_ ? 1 : 0;
+try
+{
+   var anyArg = GenericMarshaler.ToNotNullInstance(iarg_0);
+   return anyArg is _InnType_ ? 1 : 0;
+}
+catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 }
 
 /// <summary>

@@ -67,13 +67,16 @@ catch (PyInterruptContextException)
 }
 
 /// <summary>
-/// Returns 1 or 0 only; this method has no try block, so an exception from the handle conversion is
-/// not turned into a status code.
+/// Returns 1 or 0, or -1 when the handle conversion throws; that exception is reported to the host.
 /// </summary>
 public static int btp_IsAssignable(IntPtr iarg_0)
 {
-var anyArg = GenericMarshaler.ToNotNullInstance(iarg_0);
-return anyArg is _InnType_ ? 1 : 0;
+try
+{
+   var anyArg = GenericMarshaler.ToNotNullInstance(iarg_0);
+   return anyArg is _InnType_ ? 1 : 0;
+}
+catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 }
 
 /// <summary>

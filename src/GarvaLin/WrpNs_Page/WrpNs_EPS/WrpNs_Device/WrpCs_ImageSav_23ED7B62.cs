@@ -376,13 +376,24 @@ namespace GarvaLin.WrpNs_Page.WrpNs_EPS.WrpNs_Device
         }
 
         /// <summary>
-        /// There is no try/catch here, so an exception from ToNotNullInstance is not reported to
-        /// the host.
+        /// An exception from ToNotNullInstance is reported to the host and gives -1.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            var o = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return (o is global::Aspose.Page.EPS.Device.ImageSaveOptions) ? 1 : 0;
+            try
+            {
+                var o = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return (o is global::Aspose.Page.EPS.Device.ImageSaveOptions) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

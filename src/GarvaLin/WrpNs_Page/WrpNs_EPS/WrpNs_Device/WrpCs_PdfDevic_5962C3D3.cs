@@ -663,17 +663,29 @@ namespace GarvaLin.WrpNs_Page.WrpNs_EPS.WrpNs_Device
 
         public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
-            // This method has no try/catch, so any exception from resolving the handle escapes
-            // into the caller across the bridge instead of being reported through ExchangeHost.
-            var inst = GenericMarshaler.ToNotNullInstance(arg_0);
-            // Returns 1 for PdfDevice and for any type derived from it, since the check uses "is"
-            // rather than an exact type comparison.
-            if (!(inst is global::Aspose.Page.EPS.Device.PdfDevice))
+            // Any exception from resolving the handle is caught, reported through ExchangeHost, and
+            // gives -1 instead of crossing the bridge.
+            try
             {
-                return 0;
-            }
+                var inst = GenericMarshaler.ToNotNullInstance(arg_0);
+                // Returns 1 for PdfDevice and for any type derived from it, since the check uses "is"
+                // rather than an exact type comparison.
+                if (!(inst is global::Aspose.Page.EPS.Device.PdfDevice))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe System.Int32 btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)

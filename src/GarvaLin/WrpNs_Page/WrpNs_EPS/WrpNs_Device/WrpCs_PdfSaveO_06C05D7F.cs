@@ -117,10 +117,17 @@ namespace GarvaLin.WrpNs_Page.WrpNs_EPS.WrpNs_Device {
 	
 		
 		/// <summary>
-		/// This has no try block, so an exception from the handle lookup is not caught here.
+		/// An exception from the handle lookup is caught here, reported, and gives -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint iarg_0) {
-			return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.EPS.Device.PdfSaveOptions) ? 1 : 0;
+			try {
+				return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.EPS.Device.PdfSaveOptions) ? 1 : 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch(Exception i) {
+				ExchangeHost.ReportException(i);
+				return -1;
+			}
 		}
 		
 		

@@ -55,7 +55,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_EPS.WrpNs_Device {
 	
 		
 		public static int btp_IsAssignable(nint iarg_0) {
-			return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.EPS.Device.PsSaveFormat) ? 1 : 0;
+			try {
+				return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.EPS.Device.PsSaveFormat) ? 1 : 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch(Exception i) {
+				ExchangeHost.ReportException(i);
+				return -1;
+			}
 		}
 		
 		

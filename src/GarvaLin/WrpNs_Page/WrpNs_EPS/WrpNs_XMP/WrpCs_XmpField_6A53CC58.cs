@@ -60,7 +60,16 @@ namespace GarvaLin.WrpNs_Page.WrpNs_EPS.WrpNs_XMP {
 
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is XmpFieldType ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is XmpFieldType ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

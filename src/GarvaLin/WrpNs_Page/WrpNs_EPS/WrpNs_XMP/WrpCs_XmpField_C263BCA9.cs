@@ -318,12 +318,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_EPS.WrpNs_XMP {
 
 
         /// <summary>
-        /// A null handle has no type, so the type test fails and the result is 0; there is no try
-        /// block, so marshaler exceptions escape.
+        /// A null handle makes the marshaler throw; that exception is reported to the host and the
+        /// result is -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is XmpField ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is XmpField ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

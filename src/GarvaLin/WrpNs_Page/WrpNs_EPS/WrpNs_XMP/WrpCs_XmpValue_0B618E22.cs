@@ -608,13 +608,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_EPS.WrpNs_XMP
         }
 
         /// <summary>
-        /// There is no try/catch here, so a failure in ToNotNullInstance would propagate across the
-        /// boundary uncaught.
+        /// A failure in ToNotNullInstance is caught, reported to the host, and gives -1 instead of
+        /// crossing the boundary.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            var o = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return (o is global::Aspose.Page.EPS.XMP.XmpValue) ? 1 : 0;
+            try
+            {
+                var o = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return (o is global::Aspose.Page.EPS.XMP.XmpValue) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -68,8 +68,15 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_Presentation {
 			};
 		}
 		public static unsafe int btp_IsAssignable(VariantArg* iarg_0) {
-			var tmp = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-			return (tmp is NS_Aspose.Page.XPS.Presentation.IEventBasedModificationOptions ? 1 : 0);
+			try {
+				var tmp = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+				return (tmp is NS_Aspose.Page.XPS.Presentation.IEventBasedModificationOptions ? 1 : 0);
+			}
+			catch(PyInterruptContextException) { return (-1); }
+			catch(Exception x) {
+				ExchangeHost.ReportException(x);
+				return (-1);
+			}
 		}
 		public static unsafe int btp_TypeOf(IntPtr* oarg_0) {
 			try {

@@ -99,14 +99,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_Presentation
             }
         }
         /// <summary>
-        /// This has no try block, so an exception from the conversion is not reported to the host
-        /// here.
+        /// An exception from the conversion is reported to the host here and gives -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object iobj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            var r = iobj as Aspose.Page.XPS.Presentation.WdpNotSupportedException;
-            return r != null ? 1 : 0;
+            try
+            {
+                object iobj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                var r = iobj as Aspose.Page.XPS.Presentation.WdpNotSupportedException;
+                return r != null ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception __exception)
+            {
+                ExchangeHost.ReportException(__exception);
+                return -1;
+            }
         }
         /// <summary>
         /// A direct cast that throws on a mismatch; the exception is reported and 0 is returned.

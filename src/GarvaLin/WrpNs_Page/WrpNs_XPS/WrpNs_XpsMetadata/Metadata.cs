@@ -70,9 +70,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
 		public static unsafe int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* iarg_0)
 		{
-			// This has no try/catch, so anything thrown by the not-null conversion escapes to the
-			// caller instead of being reported and turned into a return code.
-			return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.PageResolution.IPageResolutionItem) ? 1 : 0;
+			// Anything thrown by the not-null conversion is caught, reported to the host, and
+			// turned into the return code -1.
+			try
+			{
+				return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.PageResolution.IPageResolutionItem) ? 1 : 0;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (global::System.Exception ex)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>
@@ -204,7 +216,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
 		public static unsafe int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* iarg_0)
 		{
-			return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.PageScaling.IPageScalingItem) ? 1 : 0;
+			try
+			{
+				return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.PageScaling.IPageScalingItem) ? 1 : 0;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (global::System.Exception ex)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(nint* oarg_0)
@@ -321,7 +345,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
 		public static unsafe int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* iarg_0)
 		{
-			return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.PageWatermark.IPageWatermarkItem) ? 1 : 0;
+			try
+			{
+				return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.PageWatermark.IPageWatermarkItem) ? 1 : 0;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (global::System.Exception ex)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(nint* oarg_0)
@@ -439,7 +475,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
 		public static unsafe int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* iarg_0)
 		{
-			return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.PageWatermark.IPageWatermarkOptionItem) ? 1 : 0;
+			try
+			{
+				return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.PageWatermark.IPageWatermarkOptionItem) ? 1 : 0;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (global::System.Exception ex)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(nint* oarg_0)
@@ -556,7 +604,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
 		public static unsafe int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* iarg_0)
 		{
-			return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.IPrintTicketItem) ? 1 : 0;
+			try
+			{
+				return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.IPrintTicketItem) ? 1 : 0;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (global::System.Exception ex)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(nint* oarg_0)
@@ -697,7 +757,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
 		public static unsafe int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* iarg_0)
 		{
-			return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.IPrintTicketElementChild) ? 1 : 0;
+			try
+			{
+				return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.IPrintTicketElementChild) ? 1 : 0;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (global::System.Exception ex)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(nint* oarg_0)
@@ -814,7 +886,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
 		public static unsafe int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* iarg_0)
 		{
-			return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.IPropertyItem) ? 1 : 0;
+			try
+			{
+				return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.IPropertyItem) ? 1 : 0;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (global::System.Exception ex)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(nint* oarg_0)

@@ -89,15 +89,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
       return 0;
     }
     /// <summary>
-    /// Has no try block, so an exception from the conversion is not caught or reported here and
-    /// goes to the caller. Returns 1 or 0 only.
+    /// An exception from the conversion is caught, reported to the host, and gives -1. Otherwise it
+    /// returns 1 or 0.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-      return
-      (
-        GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageScalingOffsetWidth
-      ) ? 1 : 0;           
+      try
+      {
+        return
+        (
+          GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageScalingOffsetWidth
+        ) ? 1 : 0;           
+      }
+      catch(PyInterruptContextException e) { return -1;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return -1;}
     }
     /// <summary>
     /// Direct cast: a handle of another type throws InvalidCastException, which is reported, and 0
@@ -203,14 +208,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
       return 0;
     }
     /// <summary>
-    /// Not wrapped in try, so a conversion failure propagates.
+    /// Wrapped in try, so a conversion failure is reported and gives -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-      return
-      (
-        GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageScalingScale
-      ) ? 1 : 0;           
+      try
+      {
+        return
+        (
+          GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageScalingScale
+        ) ? 1 : 0;           
+      }
+      catch(PyInterruptContextException e) { return -1;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return -1;}
     }
     /// <summary>
     /// Hard cast; a mismatch is reported and 0 is returned.
@@ -308,14 +318,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
       return 0;
     }
     /// <summary>
-    /// Conversion exceptions are not caught here.
+    /// Conversion exceptions are reported here and give -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-      return
-      (
-        GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageScalingOffsetHeight
-      ) ? 1 : 0;           
+      try
+      {
+        return
+        (
+          GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageScalingOffsetHeight
+        ) ? 1 : 0;           
+      }
+      catch(PyInterruptContextException e) { return -1;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return -1;}
     }
     public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
     {
@@ -410,14 +425,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
       return 0;
     }
     /// <summary>
-    /// Conversion exceptions are not caught here.
+    /// Conversion exceptions are reported here and give -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-      return
-      (
-        GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageScalingScaleHeight
-      ) ? 1 : 0;           
+      try
+      {
+        return
+        (
+          GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageScalingScaleHeight
+        ) ? 1 : 0;           
+      }
+      catch(PyInterruptContextException e) { return -1;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return -1;}
     }
     public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
     {

@@ -77,14 +77,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
       return 0;
     }
     /// <summary>
-    /// Not wrapped in try, so a conversion failure goes to the caller unreported.
+    /// A conversion failure is reported to the host and gives -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-      return
-      (
-        GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageSourceColorProfileEmbedded
-      ) ? 1 : 0;           
+      try
+      {
+        return
+        (
+          GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageSourceColorProfileEmbedded
+        ) ? 1 : 0;           
+      }
+      catch(PyInterruptContextException e) { return -1;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return -1;}
     }
     public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
     {
@@ -185,14 +190,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
       return 0;
     }
     /// <summary>
-    /// Conversion exceptions are not caught here.
+    /// Conversion exceptions are reported here and give -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-      return
-      (
-        GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageSourceColorProfile
-      ) ? 1 : 0;           
+      try
+      {
+        return
+        (
+          GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageSourceColorProfile
+        ) ? 1 : 0;           
+      }
+      catch(PyInterruptContextException e) { return -1;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return -1;}
     }
     public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
     {
@@ -337,14 +347,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
       return 0;
     }
     /// <summary>
-    /// Conversion exceptions are not caught here.
+    /// Conversion exceptions are reported here and give -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-      return
-      (
-        GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageSourceColorProfile.PageSourceColorProfileOption
-      ) ? 1 : 0;           
+      try
+      {
+        return
+        (
+          GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageSourceColorProfile.PageSourceColorProfileOption
+        ) ? 1 : 0;           
+      }
+      catch(PyInterruptContextException e) { return -1;}
+      catch(Exception e) { ExchangeHost.ReportException(e); return -1;}
     }
     /// <summary>
     /// Hard cast; a mismatch is reported and 0 is returned.

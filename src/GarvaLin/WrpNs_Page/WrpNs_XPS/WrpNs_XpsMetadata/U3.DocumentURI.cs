@@ -112,18 +112,29 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// There is no try block here, so a failure in ToNotNullInstance is not reported and
-        /// reaches the caller.
+        /// A failure in ToNotNullInstance is caught here, reported to the host, and gives -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object o = GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (o is global::Aspose.Page.XPS.XpsMetadata.DocumentURI)
+            try
             {
-                return 1;
-            }
+                object o = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (o is global::Aspose.Page.XPS.XpsMetadata.DocumentURI)
+                {
+                    return 1;
+                }
 
-            return 0;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(

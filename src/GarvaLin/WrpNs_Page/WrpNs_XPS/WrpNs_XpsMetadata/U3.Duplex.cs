@@ -79,17 +79,29 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// Has no try block, so a failed conversion is not reported and propagates.
+        /// A failed conversion is reported to the host and gives -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object o = GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (o is global::Aspose.Page.XPS.XpsMetadata.Duplex)
+            try
             {
-                return 1;
-            }
+                object o = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (o is global::Aspose.Page.XPS.XpsMetadata.Duplex)
+                {
+                    return 1;
+                }
 
-            return 0;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(

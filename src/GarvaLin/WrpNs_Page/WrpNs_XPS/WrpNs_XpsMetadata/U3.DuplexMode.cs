@@ -127,17 +127,29 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// There is no exception handling here, so a bad handle propagates to the caller.
+        /// A bad handle's exception is reported to the host and the caller gets -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object o = GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (o is global::Aspose.Page.XPS.XpsMetadata.Duplex.DuplexMode)
+            try
             {
-                return 1;
-            }
+                object o = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (o is global::Aspose.Page.XPS.XpsMetadata.Duplex.DuplexMode)
+                {
+                    return 1;
+                }
 
-            return 0;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(

@@ -126,17 +126,29 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// Exceptions are not caught here.
+        /// Exceptions are reported here and give -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object o = GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (o is global::Aspose.Page.XPS.XpsMetadata.JobErrorSheet.ErrorSheetWhen.ErrorSheetWhenOption)
+            try
             {
-                return 1;
-            }
+                object o = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (o is global::Aspose.Page.XPS.XpsMetadata.JobErrorSheet.ErrorSheetWhen.ErrorSheetWhenOption)
+                {
+                    return 1;
+                }
 
-            return 0;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(

@@ -107,17 +107,29 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// Unguarded, so exceptions reach the caller.
+        /// Guarded, so exceptions are reported and give -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object o = GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (o is global::Aspose.Page.XPS.XpsMetadata.JobErrorSheet.ErrorSheetWhen)
+            try
             {
-                return 1;
-            }
+                object o = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (o is global::Aspose.Page.XPS.XpsMetadata.JobErrorSheet.ErrorSheetWhen)
+                {
+                    return 1;
+                }
 
-            return 0;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(

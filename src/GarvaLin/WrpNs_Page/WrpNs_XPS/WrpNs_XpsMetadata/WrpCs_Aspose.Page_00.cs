@@ -100,12 +100,23 @@ public static class WrpCs_BinType_60CBE7AC
 		return -1;
 	}
 	/// <summary>
-	/// No try block here, so an exception from the marshaler goes straight back to the caller
-	/// instead of being reported.
+	/// An exception from the marshaler is caught here, reported to the host, and gives -1.
 	/// </summary>
 	public static int btp_IsAssignable(global::System.IntPtr iarg_0)
 	{
-		return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.InputBin.BinType ? 1 : 0;
+		try
+		{
+			return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.InputBin.BinType ? 1 : 0;
+		}
+		catch (PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (global::System.Exception ex)
+		{
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	/// <summary>
 	/// The direct cast throws for a wrong type. That case is reported and returns 0, unlike CastAs,

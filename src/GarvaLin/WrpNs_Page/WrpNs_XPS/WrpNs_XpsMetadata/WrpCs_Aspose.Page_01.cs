@@ -143,12 +143,24 @@ public static class WrpCs_BinType_60CBE7AC1
 		return -1;
 	}
 	/// <summary>
-	/// Exceptions are not caught here. Every other method in this class catches them and reports to
-	/// the host.
+	/// Exceptions are caught here and reported to the host, as in every other method in this class,
+	/// and give -1.
 	/// </summary>
 	public static int btp_IsAssignable(global::System.IntPtr iarg_0)
 	{
-		return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.OutputBin.BinType ? 1 : 0;
+		try
+		{
+			return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.OutputBin.BinType ? 1 : 0;
+		}
+		catch (PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (global::System.Exception ex)
+		{
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	/// <summary>
 	/// A failed cast is reported through the host and returns 0, the same value a wrong type gives

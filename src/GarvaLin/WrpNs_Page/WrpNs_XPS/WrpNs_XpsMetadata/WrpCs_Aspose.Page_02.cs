@@ -129,11 +129,23 @@ public static class WrpCs_CollateO_525FE015
 		return -1;
 	}
 	/// <summary>
-	/// Unguarded. A marshaler exception goes to the caller rather than to ReportException.
+	/// Guarded. A marshaler exception goes to ReportException and the caller gets -1.
 	/// </summary>
 	public static int btp_IsAssignable(global::System.IntPtr iarg_0)
 	{
-		return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.Collate.CollateOption ? 1 : 0;
+		try
+		{
+			return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.Collate.CollateOption ? 1 : 0;
+		}
+		catch (PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (global::System.Exception ex)
+		{
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	public unsafe static int btp_ReInterpretObj(global::System.IntPtr iarg_0, nint* oarg_1)
 	{

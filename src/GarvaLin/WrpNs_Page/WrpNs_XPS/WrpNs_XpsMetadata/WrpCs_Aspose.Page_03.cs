@@ -61,11 +61,23 @@ public static class WrpCs_Collate_794329AC
 		return -1;
 	}
 	/// <summary>
-	/// No try block, so errors propagate to the caller.
+	/// Errors are reported to the host and give -1.
 	/// </summary>
 	public static int btp_IsAssignable(global::System.IntPtr iarg_0)
 	{
-		return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.Collate ? 1 : 0;
+		try
+		{
+			return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.Collate ? 1 : 0;
+		}
+		catch (PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (global::System.Exception ex)
+		{
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	/// <summary>
 	/// A wrong type makes the cast throw. The error is reported and 0 is returned.

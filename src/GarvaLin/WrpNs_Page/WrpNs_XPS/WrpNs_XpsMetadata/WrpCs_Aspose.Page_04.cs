@@ -61,12 +61,24 @@ public static class WrpCs_Composit_43ED2B8D
 		return -1;
 	}
 	/// <summary>
-	/// Derived types also count as assignable. The method is unguarded, so exceptions reach the
-	/// caller.
+	/// Derived types also count as assignable. The method is guarded, so exceptions are reported
+	/// and give -1.
 	/// </summary>
 	public static int btp_IsAssignable(global::System.IntPtr iarg_0)
 	{
-		return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.CompositePrintTicketElement ? 1 : 0;
+		try
+		{
+			return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.CompositePrintTicketElement ? 1 : 0;
+		}
+		catch (PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (global::System.Exception ex)
+		{
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	/// <summary>
 	/// Accepts subclasses too. A cast failure is reported and the method returns 0.

@@ -223,12 +223,24 @@ public static class WrpCs_CoverBac_A88FA0CA
 		return -1;
 	}
 	/// <summary>
-	/// The only unguarded entry point in this class, so marshaler exceptions go directly to the
-	/// caller.
+	/// Guarded like the other entry points in this class, so marshaler exceptions are reported and
+	/// give -1.
 	/// </summary>
 	public static int btp_IsAssignable(global::System.IntPtr iarg_0)
 	{
-		return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.DocumentCoverBack.CoverBackOption ? 1 : 0;
+		try
+		{
+			return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.DocumentCoverBack.CoverBackOption ? 1 : 0;
+		}
+		catch (PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (global::System.Exception ex)
+		{
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	/// <summary>
 	/// A cast to the wrong type is reported and returns 0. CastAs returns 0 silently for the same

@@ -185,12 +185,21 @@ public static class WrpCs_BannerSh_55D7EE55
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-        // This method has no try block, so an exception from ToNotNullInstance, such as one for a
-        // null handle, is not caught or reported here.
-        return (GenericMarshaler.ToNotNullInstance(iarg_0)
-            is DocumentBannerSheet.BannerSheetOption)
-            ? 1
-            : 0;
+        // An exception from ToNotNullInstance, such as one for a null handle, is caught, reported
+        // to the host, and gives -1.
+        try {
+            return (GenericMarshaler.ToNotNullInstance(iarg_0)
+                is DocumentBannerSheet.BannerSheetOption)
+                ? 1
+                : 0;
+        }
+        catch (PyInterruptContextException) {
+            return -1;
+        }
+        catch (Exception wrpEx) {
+            ExchangeHost.ReportException(wrpEx);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -129,12 +129,20 @@ public static class WrpCs_BannerSh_55D7EE551
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-        // Exceptions are not caught here, so a bad handle escapes to the caller instead of going
-        // to the host.
-        return (GenericMarshaler.ToNotNullInstance(iarg_0)
-            is JobPrimaryBannerSheet.BannerSheetOption)
-            ? 1
-            : 0;
+        // An exception for a bad handle is caught here, reported to the host, and gives -1.
+        try {
+            return (GenericMarshaler.ToNotNullInstance(iarg_0)
+                is JobPrimaryBannerSheet.BannerSheetOption)
+                ? 1
+                : 0;
+        }
+        catch (PyInterruptContextException) {
+            return -1;
+        }
+        catch (Exception wrpEx) {
+            ExchangeHost.ReportException(wrpEx);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -130,12 +130,20 @@ public static class WrpCs_BindingG_41A04A60
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-        // There is no exception handling, so failures in ToNotNullInstance reach the caller
-        // directly.
-        return (GenericMarshaler.ToNotNullInstance(iarg_0)
-            is BindingGutter)
-            ? 1
-            : 0;
+        // Failures in ToNotNullInstance are caught, reported to the host, and give -1.
+        try {
+            return (GenericMarshaler.ToNotNullInstance(iarg_0)
+                is BindingGutter)
+                ? 1
+                : 0;
+        }
+        catch (PyInterruptContextException) {
+            return -1;
+        }
+        catch (Exception wrpEx) {
+            ExchangeHost.ReportException(wrpEx);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -111,12 +111,20 @@ public static class WrpCs_BindingG_41A04A601
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-        // Uncaught here; a bad handle throws out to the caller instead of being reported to the
-        // host.
-        return (GenericMarshaler.ToNotNullInstance(iarg_0)
-            is BindingGutter)
-            ? 1
-            : 0;
+        // Caught here; a bad handle's exception is reported to the host and the result is -1.
+        try {
+            return (GenericMarshaler.ToNotNullInstance(iarg_0)
+                is BindingGutter)
+                ? 1
+                : 0;
+        }
+        catch (PyInterruptContextException) {
+            return -1;
+        }
+        catch (Exception wrpEx) {
+            ExchangeHost.ReportException(wrpEx);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -99,10 +99,18 @@ public static class WrpCs_Document_6127C265
   }
   public static int btp_IsAssignable(nint iarg_0)
   {
-    // This has no try block, so any exception from ToNotNullInstance goes straight to the caller
-    // instead of becoming a status code.
-    return GenericMarshaler.ToNotNullInstance(iarg_0) is WrpTy_DocumentCoverBackSource
-      ? 1 : 0;
+    // Any exception from ToNotNullInstance is reported to the host and becomes the status code -1.
+    try {
+      return GenericMarshaler.ToNotNullInstance(iarg_0) is WrpTy_DocumentCoverBackSource
+        ? 1 : 0;
+    }
+    catch (PyInterruptContextException) {
+      return -1;
+    }
+    catch (Exception e) {
+      ExchangeHost.ReportException(e);
+      return -1;
+    }
   }
   // ----
   // Generic type trampoline for DocumentCoverBackSource

@@ -97,9 +97,18 @@ public static class WrpCs_Document_7569B8D8
   }
   public static int btp_IsAssignable(nint iarg_0)
   {
-    // This check returns only 1 or 0, and with no try block an exception escapes to the caller.
-    return GenericMarshaler.ToNotNullInstance(iarg_0) is WrpTy_DocumentRollCut
-      ? 1 : 0;
+    // This check returns 1 or 0; an exception is reported to the host and gives -1.
+    try {
+      return GenericMarshaler.ToNotNullInstance(iarg_0) is WrpTy_DocumentRollCut
+        ? 1 : 0;
+    }
+    catch (PyInterruptContextException) {
+      return -1;
+    }
+    catch (Exception e) {
+      ExchangeHost.ReportException(e);
+      return -1;
+    }
   }
   // ----
   // Generic type trampoline for DocumentRollCut

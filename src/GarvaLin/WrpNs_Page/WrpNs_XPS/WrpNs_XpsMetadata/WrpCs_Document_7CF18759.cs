@@ -97,9 +97,18 @@ public static class WrpCs_Document_7CF18759
   }
   public static int btp_IsAssignable(nint iarg_0)
   {
-    // There is no exception guard here, unlike the other helpers in this class.
-    return GenericMarshaler.ToNotNullInstance(iarg_0) is WrpTy_DocumentBannerSheetSource
-      ? 1 : 0;
+    // Like the other helpers in this class, this has an exception guard; an error gives -1.
+    try {
+      return GenericMarshaler.ToNotNullInstance(iarg_0) is WrpTy_DocumentBannerSheetSource
+        ? 1 : 0;
+    }
+    catch (PyInterruptContextException) {
+      return -1;
+    }
+    catch (Exception e) {
+      ExchangeHost.ReportException(e);
+      return -1;
+    }
   }
   // ----
   // Generic type trampoline for DocumentBannerSheetSource

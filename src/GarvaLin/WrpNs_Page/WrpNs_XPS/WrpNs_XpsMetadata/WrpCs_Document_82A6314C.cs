@@ -98,9 +98,18 @@ public static class WrpCs_Document_82A6314C
   }
   public static int btp_IsAssignable(nint iarg_0)
   {
-    // The result is 1 or 0. Exceptions are not caught here.
-    return GenericMarshaler.ToNotNullInstance(iarg_0) is WrpTy_DocumentImpositionColor
-      ? 1 : 0;
+    // The result is 1 or 0. Exceptions are reported and give -1.
+    try {
+      return GenericMarshaler.ToNotNullInstance(iarg_0) is WrpTy_DocumentImpositionColor
+        ? 1 : 0;
+    }
+    catch (PyInterruptContextException) {
+      return -1;
+    }
+    catch (Exception e) {
+      ExchangeHost.ReportException(e);
+      return -1;
+    }
   }
   // ----
   // Generic type trampoline for DocumentImpositionColor

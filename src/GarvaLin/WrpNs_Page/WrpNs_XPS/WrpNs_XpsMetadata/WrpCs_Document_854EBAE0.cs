@@ -98,10 +98,18 @@ public static class WrpCs_Document_854EBAE0
   }
   public static int btp_IsAssignable(nint iarg_0)
   {
-    // There is no try block, so an exception propagates to the caller instead of becoming a status
-    // code.
-    return GenericMarshaler.ToNotNullInstance(iarg_0) is WrpTy_DocumentStaple
-      ? 1 : 0;
+    // An exception is reported to the host and becomes the status code -1.
+    try {
+      return GenericMarshaler.ToNotNullInstance(iarg_0) is WrpTy_DocumentStaple
+        ? 1 : 0;
+    }
+    catch (PyInterruptContextException) {
+      return -1;
+    }
+    catch (Exception e) {
+      ExchangeHost.ReportException(e);
+      return -1;
+    }
   }
   // ----
   // Generic type trampoline for DocumentStaple

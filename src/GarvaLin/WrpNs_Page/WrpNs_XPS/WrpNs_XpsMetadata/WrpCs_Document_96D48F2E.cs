@@ -96,9 +96,18 @@ public static class WrpCs_Document_96D48F2E
   }
   public static int btp_IsAssignable(nint iarg_0)
   {
-    // Exceptions escape from this method, because it has no try block.
-    return GenericMarshaler.ToNotNullInstance(iarg_0) is WrpTy_DocumentCollate
-      ? 1 : 0;
+    // Exceptions are reported to the host by the try block and give -1.
+    try {
+      return GenericMarshaler.ToNotNullInstance(iarg_0) is WrpTy_DocumentCollate
+        ? 1 : 0;
+    }
+    catch (PyInterruptContextException) {
+      return -1;
+    }
+    catch (Exception e) {
+      ExchangeHost.ReportException(e);
+      return -1;
+    }
   }
   // ----
   // Generic type trampoline for DocumentCollate

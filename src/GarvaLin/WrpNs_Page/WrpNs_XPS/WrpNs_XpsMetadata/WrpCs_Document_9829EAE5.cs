@@ -96,9 +96,18 @@ public static class WrpCs_Document_9829EAE5
   }
   public static int btp_IsAssignable(nint iarg_0)
   {
-    // Exceptions are not caught and reach the caller directly.
-    return GenericMarshaler.ToNotNullInstance(iarg_0) is WrpTy_DocumentCopiesAllPages
-      ? 1 : 0;
+    // Exceptions are caught, reported to the host, and give -1.
+    try {
+      return GenericMarshaler.ToNotNullInstance(iarg_0) is WrpTy_DocumentCopiesAllPages
+        ? 1 : 0;
+    }
+    catch (PyInterruptContextException) {
+      return -1;
+    }
+    catch (Exception e) {
+      ExchangeHost.ReportException(e);
+      return -1;
+    }
   }
   // ----
   // Generic type trampoline for DocumentCopiesAllPages

@@ -95,9 +95,18 @@ public static class WrpCs_Document_A583C7BE
   }
   public static int btp_IsAssignable(nint iarg_0)
   {
-    // There is no exception guard, and the result is strictly 1 or 0.
-    return GenericMarshaler.ToNotNullInstance(iarg_0) is WrpTy_DocumentPageRanges
-      ? 1 : 0;
+    // An exception is reported and gives -1; otherwise the result is strictly 1 or 0.
+    try {
+      return GenericMarshaler.ToNotNullInstance(iarg_0) is WrpTy_DocumentPageRanges
+        ? 1 : 0;
+    }
+    catch (PyInterruptContextException) {
+      return -1;
+    }
+    catch (Exception e) {
+      ExchangeHost.ReportException(e);
+      return -1;
+    }
   }
   // ----
   // Generic type trampoline for DocumentPageRanges

@@ -94,8 +94,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     }
     public static int btp_IsAssignable(nint iarg_0)
     {
-      // This check has no try block, so a failure in handle lookup reaches the host unconverted.
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) as DocumentCoverFront) != null ? 1 : 0;
+      // A failure in handle lookup is reported to the host and the check gives -1.
+      try
+      {
+        return (GenericMarshaler.ToNotNullInstance(iarg_0) as DocumentCoverFront) != null ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
     // CAST OBJ
     //===========================================================

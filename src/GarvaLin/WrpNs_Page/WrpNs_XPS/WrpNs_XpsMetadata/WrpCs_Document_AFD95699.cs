@@ -88,8 +88,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     }
     public static int btp_IsAssignable(nint iarg_0)
     {
-      // There is no exception guard, so errors in resolving the handle propagate to the host.
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) as DocumentID) != null ? 1 : 0;
+      // Errors in resolving the handle are reported to the host and give -1.
+      try
+      {
+        return (GenericMarshaler.ToNotNullInstance(iarg_0) as DocumentID) != null ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
     // CAST OBJ
     //===========================================================

@@ -90,8 +90,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     }
     public static int btp_IsAssignable(nint iarg_0)
     {
-      // No try block guards this check, so lookup failures escape uncaught.
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) as DocumentBannerSheet) != null ? 1 : 0;
+      // A try block guards this check, so lookup failures are reported and give -1.
+      try
+      {
+        return (GenericMarshaler.ToNotNullInstance(iarg_0) as DocumentBannerSheet) != null ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
     // CAST OBJ
     //===========================================================

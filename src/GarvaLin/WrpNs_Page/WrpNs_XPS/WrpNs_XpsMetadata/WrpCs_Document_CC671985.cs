@@ -90,8 +90,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     }
     public static int btp_IsAssignable(nint iarg_0)
     {
-      // There is no try block, so lookup errors propagate straight to the host.
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) as DocumentCoverBack) != null ? 1 : 0;
+      // Lookup errors are caught, reported to the host, and give -1.
+      try
+      {
+        return (GenericMarshaler.ToNotNullInstance(iarg_0) as DocumentCoverBack) != null ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
     // CAST OBJ
     //===========================================================

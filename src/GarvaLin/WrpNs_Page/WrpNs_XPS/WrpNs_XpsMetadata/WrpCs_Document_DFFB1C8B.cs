@@ -110,8 +110,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     }
     public static int btp_IsAssignable(nint iarg_0)
     {
-      // Not wrapped in try, so resolution errors propagate.
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) as DocumentPrintTicket) != null ? 1 : 0;
+      // Wrapped in try, so resolution errors are reported and give -1.
+      try
+      {
+        return (GenericMarshaler.ToNotNullInstance(iarg_0) as DocumentPrintTicket) != null ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
     // CAST OBJ
     //===========================================================

@@ -88,8 +88,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     }
     public static int btp_IsAssignable(nint iarg_0)
     {
-      // No exception guard applies, so lookup errors reach the host as thrown.
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) as DocumentName) != null ? 1 : 0;
+      // An exception guard applies, so lookup errors are reported and give -1.
+      try
+      {
+        return (GenericMarshaler.ToNotNullInstance(iarg_0) as DocumentName) != null ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
     // CAST OBJ
     //===========================================================

@@ -89,8 +89,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     }
     public static int btp_IsAssignable(nint iarg_0)
     {
-      // Unguarded, so handle errors escape without conversion to a status code.
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) as DocumentInputBin) != null ? 1 : 0;
+      // Guarded, so handle errors are reported and converted to the status code -1.
+      try
+      {
+        return (GenericMarshaler.ToNotNullInstance(iarg_0) as DocumentInputBin) != null ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
     // CAST OBJ
     //===========================================================

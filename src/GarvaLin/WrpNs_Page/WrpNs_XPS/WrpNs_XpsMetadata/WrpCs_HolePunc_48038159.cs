@@ -275,10 +275,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // There is no try block here, so any exception from unmarshaling propagates straight
-            // to the caller instead of being reported.
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance( iarg_0 )
-                is global::Aspose.Page.XPS.XpsMetadata.HolePunch.HolePunchOption ? 1 : 0;
+            // Any exception from unmarshaling is caught, reported to the host, and gives -1 instead
+            // of reaching the caller.
+            try {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance( iarg_0 )
+                    is global::Aspose.Page.XPS.XpsMetadata.HolePunch.HolePunchOption ? 1 : 0;
+            }
+            catch(PyInterruptContextException) {
+                return -1;
+            }
+            catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

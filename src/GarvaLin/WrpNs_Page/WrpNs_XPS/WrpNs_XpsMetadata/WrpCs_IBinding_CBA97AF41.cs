@@ -79,10 +79,17 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// </summary>
         public static unsafe int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* iarg_0)
         {
-            // Not wrapped in try, so a failure from ToDualGensNotNullInstance propagates to the
-            // caller unreported.
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance( iarg_0 )
-                is global::Aspose.Page.XPS.XpsMetadata.JobBindAllDocuments.IBindingOptionItem ? 1 : 0;
+            // Wrapped in try, so a failure from ToDualGensNotNullInstance is reported to the host
+            // and gives -1.
+            try {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance( iarg_0 )
+                    is global::Aspose.Page.XPS.XpsMetadata.JobBindAllDocuments.IBindingOptionItem ? 1 : 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

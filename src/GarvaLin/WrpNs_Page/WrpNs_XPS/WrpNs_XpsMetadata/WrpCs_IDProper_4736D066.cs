@@ -77,9 +77,16 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // Without a try block, an unmarshaling exception reaches the caller unreported.
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance( iarg_0 )
-                is global::Aspose.Page.XPS.XpsMetadata.IDProperty ? 1 : 0;
+            // An unmarshaling exception is reported to the host and gives -1.
+            try {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance( iarg_0 )
+                    is global::Aspose.Page.XPS.XpsMetadata.IDProperty ? 1 : 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

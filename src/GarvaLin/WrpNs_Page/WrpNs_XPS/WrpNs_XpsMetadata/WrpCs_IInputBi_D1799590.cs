@@ -49,9 +49,13 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            // This has no try block, so any exception from unwrapping the argument escapes to the
-            // native caller instead of being reported.
-            return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
+            // Any exception from unwrapping the argument is reported to the host and gives -1.
+            try
+            {
+                return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
         public static unsafe int btp_TypeOf(V_PTR* oarg_0)

@@ -49,9 +49,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            // No try block is used, so an exception raised while unwrapping reaches the native
-            // caller unreported.
-            return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
+            // An exception raised while unwrapping is reported to the host and the native caller
+            // gets -1.
+            try
+            {
+                return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
         public static unsafe int btp_TypeOf(V_PTR* oarg_0)

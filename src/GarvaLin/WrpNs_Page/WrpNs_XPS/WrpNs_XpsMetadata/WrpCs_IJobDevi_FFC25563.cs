@@ -49,9 +49,13 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            // With no try block, a failure in the not-null unwrap propagates straight to the
-            // native caller.
-            return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
+            // A failure in the not-null unwrap is caught, reported to the host, and gives -1.
+            try
+            {
+                return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
         public static unsafe int btp_TypeOf(V_PTR* oarg_0)

@@ -48,9 +48,13 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            // Exceptions from the unwrap are not caught here, so they propagate to the native
-            // caller.
-            return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
+            // Exceptions from the unwrap are caught here, reported to the host, and give -1.
+            try
+            {
+                return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
         public static unsafe int btp_TypeOf(V_PTR* oarg_0)

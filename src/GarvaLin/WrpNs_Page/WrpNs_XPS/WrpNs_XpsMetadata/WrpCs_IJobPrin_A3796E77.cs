@@ -49,8 +49,13 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            // With no exception handling, any failure in the unwrap escapes to the native caller.
-            return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
+            // Any failure in the unwrap is reported to the host and the native caller gets -1.
+            try
+            {
+                return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
         public static unsafe int btp_TypeOf(V_PTR* oarg_0)

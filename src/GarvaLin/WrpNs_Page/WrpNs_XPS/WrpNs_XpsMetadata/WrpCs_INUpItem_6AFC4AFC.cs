@@ -61,11 +61,23 @@ return -1;
 }
 }
 /// <summary>
-/// No exception handling here, unlike the other methods of this class.
+/// Exceptions are reported and give -1 here, as in the other methods of this class.
 /// </summary>
 public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
 {
+try
+{
 return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.NUp.INUpItem ? 1 : 0;
+}
+catch(PyInterruptContextException)
+{
+return -1;
+}
+catch(Exception ___e)
+{
+ExchangeHost.ReportException(___e);
+return -1;
+}
 }
 public static unsafe int btp_TypeOf(IntPtr* oarg_0)
 {

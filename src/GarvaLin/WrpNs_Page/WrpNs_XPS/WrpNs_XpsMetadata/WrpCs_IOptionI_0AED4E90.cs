@@ -60,11 +60,23 @@ return -1;
 }
 }
 /// <summary>
-/// Lacks a try block, so conversion failures are not reported to the host from here.
+/// Conversion failures are reported to the host from here and give -1.
 /// </summary>
 public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
 {
+try
+{
 return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.IOptionItem ? 1 : 0;
+}
+catch(PyInterruptContextException)
+{
+return -1;
+}
+catch(Exception ___e)
+{
+ExchangeHost.ReportException(___e);
+return -1;
+}
 }
 public static unsafe int btp_TypeOf(IntPtr* oarg_0)
 {

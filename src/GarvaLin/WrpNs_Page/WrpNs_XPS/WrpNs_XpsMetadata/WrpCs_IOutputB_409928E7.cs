@@ -61,11 +61,23 @@ return -1;
 }
 }
 /// <summary>
-/// Not wrapped in try, so exceptions from the conversion are not turned into a host report.
+/// Exceptions from the conversion are reported to the host and give -1.
 /// </summary>
 public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
 {
+try
+{
 return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.OutputBin.IOutputBinOptionItem ? 1 : 0;
+}
+catch(PyInterruptContextException)
+{
+return -1;
+}
+catch(Exception ___e)
+{
+ExchangeHost.ReportException(___e);
+return -1;
+}
 }
 public static unsafe int btp_TypeOf(IntPtr* oarg_0)
 {

@@ -61,11 +61,23 @@ return -1;
 }
 }
 /// <summary>
-/// Has no exception handling, so a failed conversion is not caught here.
+/// A failed conversion is caught here, reported, and gives -1.
 /// </summary>
 public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
 {
+try
+{
 return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.OutputBin.IOutputBinItem ? 1 : 0;
+}
+catch(PyInterruptContextException)
+{
+return -1;
+}
+catch(Exception ___e)
+{
+ExchangeHost.ReportException(___e);
+return -1;
+}
 }
 public static unsafe int btp_TypeOf(IntPtr* oarg_0)
 {

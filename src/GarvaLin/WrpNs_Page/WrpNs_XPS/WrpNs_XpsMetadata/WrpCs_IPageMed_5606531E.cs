@@ -61,11 +61,23 @@ return -1;
 }
 }
 /// <summary>
-/// Without a try block, a conversion failure is not reported to the host from this method.
+/// A conversion failure is reported to the host from this method and gives -1.
 /// </summary>
 public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
 {
+try
+{
 return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageMediaType.IPageMediaTypeItem ? 1 : 0;
+}
+catch(PyInterruptContextException)
+{
+return -1;
+}
+catch(Exception ___e)
+{
+ExchangeHost.ReportException(___e);
+return -1;
+}
 }
 public static unsafe int btp_TypeOf(IntPtr* oarg_0)
 {

@@ -142,9 +142,13 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
         public static int btp_IsAssignable(V_PTR iarg_0)
         {
-            // There is no try block, so exceptions from the unwrap reach the native caller
-            // directly.
-            return W.ToNotNullInstance(iarg_0) is D ? 1 : 0;
+            // Exceptions from the unwrap are reported to the host and the native caller gets -1.
+            try
+            {
+                return W.ToNotNullInstance(iarg_0) is D ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
         public static unsafe int btp_ReInterpretObj(V_PTR iarg_0, V_PTR* oarg_1)

@@ -48,8 +48,13 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
         public static int btp_IsAssignable(V_PTR iarg_0)
         {
-            // Without exception handling, an unwrap failure propagates to the native caller.
-            return W.ToNotNullInstance(iarg_0) is D ? 1 : 0;
+            // An unwrap failure is reported to the host and the native caller gets -1.
+            try
+            {
+                return W.ToNotNullInstance(iarg_0) is D ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
         public static unsafe int btp_ReInterpretObj(V_PTR iarg_0, V_PTR* oarg_1)

@@ -117,11 +117,23 @@ return -1;
 }
 }
 /// <summary>
-/// Has no try block, so any failure while resolving the handle leaves this method unhandled.
+/// Any failure while resolving the handle is caught, reported to the host, and gives -1.
 /// </summary>
 public static int btp_IsAssignable(IntPtr iarg_0)
 {
+try
+{
 return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.IntegerParameterInit ? 1 : 0;
+}
+catch(PyInterruptContextException)
+{
+return -1;
+}
+catch(Exception ___e)
+{
+ExchangeHost.ReportException(___e);
+return -1;
+}
 }
 /// <summary>
 /// Unlike CastAs, a wrong type throws in the hard cast and returns 0 after reporting, instead of a

@@ -82,7 +82,19 @@ return -1;
 }
 public static int btp_IsAssignable(IntPtr iarg_0)
 {
+try
+{
 return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.IntegerValue ? 1 : 0;
+}
+catch(PyInterruptContextException)
+{
+return -1;
+}
+catch(Exception ___e)
+{
+ExchangeHost.ReportException(___e);
+return -1;
+}
 }
 /// <summary>
 /// The hard cast makes a mismatched object report an exception and return 0.

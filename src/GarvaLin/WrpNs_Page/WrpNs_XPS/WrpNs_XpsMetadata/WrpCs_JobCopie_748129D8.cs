@@ -75,12 +75,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// This path has no try/catch, so whatever ToNotNullInstance throws on a null handle is not
-        /// routed through ReportException.
+        /// Whatever ToNotNullInstance throws on a null handle is routed through ReportException,
+        /// and the result is -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) as JobCopiesAllDocuments) == null ? 0 : 1;
+            try {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) as JobCopiesAllDocuments) == null ? 0 : 1;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

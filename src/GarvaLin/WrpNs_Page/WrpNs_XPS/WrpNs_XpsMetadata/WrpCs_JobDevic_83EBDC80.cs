@@ -447,11 +447,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// No exception guard; failures in ToNotNullInstance escape to the caller unreported.
+        /// Failures in ToNotNullInstance are reported to the host and give -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) as JobDeviceLanguageOption) == null ? 0 : 1;
+            try {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) as JobDeviceLanguageOption) == null ? 0 : 1;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -68,11 +68,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// Unguarded, so an exception here is not reported to the host.
+        /// Guarded, so an exception here is reported to the host and gives -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) as JobDeviceLanguage) == null ? 0 : 1;
+            try {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) as JobDeviceLanguage) == null ? 0 : 1;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

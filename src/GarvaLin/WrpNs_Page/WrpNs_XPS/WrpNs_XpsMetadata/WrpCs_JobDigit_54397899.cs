@@ -99,11 +99,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// No try/catch here, so an invalid handle's exception is not passed to ReportException.
+        /// An invalid handle's exception is passed to ReportException and the result is -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) as JobDigitalSignatureProcessingOption) == null ? 0 : 1;
+            try {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) as JobDigitalSignatureProcessingOption) == null ? 0 : 1;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -83,7 +83,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
         /*F:Dvij::Bridging_1ToN/Cast_Api/Startup::IS_ASSIGNABLE<.UserType:JobHolePunch>*/
         public static int btp_IsAssignable(nint iarg_0)
-            => GenericMarshaler.ToNotNullInstance(iarg_0) is JobHolePunch ? 1 : 0;
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is JobHolePunch ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception __wex) { ExchangeHost.ReportException(__wex); return -1; }
+        }
 
         /*F:Dvij::Bridging_1ToN/Cast_Api/Startup::RE_INTERPRET_OBJ<.UserType:JobHolePunch, VariantArg*/
         public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

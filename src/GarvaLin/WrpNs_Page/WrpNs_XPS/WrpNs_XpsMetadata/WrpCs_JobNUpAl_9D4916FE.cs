@@ -122,12 +122,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             
         }
         /// <summary>
-        /// There is no try block here. Anything ToNotNullInstance throws propagates to the caller
-        /// unreported.
+        /// Anything ToNotNullInstance throws is caught, reported to the host, and gives -1.
         /// </summary>
         public static System.Int32 btp_IsAssignable(System.IntPtr iarg_0)
         {
-	        return (GenericMarshaler.ToNotNullInstance(iarg_0) is JobNUpAllDocumentsContiguously) ? 1 : 0;
+            try
+            {
+	            return (GenericMarshaler.ToNotNullInstance(iarg_0) is JobNUpAllDocumentsContiguously) ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
         /// <summary>
         /// This uses a hard cast with no type check. A wrong type throws, is reported, and yields

@@ -98,11 +98,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             
         }
         /// <summary>
-        /// This is unguarded, so exceptions escape to the caller.
+        /// This is guarded, so exceptions are reported and give -1.
         /// </summary>
         public static System.Int32 btp_IsAssignable(System.IntPtr iarg_0)
         {
-	        return (GenericMarshaler.ToNotNullInstance(iarg_0) is JobOptimalDestinationColorProfile) ? 1 : 0;
+            try
+            {
+	            return (GenericMarshaler.ToNotNullInstance(iarg_0) is JobOptimalDestinationColorProfile) ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
         /// <summary>
         /// A wrong type throws and is reported, and the method returns 0, the same value as an

@@ -94,11 +94,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             
         }
         /// <summary>
-        /// There is no exception handling, so failures propagate.
+        /// Failures are reported to the host and give -1.
         /// </summary>
         public static System.Int32 btp_IsAssignable(System.IntPtr iarg_0)
         {
-	        return (GenericMarshaler.ToNotNullInstance(iarg_0) is JobOutputOptimization) ? 1 : 0;
+            try
+            {
+	            return (GenericMarshaler.ToNotNullInstance(iarg_0) is JobOutputOptimization) ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
         /// <summary>
         /// The hard cast makes a mismatch an error. It is reported, and the method returns 0.

@@ -171,11 +171,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             
         }
         /// <summary>
-        /// This is unguarded, so exceptions from ToNotNullInstance escape.
+        /// This is guarded, so exceptions from ToNotNullInstance are reported and give -1.
         /// </summary>
         public static System.Int32 btp_IsAssignable(System.IntPtr iarg_0)
         {
-	        return (GenericMarshaler.ToNotNullInstance(iarg_0) is JobOutputOptimization.JobOutputOptimizationOption) ? 1 : 0;
+            try
+            {
+	            return (GenericMarshaler.ToNotNullInstance(iarg_0) is JobOutputOptimization.JobOutputOptimizationOption) ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
         /// <summary>
         /// A failed hard cast is reported and returns 0.

@@ -94,11 +94,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             
         }
         /// <summary>
-        /// There is no try block, so exceptions are not reported and propagate.
+        /// Exceptions are reported to the host and give -1.
         /// </summary>
         public static System.Int32 btp_IsAssignable(System.IntPtr iarg_0)
         {
-	        return (GenericMarshaler.ToNotNullInstance(iarg_0) is JobOutputBin) ? 1 : 0;
+            try
+            {
+	            return (GenericMarshaler.ToNotNullInstance(iarg_0) is JobOutputBin) ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
         /// <summary>
         /// A wrong type makes the cast throw. The exception is reported, and 0 is returned.

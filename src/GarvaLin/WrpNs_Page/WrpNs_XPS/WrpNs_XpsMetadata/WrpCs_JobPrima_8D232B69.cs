@@ -76,7 +76,16 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.JobPrimaryBannerSheet ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.JobPrimaryBannerSheet ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e2)
+            {
+                ExchangeHost.ReportException(e2);
+                return -1;
+            }
         }
 
         public unsafe static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)

@@ -108,12 +108,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// No try block here, so an exception from the unwrap call is not reported through
-        /// ExchangeHost.
+        /// An exception from the unwrap call is reported through ExchangeHost and gives -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.InputBin.MediaPath ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.InputBin.MediaPath ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __xp__)
+            {
+                ExchangeHost.ReportException(__xp__);
+                return -1;
+            }
         }
 
         public unsafe static int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

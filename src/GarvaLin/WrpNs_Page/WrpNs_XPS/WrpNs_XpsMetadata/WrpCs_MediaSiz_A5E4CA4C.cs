@@ -106,8 +106,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // Not wrapped in try, so a failed unwrap is not reported to the host.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.InputBin.MediaSizeAutoSense ? 1 : 0;
+            // Wrapped in try, so a failed unwrap is reported to the host and gives -1.
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.InputBin.MediaSizeAutoSense ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __xp__)
+            {
+                ExchangeHost.ReportException(__xp__);
+                return -1;
+            }
         }
 
         public unsafe static int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

@@ -67,8 +67,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // No try block, so an exception from the unwrap call is not reported to the host.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.NUp ? 1 : 0;
+            // An exception from the unwrap call is reported to the host and gives -1.
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.NUp ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __xp__)
+            {
+                ExchangeHost.ReportException(__xp__);
+                return -1;
+            }
         }
 
         public unsafe static int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

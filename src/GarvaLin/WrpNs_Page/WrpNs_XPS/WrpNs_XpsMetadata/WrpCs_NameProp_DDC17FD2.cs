@@ -69,8 +69,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // Derived types report as assignable; no try block, so failures are not reported.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.NameProperty ? 1 : 0;
+            // Derived types report as assignable; failures are reported to the host and give -1.
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.NameProperty ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __xp__)
+            {
+                ExchangeHost.ReportException(__xp__);
+                return -1;
+            }
         }
 
         public unsafe static int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

@@ -123,10 +123,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata {
     }
 
     /// <summary>
-    /// Has no try block, so any exception from resolving the handle leaves this method unhandled.
+    /// Any exception from resolving the handle is caught, reported to the host, and gives -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0) {
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) is Option) ? 1 : 0;
+      try {
+        return (GenericMarshaler.ToNotNullInstance(iarg_0) is Option) ? 1 : 0;
+      }
+      catch(PyInterruptContextException) {
+        return -1;
+      }
+      catch(Exception e) {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
 
     /// <summary>

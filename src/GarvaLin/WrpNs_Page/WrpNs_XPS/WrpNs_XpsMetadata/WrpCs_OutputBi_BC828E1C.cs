@@ -93,10 +93,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata {
     }
 
     /// <summary>
-    /// No try block; exceptions while resolving the handle are not reported here.
+    /// Exceptions while resolving the handle are reported here and give -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0) {
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.OutputBin.OutputBinOption) ? 1 : 0;
+      try {
+        return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.OutputBin.OutputBinOption) ? 1 : 0;
+      }
+      catch(PyInterruptContextException) {
+        return -1;
+      }
+      catch(Exception e) {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
 
     /// <summary>

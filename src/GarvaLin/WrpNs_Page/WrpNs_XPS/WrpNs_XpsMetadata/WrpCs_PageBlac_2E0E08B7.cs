@@ -111,10 +111,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata {
     }
 
     /// <summary>
-    /// Unguarded, so exceptions from resolving the handle reach the caller.
+    /// Guarded, so exceptions from resolving the handle are reported and give -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0) {
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) is PageBlackGenerationProcessingGrayComponentReplacementLevel) ? 1 : 0;
+      try {
+        return (GenericMarshaler.ToNotNullInstance(iarg_0) is PageBlackGenerationProcessingGrayComponentReplacementLevel) ? 1 : 0;
+      }
+      catch(PyInterruptContextException) {
+        return -1;
+      }
+      catch(Exception e) {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
 
     /// <summary>

@@ -74,10 +74,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata {
     }
 
     /// <summary>
-    /// Has no try block, so resolution errors are not reported here.
+    /// Resolution errors are reported here and give -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0) {
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) is PageBlackGenerationProcessing) ? 1 : 0;
+      try {
+        return (GenericMarshaler.ToNotNullInstance(iarg_0) is PageBlackGenerationProcessing) ? 1 : 0;
+      }
+      catch(PyInterruptContextException) {
+        return -1;
+      }
+      catch(Exception e) {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
 
     /// <summary>

@@ -184,8 +184,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /*tp_IsHostedBy*/
         public unsafe static Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            // Returns 1 only for an option object and 0 otherwise.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageBlendColorSpace.PageBlendColorSpaceOption) ? 1 : 0;
+            try
+            {
+                // Returns 1 only for an option object and 0 otherwise.
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageBlendColorSpace.PageBlendColorSpaceOption) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __ex__)
+            {
+                ExchangeHost.ReportException(__ex__);
+                return -1;
+            }
         }
 
         /*tp_dynamic_cast*/

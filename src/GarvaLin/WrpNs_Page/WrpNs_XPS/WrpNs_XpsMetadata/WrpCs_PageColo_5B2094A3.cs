@@ -220,8 +220,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /*tp_IsHostedBy*/
         public unsafe static Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            // Returns 1 only for a colour-management option object, and 0 otherwise.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageColorManagement.PageColorManagementOption) ? 1 : 0;
+            try
+            {
+                // Returns 1 only for a colour-management option object, and 0 otherwise.
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageColorManagement.PageColorManagementOption) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __ex__)
+            {
+                ExchangeHost.ReportException(__ex__);
+                return -1;
+            }
         }
 
         /*tp_dynamic_cast*/

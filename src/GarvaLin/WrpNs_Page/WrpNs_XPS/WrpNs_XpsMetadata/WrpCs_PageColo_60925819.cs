@@ -110,13 +110,24 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// This check has no try block, so an exception thrown while reading the handle escapes to
-        /// the caller instead of being reported.
+        /// An exception thrown while reading the handle is reported to the host and gives -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object arg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return arg_0 is Aspose.Page.XPS.XpsMetadata.PageColorManagement ? 1 : 0;
+            try
+            {
+                object arg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return arg_0 is Aspose.Page.XPS.XpsMetadata.PageColorManagement ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -98,13 +98,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             }
         }
         /// <summary>
-        /// This is the only entry point with no try block, so marshaling exceptions propagate
-        /// unhandled.
+        /// Like the other entry points, this has a try block, so marshaling exceptions are reported
+        /// and give -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object arg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return arg_0 is Aspose.Page.XPS.XpsMetadata.PageCopies ? 1 : 0;
+            try
+            {
+                object arg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return arg_0 is Aspose.Page.XPS.XpsMetadata.PageCopies ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// An unchecked cast; an InvalidCastException is reported to the host and 0 is returned.

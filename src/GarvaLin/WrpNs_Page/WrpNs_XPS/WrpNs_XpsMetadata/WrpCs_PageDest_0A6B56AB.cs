@@ -104,12 +104,24 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             }
         }
         /// <summary>
-        /// An exception thrown while reading the handle is not caught or reported here.
+        /// An exception thrown while reading the handle is caught and reported here, and gives -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object arg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return arg_0 is Aspose.Page.XPS.XpsMetadata.PageDestinationColorProfileEmbedded ? 1 : 0;
+            try
+            {
+                object arg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return arg_0 is Aspose.Page.XPS.XpsMetadata.PageDestinationColorProfileEmbedded ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// The cast is forced, so a wrong type is reported to the host and 0 is returned.

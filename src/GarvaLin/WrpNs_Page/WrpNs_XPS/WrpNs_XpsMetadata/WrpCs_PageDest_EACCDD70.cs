@@ -99,12 +99,24 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             }
         }
         /// <summary>
-        /// There is no try block, so exceptions thrown here go straight to the caller.
+        /// Exceptions thrown here are reported to the host and give -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object arg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return arg_0 is Aspose.Page.XPS.XpsMetadata.PageDestinationColorProfileURI ? 1 : 0;
+            try
+            {
+                object arg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return arg_0 is Aspose.Page.XPS.XpsMetadata.PageDestinationColorProfileURI ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// A bad cast is reported and returns 0.

@@ -155,12 +155,24 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             }
         }
         /// <summary>
-        /// Not wrapped in a try block, so marshaler exceptions escape unreported.
+        /// Wrapped in a try block, so marshaler exceptions are reported and give -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object arg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return arg_0 is Aspose.Page.XPS.XpsMetadata.PageDeviceColorSpaceUsage.PageDeviceColorSpaceUsageOption ? 1 : 0;
+            try
+            {
+                object arg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return arg_0 is Aspose.Page.XPS.XpsMetadata.PageDeviceColorSpaceUsage.PageDeviceColorSpaceUsageOption ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// A forced cast whose failure is reported and returns 0.

@@ -118,12 +118,24 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
         
         /// <summary>
-        /// Not wrapped in try, so errors while reading the handle reach the caller directly.
+        /// Wrapped in try, so errors while reading the handle are reported and give -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            var __src = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return __src is PageMediaSizePSOrientation ? 1 : 0;
+            try
+            {
+                var __src = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return __src is PageMediaSizePSOrientation ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         
         public static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)

@@ -1139,13 +1139,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 		}
 		
 		/// <summary>
-		/// This is the only entry point with no try/catch. Any exception from ToNotNullInstance
-		/// propagates to the caller unreported instead of becoming a return code. Only 1 or 0 comes
-		/// back, with no error value.
+		/// Like the other entry points, this one has a try/catch. Any exception from
+		/// ToNotNullInstance is reported to the host and becomes the return code -1. Otherwise 1 or
+		/// 0 comes back.
 		/// </summary>
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageMediaType.PageMediaTypeOption) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageMediaType.PageMediaTypeOption) ? 1 : 0;
+			}
+			catch(PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch(Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 		
 		/// <summary>

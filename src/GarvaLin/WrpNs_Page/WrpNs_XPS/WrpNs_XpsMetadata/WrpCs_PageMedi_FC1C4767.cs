@@ -641,13 +641,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             }
         }
         /// <summary>
-        /// This has no try/catch, unlike every other entry point in the class. Any exception from
-        /// ToNotNullInstance therefore goes straight back to the host caller instead of being
-        /// reported and turned into a status code. It returns 1 or 0 only.
+        /// Like every other entry point in the class, this has a try/catch. Any exception from
+        /// ToNotNullInstance is therefore reported to the host and turned into the status code -1.
+        /// Otherwise it returns 1 or 0.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.PageMediaColor.PageMediaColorOption ? 1 : 0);
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.PageMediaColor.PageMediaColorOption ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
         /// <summary>
         /// This is a hard cast, not a type test. A handle to any other type throws

@@ -92,12 +92,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// Has no try block, so any marshaling failure escapes to the caller instead of being
-        /// reported.
+        /// Any marshaling failure is caught, reported to the host, and gives -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return ((ns3.GenericMarshaler.ToNotNullInstance(iarg_0) is ns0.PageMediaSize.PageMediaSizeOption) ? 1 : 0);
+            try
+            {
+                return ((ns3.GenericMarshaler.ToNotNullInstance(iarg_0) is ns0.PageMediaSize.PageMediaSizeOption) ? 1 : 0);
+            }
+            catch(ns3.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(System.Exception exception_0)
+            {
+                ns3.ExchangeHost.ReportException(exception_0);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -97,11 +97,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// Not wrapped in try, so a failure in ToNotNullInstance reaches the caller unreported.
+        /// Wrapped in try, so a failure in ToNotNullInstance is reported to the host and gives -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return ((ns1.GenericMarshaler.ToNotNullInstance(iarg_0) is ns0.PageMirrorImage) ? 1 : 0);
+            try
+            {
+                return ((ns1.GenericMarshaler.ToNotNullInstance(iarg_0) is ns0.PageMirrorImage) ? 1 : 0);
+            }
+            catch(ns1.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(System.Exception exception_0)
+            {
+                ns1.ExchangeHost.ReportException(exception_0);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -191,11 +191,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// No exception handling is applied here; errors go straight to the caller.
+        /// Exception handling is applied here; errors are reported to the host and give -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return ((ns3.GenericMarshaler.ToNotNullInstance(iarg_0) is ns0.PageMirrorImage.PageMirrorImageOption) ? 1 : 0);
+            try
+            {
+                return ((ns3.GenericMarshaler.ToNotNullInstance(iarg_0) is ns0.PageMirrorImage.PageMirrorImageOption) ? 1 : 0);
+            }
+            catch(ns3.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(System.Exception exception_0)
+            {
+                ns3.ExchangeHost.ReportException(exception_0);
+                return -1;
+            }
         }
 
         /// <summary>

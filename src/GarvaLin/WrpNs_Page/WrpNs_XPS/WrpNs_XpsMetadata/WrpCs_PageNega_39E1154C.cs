@@ -150,11 +150,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// Has no try block, so exceptions escape unreported.
+        /// Exceptions are caught, reported, and give -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return ((ns3.GenericMarshaler.ToNotNullInstance(iarg_0) is ns0.PageNegativeImage.PageNegativeImageOption) ? 1 : 0);
+            try
+            {
+                return ((ns3.GenericMarshaler.ToNotNullInstance(iarg_0) is ns0.PageNegativeImage.PageNegativeImageOption) ? 1 : 0);
+            }
+            catch(ns3.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(System.Exception exception_0)
+            {
+                ns3.ExchangeHost.ReportException(exception_0);
+                return -1;
+            }
         }
 
         /// <summary>

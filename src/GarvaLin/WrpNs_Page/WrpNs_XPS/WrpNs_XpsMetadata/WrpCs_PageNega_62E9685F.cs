@@ -94,11 +94,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// Errors from ToNotNullInstance are not caught here.
+        /// Errors from ToNotNullInstance are caught here and give -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return ((ns1.GenericMarshaler.ToNotNullInstance(iarg_0) is ns0.PageNegativeImage) ? 1 : 0);
+            try
+            {
+                return ((ns1.GenericMarshaler.ToNotNullInstance(iarg_0) is ns0.PageNegativeImage) ? 1 : 0);
+            }
+            catch(ns1.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(System.Exception exception_0)
+            {
+                ns1.ExchangeHost.ReportException(exception_0);
+                return -1;
+            }
         }
 
         /// <summary>

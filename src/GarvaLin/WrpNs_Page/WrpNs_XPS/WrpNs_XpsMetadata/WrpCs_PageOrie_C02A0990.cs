@@ -93,11 +93,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// Exceptions propagate unreported, since there is no try block.
+        /// Exceptions are reported to the host and give -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return ((ns1.GenericMarshaler.ToNotNullInstance(iarg_0) is ns0.PageOrientation) ? 1 : 0);
+            try
+            {
+                return ((ns1.GenericMarshaler.ToNotNullInstance(iarg_0) is ns0.PageOrientation) ? 1 : 0);
+            }
+            catch(ns1.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(System.Exception exception_0)
+            {
+                ns1.ExchangeHost.ReportException(exception_0);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -149,12 +149,24 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// Returns 1 only when the handle resolves to a PageOrientationOption; unlike the other
-        /// entry points it has no exception handling of its own.
+        /// Returns 1 only when the handle resolves to a PageOrientationOption; like the other entry
+        /// points it reports an exception and gives -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is PageOrientation.PageOrientationOption) ? 1 : 0;
+            try
+            {
+                return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is PageOrientation.PageOrientationOption) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception exn_00)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exn_00);
+                return -1;
+            }
         }
 
         /// <summary>

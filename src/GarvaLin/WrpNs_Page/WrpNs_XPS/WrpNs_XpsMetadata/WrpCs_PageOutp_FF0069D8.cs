@@ -358,12 +358,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// This has no exception handling, so any failure in resolving the handle propagates to the
-        /// caller instead of being reported.
+        /// Any failure in resolving the handle is reported to the host and gives -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageOutputQuality.PageOutputQualityOption) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageOutputQuality.PageOutputQualityOption) ? 1 : 0;
+            }
+            catch (PyInterruptContextException __pyexc)
+            {
+                return -1;
+            }
+            catch (System.Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -99,11 +99,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// Failures in resolving the handle are not caught here and propagate to the caller.
+        /// Failures in resolving the handle are caught here, reported, and give -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PagePhotoPrintingIntent) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PagePhotoPrintingIntent) ? 1 : 0;
+            }
+            catch (PyInterruptContextException __pyexc)
+            {
+                return -1;
+            }
+            catch (System.Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         /// <summary>

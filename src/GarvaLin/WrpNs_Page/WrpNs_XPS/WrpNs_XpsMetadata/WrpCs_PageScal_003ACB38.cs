@@ -363,8 +363,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         // Is-Assignable helper
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // 1 for a PageScalingOption, otherwise 0.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.PageScaling.PageScalingOption ? 1 : 0;
+            try
+            {
+                // 1 for a PageScalingOption, otherwise 0.
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.PageScaling.PageScalingOption ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception err)
+            {
+                ExchangeHost.ReportException(err);
+                return -1;
+            }
         }
 
         // Reinterpret helper

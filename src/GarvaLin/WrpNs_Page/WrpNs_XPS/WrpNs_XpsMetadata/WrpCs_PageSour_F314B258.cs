@@ -108,12 +108,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// There is no try block here, so a failure inside the handle lookup is not caught or
-        /// reported in this method.
+        /// A failure inside the handle lookup is caught and reported in this method, and gives -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.PageSourceColorProfileURI ? 1 : 0;
+            try
+            {
+                return ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.PageSourceColorProfileURI ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception x_)
+            {
+                ReportException(x_);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -292,11 +292,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// Failures here are not caught, as with the other IsAssignable methods.
+        /// Failures here are caught and reported, and give -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.PageTrueTypeFontMode.PageTrueTypeFontModeOption ? 1 : 0;
+            try
+            {
+                return ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.PageTrueTypeFontMode.PageTrueTypeFontModeOption ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception x_)
+            {
+                ReportException(x_);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -98,11 +98,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// Failures here are not caught or reported.
+        /// Failures here are caught and reported, and give -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.PageWatermarkOriginHeight ? 1 : 0;
+            try
+            {
+                return ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsMetadata.PageWatermarkOriginHeight ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception x_)
+            {
+                ReportException(x_);
+                return -1;
+            }
         }
 
         /// <summary>

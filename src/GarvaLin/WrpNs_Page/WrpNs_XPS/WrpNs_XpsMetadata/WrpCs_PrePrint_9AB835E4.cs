@@ -180,11 +180,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
     }
     /// <summary>
-    /// No try block here, so an exception from ToNotNullInstance is not caught at this level.
+    /// An exception from ToNotNullInstance is caught at this level, reported, and gives -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is PageMediaType.PrePrinted ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(iarg_0) is PageMediaType.PrePrinted ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
     /// <summary>
     /// Failure returns 0 here, not -1 as the cast methods do, so callers must read the codes per

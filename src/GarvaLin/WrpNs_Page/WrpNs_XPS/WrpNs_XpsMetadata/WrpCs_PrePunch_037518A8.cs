@@ -138,11 +138,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
     }
     /// <summary>
-    /// Returns 1 or 0 only; an exception thrown while resolving the handle is not caught here.
+    /// Returns 1 or 0; an exception thrown while resolving the handle is reported and gives -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is PageMediaType.PrePunched ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(iarg_0) is PageMediaType.PrePunched ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
     /// <summary>
     /// Errors give 0 here, which is the same value other methods use for a type mismatch.

@@ -336,11 +336,23 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 
     }
     /// <summary>
-    /// Exceptions from handle resolution are not caught here and reach the caller.
+    /// Exceptions from handle resolution are reported to the host and give -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is PresentationDirection.PresentationDirectionOption ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(iarg_0) is PresentationDirection.PresentationDirectionOption ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
     /// <summary>
     /// This method returns 0 on error, so its 0 does not mean the same as a mismatch in CastAs.

@@ -209,18 +209,29 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// There is no try/catch here, so an exception from ToNotNullInstance is not reported
-        /// through ExchangeHost.
+        /// An exception from ToNotNullInstance is reported through ExchangeHost and gives -1.
         /// </summary>
         [SuppressMessage("ReSharper", "SuggestVarOrType_Elsewhere")]
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object wrappedInstance=GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (wrappedInstance is global::Aspose.Page.XPS.XpsMetadata.RollCut.RollCutOption)
+            try
             {
-                return 1;
+                object wrappedInstance=GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (wrappedInstance is global::Aspose.Page.XPS.XpsMetadata.RollCut.RollCutOption)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

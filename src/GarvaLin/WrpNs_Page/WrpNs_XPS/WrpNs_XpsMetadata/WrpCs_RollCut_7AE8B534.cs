@@ -68,17 +68,29 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// Exceptions are not caught here, unlike the neighbouring methods.
+        /// Exceptions are caught here, as in the neighbouring methods, and give -1.
         /// </summary>
         [SuppressMessage("ReSharper", "SuggestVarOrType_Elsewhere")]
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object wrappedInstance=GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (wrappedInstance is global::Aspose.Page.XPS.XpsMetadata.RollCut)
+            try
             {
-                return 1;
+                object wrappedInstance=GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (wrappedInstance is global::Aspose.Page.XPS.XpsMetadata.RollCut)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

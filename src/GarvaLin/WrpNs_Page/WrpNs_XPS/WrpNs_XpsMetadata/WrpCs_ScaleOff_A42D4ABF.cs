@@ -369,18 +369,29 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// Only returns 1 or 0; because nothing is caught, any exception goes straight to the
-        /// native caller.
+        /// Returns 1 or 0; an exception is caught, reported to the host, and gives -1.
         /// </summary>
         [SuppressMessage("ReSharper", "SuggestVarOrType_Elsewhere")]
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object wrappedInstance=GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (wrappedInstance is global::Aspose.Page.XPS.XpsMetadata.PageScaling.ScaleOffsetAlignmentOption)
+            try
             {
-                return 1;
+                object wrappedInstance=GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (wrappedInstance is global::Aspose.Page.XPS.XpsMetadata.PageScaling.ScaleOffsetAlignmentOption)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -91,17 +91,29 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// Has no exception handling, so errors reach the caller unreported.
+        /// Errors are reported to the host and give -1.
         /// </summary>
         [SuppressMessage("ReSharper", "SuggestVarOrType_Elsewhere")]
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object wrappedInstance=GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (wrappedInstance is global::Aspose.Page.XPS.XpsMetadata.PageScaling.ScaleOffsetAlignment)
+            try
             {
-                return 1;
+                object wrappedInstance=GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (wrappedInstance is global::Aspose.Page.XPS.XpsMetadata.PageScaling.ScaleOffsetAlignment)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

@@ -9,7 +9,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     public static unsafe class WrpCs_Staple_52B36F8E
     {//Aspose::Page::XPS::XpsMetadata, Staple
         ///<summary< 类继承链Staple是否为target的子类, 如果属于返回1, 否则返回0
-        [UnmanagedCallersOnly] public static int btp_IsAssignable(IntPtr iarg_0) { return (GenericMarshaler.ToNotNullInstance(iarg_0) is Staple ? 1 : 0);}
+        [UnmanagedCallersOnly] public static int btp_IsAssignable(IntPtr iarg_0) { try { return (GenericMarshaler.ToNotNullInstance(iarg_0) is Staple ? 1 : 0); } catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }  }
     	
     	/// <summary>
     	/// Staple has no constructors or members in this wrapper, so the host can only test, cast

@@ -20,10 +20,10 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         [UnmanagedCallersOnly] public static int get_MaxLength(nint self) { try { return (((StringParameterInit)GenericMarshaler.ToObjInstance(self)).MaxLength); } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; } }
 
     	/// <summary>
-    	/// This check has no try block, so an exception from ToNotNullInstance, such as on a zero
-    	/// handle, is not caught here and escapes an UnmanagedCallersOnly method.
+    	/// An exception from ToNotNullInstance, such as on a zero handle, is caught here, reported,
+    	/// and gives -1, so it never escapes an UnmanagedCallersOnly method.
     	/// </summary>
-    	[UnmanagedCallersOnly] public static int btp_IsAssignable(IntPtr iarg_0) { return (GenericMarshaler.ToNotNullInstance(iarg_0) is StringParameterInit ? 1 : 0);}
+    	[UnmanagedCallersOnly] public static int btp_IsAssignable(IntPtr iarg_0) { try { return (GenericMarshaler.ToNotNullInstance(iarg_0) is StringParameterInit ? 1 : 0); } catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }  }
     	
     	/// <summary>
     	/// A failed cast returns 0 after reporting, the same value an interrupt returns without

@@ -10,7 +10,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     public static unsafe class WrpCs_StringVa_E33F98BD
     {//Aspose::Page::XPS::XpsMetadata, StringValue
         ///<summary< 类继承链StringValue是否为target的子类, 如果属于返回1, 否则返回0
-        [UnmanagedCallersOnly] public static int btp_IsAssignable(IntPtr iarg_0) { return (GenericMarshaler.ToNotNullInstance(iarg_0) is StringValue ? 1 : 0);}
+        [UnmanagedCallersOnly] public static int btp_IsAssignable(IntPtr iarg_0) { try { return (GenericMarshaler.ToNotNullInstance(iarg_0) is StringValue ? 1 : 0); } catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }  }
     	
     	/// <summary>
     	/// Returns 1 only after the out pointer is written; on 0 the out pointer is left unchanged

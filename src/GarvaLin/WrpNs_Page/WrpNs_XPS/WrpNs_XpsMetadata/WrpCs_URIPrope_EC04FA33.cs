@@ -55,8 +55,15 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata {
 			};
 		}
 		public static int btp_IsAssignable(IntPtr iarg_0) {
-			var tmp = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return (tmp is NS_Aspose.Page.XPS.XpsMetadata.URIProperty ? 1 : 0);
+			try {
+				var tmp = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return (tmp is NS_Aspose.Page.XPS.XpsMetadata.URIProperty ? 1 : 0);
+			}
+			catch(PyInterruptContextException) { return (-1); }
+			catch(Exception x) {
+				ExchangeHost.ReportException(x);
+				return (-1);
+			}
 		}
 		/// <summary>
 		/// Hard cast: a wrong type throws InvalidCastException, which is reported and yields 0

@@ -66,8 +66,15 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata {
 			};
 		}
 		public static int btp_IsAssignable(IntPtr iarg_0) {
-			var tmp = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return (tmp is NS_Aspose.Page.XPS.XpsMetadata.Value ? 1 : 0);
+			try {
+				var tmp = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return (tmp is NS_Aspose.Page.XPS.XpsMetadata.Value ? 1 : 0);
+			}
+			catch(PyInterruptContextException) { return (-1); }
+			catch(Exception x) {
+				ExchangeHost.ReportException(x);
+				return (-1);
+			}
 		}
 		/// <summary>
 		/// A direct cast, so a mismatched object fails with 0 after the exception is reported.

@@ -74,11 +74,18 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// Not wrapped in try, so failures in ToNotNullInstance are not routed through
-        /// ReportException.
+        /// Wrapped in try, so failures in ToNotNullInstance are routed through ReportException and
+        /// give -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0) {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is PageMediaSizeMediaSizeWidth) ? 1 : 0;
+            try {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is PageMediaSizeMediaSizeWidth) ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

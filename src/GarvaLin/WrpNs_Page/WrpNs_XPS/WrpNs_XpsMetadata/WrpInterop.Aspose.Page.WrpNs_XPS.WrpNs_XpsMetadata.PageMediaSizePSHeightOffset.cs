@@ -75,10 +75,17 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// There is no exception handling here, unlike the other entry points.
+        /// There is exception handling here, as in the other entry points; an error gives -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0) {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is PageMediaSizePSHeightOffset) ? 1 : 0;
+            try {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is PageMediaSizePSHeightOffset) ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -78,10 +78,17 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
 
         /// <summary>
-        /// Has no try block, so any exception from reading the handle leaves this method unhandled.
+        /// Any exception from reading the handle is caught, reported to the host, and gives -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0) {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is PageMediaType) ? 1 : 0;
+            try {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is PageMediaType) ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -228,9 +228,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // This check has no try block, so any exception from ToNotNullInstance reaches the
-            // native caller unreported instead of being turned into a result code.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Page_WrpNs.DocumentCoverFront.CoverFrontOption ? 1 : 0;
+            // Any exception from ToNotNullInstance is reported to the host and turned into the
+            // result code -1.
+            try{
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Page_WrpNs.DocumentCoverFront.CoverFrontOption ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e__)
+            {
+                ExchangeHost.ReportException(e__);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
@@ -410,7 +421,18 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Page_WrpNs.JobPrimaryCoverFront.CoverFrontOption ? 1 : 0;
+            try{
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Page_WrpNs.JobPrimaryCoverFront.CoverFrontOption ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e__)
+            {
+                ExchangeHost.ReportException(e__);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
@@ -586,7 +608,18 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Page_WrpNs.JobPrimaryCoverBack.CoverBackOption ? 1 : 0;
+            try{
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Page_WrpNs.JobPrimaryCoverBack.CoverBackOption ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e__)
+            {
+                ExchangeHost.ReportException(e__);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
@@ -725,7 +758,18 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Page_WrpNs.DocumentNUp ? 1 : 0;
+            try{
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Page_WrpNs.DocumentNUp ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e__)
+            {
+                ExchangeHost.ReportException(e__);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
@@ -843,8 +887,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // As in the other IsAssignable helpers, exceptions here are not caught.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Page_WrpNs.DecimalValue ? 1 : 0;
+            // As in the other entry points, exceptions here are reported and give -1.
+            try{
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Page_WrpNs.DecimalValue ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e__)
+            {
+                ExchangeHost.ReportException(e__);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)

@@ -43,11 +43,11 @@ public static class WrpCs_PageBlac_4A6B847B
 	public unsafe static int btp_CastAs(nint iarg_0, nint *oarg_1) {try {if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingBlackInkLimit vloc_002_12) {*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingBlackInkLimit)vloc_002_12);return 1;}return 0;}catch (Aspose.WrpGen.Interop.PyInterruptContextException) {return -1;}catch (System.Exception vtodo_exc_999_83) {Aspose.WrpGen.Interop.ExchangeHost.ReportException(vtodo_exc_999_83);return -1;}}
     
 	/// <summary>
-	/// There is no try block here, so any exception from resolving the handle crosses the interop
-	/// boundary instead of being reported and mapped to a return code. Any change to this entry
-	/// should keep the host able to handle that.
+	/// Any exception from resolving the handle is caught, reported to the host, and mapped to the
+	/// return code -1, so it never crosses the interop boundary. Any change to this entry should
+	/// keep that.
 	/// </summary>
-	public static int btp_IsAssignable(nint iarg_0) {return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingBlackInkLimit) ? 1 : 0);}
+	public static int btp_IsAssignable(nint iarg_0) {try {return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingBlackInkLimit) ? 1 : 0);}catch (Aspose.WrpGen.Interop.PyInterruptContextException) {return -1;}catch (System.Exception vtodo_exc_999_122) {Aspose.WrpGen.Interop.ExchangeHost.ReportException(vtodo_exc_999_122);return -1;}}
     
 	/// <summary>
 	/// This is a hard cast, not a type test. A wrong type throws InvalidCastException, which is
@@ -87,9 +87,9 @@ public static class WrpCs_PageBlac_83D6BEEB
 	public unsafe static int btp_CastAs(nint iarg_0, nint *oarg_1) {try {if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingUnderColorAdditionLevel vloc_002_15) {*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingUnderColorAdditionLevel)vloc_002_15);return 1;}return 0;}catch (Aspose.WrpGen.Interop.PyInterruptContextException) {return -1;}catch (System.Exception vtodo_exc_999_90) {Aspose.WrpGen.Interop.ExchangeHost.ReportException(vtodo_exc_999_90);return -1;}}
     
 	/// <summary>
-	/// Exceptions are not caught here and propagate to the caller.
+	/// Exceptions are caught here, reported, and give -1.
 	/// </summary>
-	public static int btp_IsAssignable(nint iarg_0) {return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingUnderColorAdditionLevel) ? 1 : 0);}
+	public static int btp_IsAssignable(nint iarg_0) {try {return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingUnderColorAdditionLevel) ? 1 : 0);}catch (Aspose.WrpGen.Interop.PyInterruptContextException) {return -1;}catch (System.Exception vtodo_exc_999_123) {Aspose.WrpGen.Interop.ExchangeHost.ReportException(vtodo_exc_999_123);return -1;}}
     
 	public unsafe static int btp_ReInterpretObj(nint iarg_0, nint *oarg_1) {try {*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingUnderColorAdditionLevel)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)));return 1;}catch (Aspose.WrpGen.Interop.PyInterruptContextException) {return 0;}catch (System.Exception vtodo_exc_999_91) {Aspose.WrpGen.Interop.ExchangeHost.ReportException(vtodo_exc_999_91);return 0;}}
     
@@ -120,9 +120,9 @@ public static class WrpCs_PageBlac_95B8A74B
 	public unsafe static int btp_CastAs(nint iarg_0, nint *oarg_1) {try {if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingUnderColorAdditionStart vloc_002_18) {*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingUnderColorAdditionStart)vloc_002_18);return 1;}return 0;}catch (Aspose.WrpGen.Interop.PyInterruptContextException) {return -1;}catch (System.Exception vtodo_exc_999_97) {Aspose.WrpGen.Interop.ExchangeHost.ReportException(vtodo_exc_999_97);return -1;}}
     
 	/// <summary>
-	/// Exceptions are not caught here and propagate to the caller.
+	/// Exceptions are caught here, reported, and give -1.
 	/// </summary>
-	public static int btp_IsAssignable(nint iarg_0) {return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingUnderColorAdditionStart) ? 1 : 0);}
+	public static int btp_IsAssignable(nint iarg_0) {try {return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingUnderColorAdditionStart) ? 1 : 0);}catch (Aspose.WrpGen.Interop.PyInterruptContextException) {return -1;}catch (System.Exception vtodo_exc_999_124) {Aspose.WrpGen.Interop.ExchangeHost.ReportException(vtodo_exc_999_124);return -1;}}
     
 	public unsafe static int btp_ReInterpretObj(nint iarg_0, nint *oarg_1) {try {*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingUnderColorAdditionStart)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)));return 1;}catch (Aspose.WrpGen.Interop.PyInterruptContextException) {return 0;}catch (System.Exception vtodo_exc_999_98) {Aspose.WrpGen.Interop.ExchangeHost.ReportException(vtodo_exc_999_98);return 0;}}
     
@@ -175,10 +175,9 @@ public static class WrpCs_PageBlac_97652D89
 	public unsafe static int btp_CastAs(nint iarg_0, nint *oarg_1) {try {if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessing.PageBlackGenerationProcessingOption vloc_002_19) {*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessing.PageBlackGenerationProcessingOption)vloc_002_19);return 1;}return 0;}catch (Aspose.WrpGen.Interop.PyInterruptContextException) {return -1;}catch (System.Exception vtodo_exc_999_105) {Aspose.WrpGen.Interop.ExchangeHost.ReportException(vtodo_exc_999_105);return -1;}}
     
 	/// <summary>
-	/// As with the other IsAssignable entries, exceptions from resolving the handle are not caught
-	/// here.
+	/// Exceptions from resolving the handle are caught here, reported, and give -1.
 	/// </summary>
-	public static int btp_IsAssignable(nint iarg_0) {return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessing.PageBlackGenerationProcessingOption) ? 1 : 0);}
+	public static int btp_IsAssignable(nint iarg_0) {try {return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessing.PageBlackGenerationProcessingOption) ? 1 : 0);}catch (Aspose.WrpGen.Interop.PyInterruptContextException) {return -1;}catch (System.Exception vtodo_exc_999_125) {Aspose.WrpGen.Interop.ExchangeHost.ReportException(vtodo_exc_999_125);return -1;}}
     
 	/// <summary>
 	/// A handle of any other type fails the cast, which is reported, and the call returns 0 with
@@ -213,9 +212,9 @@ public static class WrpCs_PageBlac_D1AB13DE
 	public unsafe static int btp_CastAs(nint iarg_0, nint *oarg_1) {try {if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingTotalInkCoverageLimit vloc_002_21) {*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingTotalInkCoverageLimit)vloc_002_21);return 1;}return 0;}catch (Aspose.WrpGen.Interop.PyInterruptContextException) {return -1;}catch (System.Exception vtodo_exc_999_112) {Aspose.WrpGen.Interop.ExchangeHost.ReportException(vtodo_exc_999_112);return -1;}}
     
 	/// <summary>
-	/// Exceptions are not caught here and propagate to the caller.
+	/// Exceptions are caught here, reported, and give -1.
 	/// </summary>
-	public static int btp_IsAssignable(nint iarg_0) {return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingTotalInkCoverageLimit) ? 1 : 0);}
+	public static int btp_IsAssignable(nint iarg_0) {try {return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingTotalInkCoverageLimit) ? 1 : 0);}catch (Aspose.WrpGen.Interop.PyInterruptContextException) {return -1;}catch (System.Exception vtodo_exc_999_126) {Aspose.WrpGen.Interop.ExchangeHost.ReportException(vtodo_exc_999_126);return -1;}}
     
 	public unsafe static int btp_ReInterpretObj(nint iarg_0, nint *oarg_1) {try {*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingTotalInkCoverageLimit)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)));return 1;}catch (Aspose.WrpGen.Interop.PyInterruptContextException) {return 0;}catch (System.Exception vtodo_exc_999_113) {Aspose.WrpGen.Interop.ExchangeHost.ReportException(vtodo_exc_999_113);return 0;}}
     
@@ -247,9 +246,9 @@ public static class WrpCs_PageBlac_F8BD6C6D
 	public unsafe static int btp_CastAs(nint iarg_0, nint *oarg_1) {try {if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingGrayComponentReplacementStart vloc_002_24) {*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingGrayComponentReplacementStart)vloc_002_24);return 1;}return 0;}catch (Aspose.WrpGen.Interop.PyInterruptContextException) {return -1;}catch (System.Exception vtodo_exc_999_119) {Aspose.WrpGen.Interop.ExchangeHost.ReportException(vtodo_exc_999_119);return -1;}}
     
 	/// <summary>
-	/// Exceptions are not caught here and propagate to the caller.
+	/// Exceptions are caught here, reported, and give -1.
 	/// </summary>
-	public static int btp_IsAssignable(nint iarg_0) {return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingGrayComponentReplacementStart) ? 1 : 0);}
+	public static int btp_IsAssignable(nint iarg_0) {try {return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingGrayComponentReplacementStart) ? 1 : 0);}catch (Aspose.WrpGen.Interop.PyInterruptContextException) {return -1;}catch (System.Exception vtodo_exc_999_127) {Aspose.WrpGen.Interop.ExchangeHost.ReportException(vtodo_exc_999_127);return -1;}}
     
 	public unsafe static int btp_ReInterpretObj(nint iarg_0, nint *oarg_1) {try {*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Page.XPS.XpsMetadata.PageBlackGenerationProcessingGrayComponentReplacementStart)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)));return 1;}catch (Aspose.WrpGen.Interop.PyInterruptContextException) {return 0;}catch (System.Exception vtodo_exc_999_120) {Aspose.WrpGen.Interop.ExchangeHost.ReportException(vtodo_exc_999_120);return 0;}}
     

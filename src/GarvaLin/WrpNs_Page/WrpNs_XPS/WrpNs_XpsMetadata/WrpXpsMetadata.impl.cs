@@ -86,13 +86,24 @@ public static class WrpCs_PrintTic_B004670B
     }
 
     /// <summary>
-    /// This method has no try block, so any exception from ToNotNullInstance, including one for a
-    /// null handle, propagates to the caller across the native boundary. It returns 1 for the type
-    /// or any subclass, else 0.
+    /// Any exception from ToNotNullInstance, including one for a null handle, is caught, reported
+    /// to the host, and gives -1. Otherwise it returns 1 for the type or any subclass, else 0.
     /// </summary>
     public static int btp_IsAssignable(nint @iarg_0)
     {
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(@iarg_0) is Aspose.Page.XPS.XpsMetadata.PrintTicket ? 1 : 0;
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(@iarg_0) is Aspose.Page.XPS.XpsMetadata.PrintTicket ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (System.Exception _wrp_ex)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(_wrp_ex);
+            return -1;
+        }
     }
 
     /// <summary>
@@ -259,7 +270,19 @@ public static class WrpCs_Profile_0EB68BA3
 
     public static int btp_IsAssignable(nint @iarg_0)
     {
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(@iarg_0) is Aspose.Page.XPS.XpsMetadata.JobOptimalDestinationColorProfile.Profile ? 1 : 0;
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(@iarg_0) is Aspose.Page.XPS.XpsMetadata.JobOptimalDestinationColorProfile.Profile ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (System.Exception _wrp_ex)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(_wrp_ex);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(nint @iarg_0, nint * oarg_1)
@@ -402,7 +425,19 @@ public static class WrpCs_Property_9A6B3CF5
 
     public static int btp_IsAssignable(nint @iarg_0)
     {
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(@iarg_0) is Aspose.Page.XPS.XpsMetadata.Property ? 1 : 0;
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(@iarg_0) is Aspose.Page.XPS.XpsMetadata.Property ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (System.Exception _wrp_ex)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(_wrp_ex);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(nint @iarg_0, nint * oarg_1)
@@ -524,7 +559,19 @@ public static class WrpCs_QNameVal_F821407A
 
     public static int btp_IsAssignable(nint @iarg_0)
     {
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(@iarg_0) is Aspose.Page.XPS.XpsMetadata.QNameValue ? 1 : 0;
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(@iarg_0) is Aspose.Page.XPS.XpsMetadata.QNameValue ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (System.Exception _wrp_ex)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(_wrp_ex);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(nint @iarg_0, nint * oarg_1)
@@ -794,7 +841,19 @@ public static class WrpCs_Qualitat_D830981E
 
     public static int btp_IsAssignable(nint @iarg_0)
     {
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(@iarg_0) is Aspose.Page.XPS.XpsMetadata.PageResolution.QualitativeResolution ? 1 : 0;
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(@iarg_0) is Aspose.Page.XPS.XpsMetadata.PageResolution.QualitativeResolution ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (System.Exception _wrp_ex)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(_wrp_ex);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(nint @iarg_0, nint * oarg_1)
@@ -966,7 +1025,19 @@ public static class WrpCs_Recycled_B66C313F
 
     public static int btp_IsAssignable(nint @iarg_0)
     {
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(@iarg_0) is Aspose.Page.XPS.XpsMetadata.PageMediaType.Recycled ? 1 : 0;
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(@iarg_0) is Aspose.Page.XPS.XpsMetadata.PageMediaType.Recycled ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (System.Exception _wrp_ex)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(_wrp_ex);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(nint @iarg_0, nint * oarg_1)

@@ -707,13 +707,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             }
         }
         /// <summary>
-        /// Returns 1 if the handle's object is a DocumentBinding.BindingOption, otherwise 0. This
-        /// is the only entry point here without a try/catch, so any exception from
-        /// ToNotNullInstance is not turned into a host error.
+        /// Returns 1 if the handle's object is a DocumentBinding.BindingOption, otherwise 0. Like
+        /// the other entry points here it has a try/catch, so any exception from ToNotNullInstance
+        /// is reported to the host and gives -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.DocumentBinding.BindingOption ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.DocumentBinding.BindingOption ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
         /// <summary>
         /// The cast is unchecked. A handle to another type throws an InvalidCastException, which is

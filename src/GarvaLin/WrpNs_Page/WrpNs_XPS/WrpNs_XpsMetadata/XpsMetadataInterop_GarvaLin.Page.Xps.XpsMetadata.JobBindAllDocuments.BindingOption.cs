@@ -431,12 +431,24 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             }
         }
         /// <summary>
-        /// Returns 1 or 0 and has no try/catch. Exceptions from ToNotNullInstance are not turned
-        /// into host errors.
+        /// Returns 1 or 0, or -1 on error. Exceptions from ToNotNullInstance are reported to the
+        /// host.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.JobBindAllDocuments.BindingOption ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsMetadata.JobBindAllDocuments.BindingOption ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
         /// <summary>
         /// An unchecked cast. A handle to another type throws, the exception is reported, and 0 is

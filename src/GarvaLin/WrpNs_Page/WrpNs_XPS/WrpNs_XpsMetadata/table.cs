@@ -100,16 +100,28 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             }
         }
         /// <summary>
-        /// This is the only entry point with no try block. Anything ToNotNullInstance throws leaves
-        /// the method instead of becoming a return code.
+        /// Like the other entry points, this one has a try block. Anything ToNotNullInstance throws
+        /// is reported and becomes the return code -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            object __obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            // The "is" test also accepts subclasses of the type, so 1 means "usable as", not
-            // "exactly this type".
-            if (__obj is PageWatermarkTextColor) return 1;
-            return 0;
+            try
+            {
+                object __obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                // The "is" test also accepts subclasses of the type, so 1 means "usable as", not
+                // "exactly this type".
+                if (__obj is PageWatermarkTextColor) return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __exc)
+            {
+                ExchangeHost.ReportException(__exc);
+                return -1;
+            }
         }
         /// <summary>
         /// Reinterprets a handle with a hard cast. A wrong type throws InvalidCastException, which
@@ -162,7 +174,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 {
     /// <summary>
     /// Host entry points for PageWatermarkTextAngle. They keep the same return-code rules as the
-    /// PageWatermarkTextColor wrapper: 0 or -1 on failure, never a thrown exception, except from
+    /// PageWatermarkTextColor wrapper: 0 or -1 on failure, never a thrown exception, not even from
     /// btp_IsAssignable.
     /// </summary>
     public static class WrpCs_PageWate_7A810703
@@ -243,13 +255,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             }
         }
         /// <summary>
-        /// No try block, so exceptions from ToNotNullInstance propagate to the caller.
+        /// Exceptions from ToNotNullInstance are reported to the host and give -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            object __obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (__obj is PageWatermarkTextAngle) return 1;
-            return 0;
+            try
+            {
+                object __obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (__obj is PageWatermarkTextAngle) return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __exc)
+            {
+                ExchangeHost.ReportException(__exc);
+                return -1;
+            }
         }
         /// <summary>
         /// A mismatched type throws InvalidCastException inside the try, so it is reported and the
@@ -376,13 +400,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             }
         }
         /// <summary>
-        /// Unguarded: exceptions here are not turned into return codes.
+        /// Guarded: exceptions here are reported and turned into -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            object __obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (__obj is PageWatermarkOriginWidth) return 1;
-            return 0;
+            try
+            {
+                object __obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (__obj is PageWatermarkOriginWidth) return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __exc)
+            {
+                ExchangeHost.ReportException(__exc);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(System.IntPtr iarg_0, System.IntPtr* oarg_1)
         {
@@ -551,13 +587,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             }
         }
         /// <summary>
-        /// Unguarded: a throwing ToNotNullInstance escapes to the host.
+        /// Guarded: a throwing ToNotNullInstance is reported to the host and gives -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            object __obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (__obj is PageWatermarkTransparency) return 1;
-            return 0;
+            try
+            {
+                object __obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (__obj is PageWatermarkTransparency) return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __exc)
+            {
+                ExchangeHost.ReportException(__exc);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(System.IntPtr iarg_0, System.IntPtr* oarg_1)
         {
@@ -682,13 +730,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             }
         }
         /// <summary>
-        /// Unguarded: exceptions propagate rather than becoming 0.
+        /// Guarded: exceptions are reported and become -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            object __obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (__obj is PageWatermark) return 1;
-            return 0;
+            try
+            {
+                object __obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (__obj is PageWatermark) return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __exc)
+            {
+                ExchangeHost.ReportException(__exc);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(System.IntPtr iarg_0, System.IntPtr* oarg_1)
         {
@@ -811,13 +871,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             }
         }
         /// <summary>
-        /// Unguarded: exceptions from the lookup are not caught.
+        /// Guarded: exceptions from the lookup are caught and give -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            object __obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (__obj is PageWatermarkTextFontSize) return 1;
-            return 0;
+            try
+            {
+                object __obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (__obj is PageWatermarkTextFontSize) return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __exc)
+            {
+                ExchangeHost.ReportException(__exc);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(System.IntPtr iarg_0, System.IntPtr* oarg_1)
         {
@@ -939,13 +1011,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             }
         }
         /// <summary>
-        /// Unguarded: exceptions propagate to the caller.
+        /// Guarded: exceptions are reported and give -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            object __obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (__obj is ParameterRef) return 1;
-            return 0;
+            try
+            {
+                object __obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (__obj is ParameterRef) return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __exc)
+            {
+                ExchangeHost.ReportException(__exc);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(System.IntPtr iarg_0, System.IntPtr* oarg_1)
         {
@@ -1072,13 +1156,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             }
         }
         /// <summary>
-        /// Unguarded: anything ToNotNullInstance throws leaves this method.
+        /// Guarded: anything ToNotNullInstance throws is reported and gives -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            object __obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (__obj is ParameterInit) return 1;
-            return 0;
+            try
+            {
+                object __obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (__obj is ParameterInit) return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __exc)
+            {
+                ExchangeHost.ReportException(__exc);
+                return -1;
+            }
         }
         /// <summary>
         /// A subclass instance passes this cast as well, since a C# cast accepts derived types.

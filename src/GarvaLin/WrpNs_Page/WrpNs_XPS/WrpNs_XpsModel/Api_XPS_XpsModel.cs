@@ -69,14 +69,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
         }
 
         /// <summary>
-        /// There is no try/catch here, so any exception thrown while resolving the handle passes
-        /// straight to the caller. Code that calls this must be ready for that, unlike the other
-        /// entry points in this class.
+        /// Any exception thrown while resolving the handle is caught here, reported to the host,
+        /// and gives -1, as in the other entry points in this class.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            object tmpReinterpret_Source_go = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return tmpReinterpret_Source_go is Aspose.Page.XPS.XpsModel.XpsColorInterpolationMode ? 1 : 0;
+            try
+            {
+                object tmpReinterpret_Source_go = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return tmpReinterpret_Source_go is Aspose.Page.XPS.XpsModel.XpsColorInterpolationMode ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -447,8 +458,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            object tmpReinterpret_Source_go = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return tmpReinterpret_Source_go is Aspose.Page.XPS.XpsModel.XpsContentElement ? 1 : 0;
+            try
+            {
+                object tmpReinterpret_Source_go = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return tmpReinterpret_Source_go is Aspose.Page.XPS.XpsModel.XpsContentElement ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -554,13 +577,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
         }
 
         /// <summary>
-        /// This method has no try/catch. Exceptions from resolving the handle are passed to the
-        /// caller without being reported.
+        /// This method has a try/catch. Exceptions from resolving the handle are reported to the
+        /// host and give -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            object tmpReinterpret_Source_go = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return tmpReinterpret_Source_go is Aspose.Page.XPS.XpsModel.XpsDashCap ? 1 : 0;
+            try
+            {
+                object tmpReinterpret_Source_go = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return tmpReinterpret_Source_go is Aspose.Page.XPS.XpsModel.XpsDashCap ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -703,12 +738,24 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
         }
 
         /// <summary>
-        /// This method has no exception handling, so resolution errors reach the caller directly.
+        /// Resolution errors are caught, reported to the host, and give -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            object tmpReinterpret_Source_go = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return tmpReinterpret_Source_go is Aspose.Page.XPS.XpsModel.XpsEdgeMode ? 1 : 0;
+            try
+            {
+                object tmpReinterpret_Source_go = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return tmpReinterpret_Source_go is Aspose.Page.XPS.XpsModel.XpsEdgeMode ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, int* oarg_1)
@@ -909,8 +956,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            object tmpReinterpret_Source_go = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return tmpReinterpret_Source_go is Aspose.Page.XPS.XpsModel.XpsElement ? 1 : 0;
+            try
+            {
+                object tmpReinterpret_Source_go = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return tmpReinterpret_Source_go is Aspose.Page.XPS.XpsModel.XpsElement ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -1105,13 +1164,24 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
         }
 
         /// <summary>
-        /// This method has no try/catch, so exceptions from resolving the handle pass to the
-        /// caller.
+        /// Exceptions from resolving the handle are reported to the host and give -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            object tmpReinterpret_Source_go = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return tmpReinterpret_Source_go is Aspose.Page.XPS.XpsModel.XpsElementLinkTarget ? 1 : 0;
+            try
+            {
+                object tmpReinterpret_Source_go = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return tmpReinterpret_Source_go is Aspose.Page.XPS.XpsModel.XpsElementLinkTarget ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

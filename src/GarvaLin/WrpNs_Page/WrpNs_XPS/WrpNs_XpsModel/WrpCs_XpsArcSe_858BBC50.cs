@@ -282,12 +282,24 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			}
 		}
 		/// <summary>
-		/// Exceptions from resolving the handle are not caught here.
+		/// Exceptions from resolving the handle are caught here and give -1.
 		/// </summary>
 		public static Int32 btp_IsAssignable(IntPtr iarg_0)
 		{
-				var icast = GenericMarshaler.ToNotNullInstance(iarg_0);
-				return icast is Aspose.Page.XPS.XpsModel.XpsArcSegment ? 1 : 0;
+				try
+				{
+					var icast = GenericMarshaler.ToNotNullInstance(iarg_0);
+					return icast is Aspose.Page.XPS.XpsModel.XpsArcSegment ? 1 : 0;
+				}
+				catch (PyInterruptContextException)
+				{
+					return -1;
+				}
+				catch (Exception xcp)
+				{
+					ExchangeHost.ReportException(xcp);
+					return -1;
+				}
 		}
 		/// <summary>
 		/// A wrong type throws InvalidCastException, which is reported and turned into 0.

@@ -106,13 +106,24 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			}
 		}
 		/// <summary>
-		/// Not wrapped in try, so a failure to resolve the handle reaches the caller as an
-		/// exception.
+		/// Wrapped in try, so a failure to resolve the handle is reported and gives -1.
 		/// </summary>
 		public static Int32 btp_IsAssignable(IntPtr iarg_0)
 		{
-				var icast = GenericMarshaler.ToNotNullInstance(iarg_0);
-				return icast is Aspose.Page.XPS.XpsModel.XpsBrush ? 1 : 0;
+				try
+				{
+					var icast = GenericMarshaler.ToNotNullInstance(iarg_0);
+					return icast is Aspose.Page.XPS.XpsModel.XpsBrush ? 1 : 0;
+				}
+				catch (PyInterruptContextException)
+				{
+					return -1;
+				}
+				catch (Exception xcp)
+				{
+					ExchangeHost.ReportException(xcp);
+					return -1;
+				}
 		}
 		/// <summary>
 		/// Throws on a wrong type; the error is reported and 0 returned.

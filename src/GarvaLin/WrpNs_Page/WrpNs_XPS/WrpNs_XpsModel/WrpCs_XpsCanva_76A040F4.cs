@@ -306,12 +306,24 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			}
 		}
 		/// <summary>
-		/// Exceptions here are not caught and reach the caller.
+		/// Exceptions here are caught, reported, and give -1.
 		/// </summary>
 		public static Int32 btp_IsAssignable(IntPtr iarg_0)
 		{
-				var icast = GenericMarshaler.ToNotNullInstance(iarg_0);
-				return icast is Aspose.Page.XPS.XpsModel.XpsCanvas ? 1 : 0;
+				try
+				{
+					var icast = GenericMarshaler.ToNotNullInstance(iarg_0);
+					return icast is Aspose.Page.XPS.XpsModel.XpsCanvas ? 1 : 0;
+				}
+				catch (PyInterruptContextException)
+				{
+					return -1;
+				}
+				catch (Exception xcp)
+				{
+					ExchangeHost.ReportException(xcp);
+					return -1;
+				}
 		}
 		/// <summary>
 		/// An instance of another type throws; the error is reported and 0 returned.

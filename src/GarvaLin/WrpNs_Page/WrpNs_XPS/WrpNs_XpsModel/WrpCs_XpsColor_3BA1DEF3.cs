@@ -95,12 +95,24 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			}
 		}
 		/// <summary>
-		/// Not wrapped in try, so resolution errors propagate to the caller.
+		/// Wrapped in try, so resolution errors are reported and give -1.
 		/// </summary>
 		public static Int32 btp_IsAssignable(IntPtr iarg_0)
 		{
-				var icast = GenericMarshaler.ToNotNullInstance(iarg_0);
-				return icast is Aspose.Page.XPS.XpsModel.XpsColor ? 1 : 0;
+				try
+				{
+					var icast = GenericMarshaler.ToNotNullInstance(iarg_0);
+					return icast is Aspose.Page.XPS.XpsModel.XpsColor ? 1 : 0;
+				}
+				catch (PyInterruptContextException)
+				{
+					return -1;
+				}
+				catch (Exception xcp)
+				{
+					ExchangeHost.ReportException(xcp);
+					return -1;
+				}
 		}
 		/// <summary>
 		/// A hard cast: a wrong type is reported as an error and 0 returned.

@@ -133,14 +133,26 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
         }
 		
 		/// <summary>
-		/// Returns 1 or 0 with no try block. Any exception from the conversion is not caught here.
+		/// Returns 1 or 0; an exception from the conversion is reported and gives -1.
 		/// </summary>
 		[const_MethodHandle("BTP", "btp_IsAssignable", "(Aspose.Page.XPS.XpsModel.XpsExternalLinkTarget)System.Boolean")]
         [const_BaseTypeInspectionHelper("Aspose.Page.XPS.XpsModel.XpsExternalLinkTarget")]
         [const_CheckInternalPromise("P.E.A")]
 		public static int btp_IsAssignable([param:IyaTypeWithRag("_XpsExternalLinkTarget")] System.IntPtr iarg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(iarg_0)is global::Aspose.Page.XPS.XpsModel.XpsExternalLinkTarget)?1:0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(iarg_0)is global::Aspose.Page.XPS.XpsModel.XpsExternalLinkTarget)?1:0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception __curEx__)
+			{
+				ExchangeHost.ReportException(__curEx__);
+				return -1;
+			}
 		}
 		
 		/// <summary>

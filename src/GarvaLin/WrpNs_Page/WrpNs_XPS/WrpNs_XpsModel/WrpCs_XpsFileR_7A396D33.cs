@@ -80,14 +80,26 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
         }
 		
 		/// <summary>
-		/// Not wrapped in try/catch, so exceptions from the conversion are not routed to the host.
+		/// Wrapped in try/catch, so exceptions from the conversion go to the host and give -1.
 		/// </summary>
 		[const_MethodHandle("BTP", "btp_IsAssignable", "(Aspose.Page.XPS.XpsModel.XpsFileResource)System.Boolean")]
         [const_BaseTypeInspectionHelper("Aspose.Page.XPS.XpsModel.XpsFileResource")]
         [const_CheckInternalPromise("P.E.A")]
 		public static int btp_IsAssignable([param:IyaTypeWithRag("_XpsFileResource")] System.IntPtr iarg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(iarg_0)is global::Aspose.Page.XPS.XpsModel.XpsFileResource)?1:0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(iarg_0)is global::Aspose.Page.XPS.XpsModel.XpsFileResource)?1:0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception __curEx__)
+			{
+				ExchangeHost.ReportException(__curEx__);
+				return -1;
+			}
 		}
 		
 		/// <summary>

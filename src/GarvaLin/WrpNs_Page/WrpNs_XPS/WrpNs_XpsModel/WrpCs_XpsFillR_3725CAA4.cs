@@ -87,7 +87,19 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
         [const_CheckInternalPromise("P.D.A")]
 		public static int btp_IsAssignable([param:IyaTypeWithRag("_XpsFillRule")] System.IntPtr iarg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(iarg_0)is global::Aspose.Page.XPS.XpsModel.XpsFillRule)?1:0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(iarg_0)is global::Aspose.Page.XPS.XpsModel.XpsFillRule)?1:0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception __curEx__)
+			{
+				ExchangeHost.ReportException(__curEx__);
+				return -1;
+			}
 		}
 		
 		/// <summary>

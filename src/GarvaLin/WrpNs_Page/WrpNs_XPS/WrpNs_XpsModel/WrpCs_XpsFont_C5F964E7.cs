@@ -79,14 +79,26 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
         }
 		
 		/// <summary>
-		/// Exceptions raised during conversion escape this method.
+		/// Exceptions raised during conversion are reported and give -1.
 		/// </summary>
 		[const_MethodHandle("BTP", "btp_IsAssignable", "(Aspose.Page.XPS.XpsModel.XpsFont)System.Boolean")]
         [const_BaseTypeInspectionHelper("Aspose.Page.XPS.XpsModel.XpsFont")]
         [const_CheckInternalPromise("P.E.A")]
 		public static int btp_IsAssignable([param:IyaTypeWithRag("_XpsFont")] System.IntPtr iarg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(iarg_0)is global::Aspose.Page.XPS.XpsModel.XpsFont)?1:0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(iarg_0)is global::Aspose.Page.XPS.XpsModel.XpsFont)?1:0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception __curEx__)
+			{
+				ExchangeHost.ReportException(__curEx__);
+				return -1;
+			}
 		}
 		
 		/// <summary>

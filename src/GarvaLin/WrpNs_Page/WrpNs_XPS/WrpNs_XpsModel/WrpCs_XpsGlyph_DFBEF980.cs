@@ -486,14 +486,26 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
         }
 		
 		/// <summary>
-		/// Exceptions from the conversion are not caught here.
+		/// Exceptions from the conversion are caught here and give -1.
 		/// </summary>
 		[const_MethodHandle("BTP", "btp_IsAssignable", "(Aspose.Page.XPS.XpsModel.XpsGlyphs)System.Boolean")]
         [const_BaseTypeInspectionHelper("Aspose.Page.XPS.XpsModel.XpsGlyphs")]
         [const_CheckInternalPromise("P.E.A")]
 		public static int btp_IsAssignable([param:IyaTypeWithRag("_XpsGlyphs")] System.IntPtr iarg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(iarg_0)is global::Aspose.Page.XPS.XpsModel.XpsGlyphs)?1:0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(iarg_0)is global::Aspose.Page.XPS.XpsModel.XpsGlyphs)?1:0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception __curEx__)
+			{
+				ExchangeHost.ReportException(__curEx__);
+				return -1;
+			}
 		}
 		
         /// <summary>

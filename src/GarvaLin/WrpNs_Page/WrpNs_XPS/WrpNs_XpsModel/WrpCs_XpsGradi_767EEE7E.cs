@@ -185,9 +185,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		// 014_REGION_BTP_IS_ASSIGNABLE
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			// No try block, so any exception from the lookup propagates straight to the caller.
-			var obj_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return obj_iarg_0 is Gs.Page.XPS.XpsModel.XpsGradientBrush ? 1  : 0;
+			// Any exception from the lookup is reported to the host and gives -1.
+			try
+			{
+				var obj_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return obj_iarg_0 is Gs.Page.XPS.XpsModel.XpsGradientBrush ? 1  : 0;
+			}
+			catch (PyInterruptContextException) { return -1; }
+			catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
 		}
 
 		// 015_REGION_BTP_REINTERPRET_CAST

@@ -127,9 +127,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		// 019_REGION_BTP_IS_ASSIGNABLE
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			// Not wrapped in try, so lookup failures escape to the caller.
-			var obj_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return obj_iarg_0 is Gs.Page.XPS.XpsModel.XpsGradientStop ? 1  : 0;
+			// Wrapped in try, so lookup failures are reported and give -1.
+			try
+			{
+				var obj_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return obj_iarg_0 is Gs.Page.XPS.XpsModel.XpsGradientStop ? 1  : 0;
+			}
+			catch (PyInterruptContextException) { return -1; }
+			catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
 		}
 
 		// 020_REGION_BTP_REINTERPRET_CAST

@@ -70,9 +70,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		// 004_REGION_BTP_IS_ASSIGNABLE
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			// Exceptions here are not caught.
-			var obj_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return obj_iarg_0 is Gs.Page.XPS.XpsModel.XpsHyperlinkTarget ? 1  : 0;
+			// Exceptions here are caught and give -1.
+			try
+			{
+				var obj_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return obj_iarg_0 is Gs.Page.XPS.XpsModel.XpsHyperlinkTarget ? 1  : 0;
+			}
+			catch (PyInterruptContextException) { return -1; }
+			catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
 		}
 
 		// 005_REGION_BTP_REINTERPRET_CAST

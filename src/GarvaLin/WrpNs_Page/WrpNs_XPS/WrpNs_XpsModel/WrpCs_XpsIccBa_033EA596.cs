@@ -108,9 +108,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		// 011_REGION_BTP_IS_ASSIGNABLE
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			// Not guarded by try; exceptions escape.
-			var obj_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return obj_iarg_0 is Gs.Page.XPS.XpsModel.XpsIccBasedColor ? 1  : 0;
+			// Guarded by try; exceptions are reported and give -1.
+			try
+			{
+				var obj_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return obj_iarg_0 is Gs.Page.XPS.XpsModel.XpsIccBasedColor ? 1  : 0;
+			}
+			catch (PyInterruptContextException) { return -1; }
+			catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
 		}
 
 		// 012_REGION_BTP_REINTERPRET_CAST

@@ -68,9 +68,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		// 032_REGION_BTP_IS_ASSIGNABLE
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			// No exception handling around the lookup.
-			var obj_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return obj_iarg_0 is Gs.Page.XPS.XpsModel.XpsIccProfile ? 1  : 0;
+			// Exceptions from the lookup are reported and give -1.
+			try
+			{
+				var obj_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return obj_iarg_0 is Gs.Page.XPS.XpsModel.XpsIccProfile ? 1  : 0;
+			}
+			catch (PyInterruptContextException) { return -1; }
+			catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
 		}
 
 		// 033_REGION_BTP_REINTERPRET_CAST

@@ -329,9 +329,16 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel {
 
         // Helper method for checking if an object is assignable to the type Aspose.Page.XPS.XpsModel.XpsPathGeometry
         public static int btp_IsAssignable(nint iarg_0) {
-            // This has no try block, so an exception thrown while resolving the handle is not
-            // caught here.
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsModel.XpsPathGeometry ? 1 : 0;
+            // An exception thrown while resolving the handle is caught here and gives -1.
+            try {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsModel.XpsPathGeometry ? 1 : 0;
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (System.Exception exc) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         // Helper method for reinterpreting an object to the type Aspose.Page.XPS.XpsModel.XpsPathGeometry

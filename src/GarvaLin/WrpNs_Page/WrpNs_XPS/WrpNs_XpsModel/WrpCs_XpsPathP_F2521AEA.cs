@@ -53,9 +53,17 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel {
 
         // Helper method for checking if an object is assignable to the type Aspose.Page.XPS.XpsModel.XpsPathPolySegment
         public static int btp_IsAssignable(nint iarg_0) {
-            // This has no try block, so an exception thrown while resolving the handle reaches the
-            // native caller.
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsModel.XpsPathPolySegment ? 1 : 0;
+            // An exception thrown while resolving the handle is reported; the native caller gets
+            // -1.
+            try {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsModel.XpsPathPolySegment ? 1 : 0;
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (System.Exception exc) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         // Helper method for reinterpreting an object to the type Aspose.Page.XPS.XpsModel.XpsPathPolySegment

@@ -83,8 +83,16 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel {
 
         // Helper method for checking if an object is assignable to the type Aspose.Page.XPS.XpsModel.XpsPathSegment
         public static int btp_IsAssignable(nint iarg_0) {
-            // This has no try block, unlike the other helpers.
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsModel.XpsPathSegment ? 1 : 0;
+            // This has a try block, like the other helpers; an error gives -1.
+            try {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsModel.XpsPathSegment ? 1 : 0;
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (System.Exception exc) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         // Helper method for reinterpreting an object to the type Aspose.Page.XPS.XpsModel.XpsPathSegment

@@ -46,7 +46,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
         public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1) { try { if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsModel.XpsRgbColor v) {*oarg_1 = GenericMarshaler.FromObjInstance(v); return 1;} return 0;} catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; } }
 
         // BtpIsAssignable from Python to .NET: XpsRgbColor as object
-        public static int btp_IsAssignable(IntPtr iarg_0) { return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsModel.XpsRgbColor ? 1 : 0; }
+        public static int btp_IsAssignable(IntPtr iarg_0) { try { return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsModel.XpsRgbColor ? 1 : 0;} catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; } }
 
         // BtpReIn from Python to .NET: XpsRgbColor as object
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) { try { *oarg_1 = GenericMarshaler.FromObjInstance(((Aspose.Page.XPS.XpsModel.XpsRgbColor)GenericMarshaler.ToObjInstance(iarg_0))); return 1;} catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; } }
@@ -239,7 +239,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
         public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1) { try { if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsModel.XpsRadialGradientBrush v) {*oarg_1 = GenericMarshaler.FromObjInstance(v); return 1;} return 0;} catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; } }
 
         // BtpIsAssignable from Python to .NET: XpsRadialGradientBrush as object
-        public static int btp_IsAssignable(IntPtr iarg_0) { return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsModel.XpsRadialGradientBrush ? 1 : 0; }
+        public static int btp_IsAssignable(IntPtr iarg_0) { try { return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsModel.XpsRadialGradientBrush ? 1 : 0;} catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; } }
 
         // BtpReIn from Python to .NET: XpsRadialGradientBrush as object
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) { try { *oarg_1 = GenericMarshaler.FromObjInstance(((Aspose.Page.XPS.XpsModel.XpsRadialGradientBrush)GenericMarshaler.ToObjInstance(iarg_0))); return 1;} catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; } }
@@ -316,7 +316,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
         public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1) { try { if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsModel.XpsSolidColorBrush v) {*oarg_1 = GenericMarshaler.FromObjInstance(v); return 1;} return 0;} catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; } }
 
         // BtpIsAssignable from Python to .NET: XpsSolidColorBrush as object
-        public static int btp_IsAssignable(IntPtr iarg_0) { return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsModel.XpsSolidColorBrush ? 1 : 0; }
+        public static int btp_IsAssignable(IntPtr iarg_0) { try { return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsModel.XpsSolidColorBrush ? 1 : 0;} catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; } }
 
         // BtpReIn from Python to .NET: XpsSolidColorBrush as object
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) { try { *oarg_1 = GenericMarshaler.FromObjInstance(((Aspose.Page.XPS.XpsModel.XpsSolidColorBrush)GenericMarshaler.ToObjInstance(iarg_0))); return 1;} catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; } }

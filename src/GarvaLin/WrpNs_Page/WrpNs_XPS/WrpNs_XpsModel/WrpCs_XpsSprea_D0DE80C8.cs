@@ -18,7 +18,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
         public static unsafe int btp_CastAs(IntPtr iarg_0, int* oarg_1) { try { if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsModel.XpsSpreadMethod v) {*oarg_1 = (int)v; return 1;} return 0;} catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; } }
 
         // BtpIsAssignable from Python to .NET: XpsSpreadMethod as int
-        public static int btp_IsAssignable(IntPtr iarg_0) { return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsModel.XpsSpreadMethod ? 1 : 0; }
+        public static int btp_IsAssignable(IntPtr iarg_0) { try { return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.XpsModel.XpsSpreadMethod ? 1 : 0;} catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; } }
 
         // BtpReIn from Python to .NET: XpsSpreadMethod as int
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, int* oarg_1) { try { *oarg_1 = (int)(Aspose.Page.XPS.XpsModel.XpsSpreadMethod)GenericMarshaler.ToObjInstance(iarg_0); return 1;} catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; } }

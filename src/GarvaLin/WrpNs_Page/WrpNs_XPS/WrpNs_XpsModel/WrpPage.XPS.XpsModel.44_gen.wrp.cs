@@ -50,11 +50,17 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
         }
 
         /// <summary>
-        /// No try block, so an exception from the handle lookup is not reported through
-        /// ExchangeHost.
+        /// An exception from the handle lookup is reported through ExchangeHost and gives -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0) {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is XpsObject ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is XpsObject ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

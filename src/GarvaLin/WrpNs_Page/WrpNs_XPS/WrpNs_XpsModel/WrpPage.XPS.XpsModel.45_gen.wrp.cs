@@ -357,10 +357,17 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
         }
 
         /// <summary>
-        /// Not wrapped in try, so any failure in ToNotNullInstance propagates to the caller.
+        /// Wrapped in try, so any failure in ToNotNullInstance is reported and gives -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0) {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is XpsMatrix ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is XpsMatrix ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -82,10 +82,17 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
         }
 
         /// <summary>
-        /// Not guarded by try; exceptions escape to the caller.
+        /// Guarded by try; exceptions are reported and give -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0) {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is XpsPageLinkTarget ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is XpsPageLinkTarget ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         unsafe public static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {

@@ -220,9 +220,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
         }
         public static System.Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            // This has no try/catch, so any exception from ToNotNullInstance propagates to the
-            // caller instead of being reported to the host and turned into a code.
-            return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsModel.XpsPage) ? 1 : 0;
+            // Any exception from ToNotNullInstance is caught, reported to the host, and turned into
+            // the code -1.
+            try
+            {
+                return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsModel.XpsPage) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception hostArg_1)
+            {
+                ExchangeHost.ReportException(hostArg_1);
+                return -1;
+            }
         }
         public unsafe static System.Int32 btp_ReInterpretObj(System.IntPtr iarg_0, IntPtr* oarg_1)
         {
@@ -580,9 +592,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
         }
         public static System.Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            // No try/catch here either: a failure in ToNotNullInstance is not reported through
-            // ExchangeHost and reaches the caller as an exception.
-            return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsModel.XpsPathFigure) ? 1 : 0;
+            // A try/catch here too: a failure in ToNotNullInstance is reported through ExchangeHost
+            // and gives -1.
+            try
+            {
+                return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.XpsModel.XpsPathFigure) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception hostArg_1)
+            {
+                ExchangeHost.ReportException(hostArg_1);
+                return -1;
+            }
         }
         public unsafe static System.Int32 btp_ReInterpretObj(System.IntPtr iarg_0, IntPtr* oarg_1)
         {

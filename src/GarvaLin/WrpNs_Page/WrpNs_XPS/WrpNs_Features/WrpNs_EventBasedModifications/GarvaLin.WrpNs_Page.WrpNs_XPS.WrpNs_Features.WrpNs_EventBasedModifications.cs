@@ -764,10 +764,17 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_Features.WrpNs_EventBasedModificat
         //------------------------------------------------------------------------------------------------------------------
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // This method has no try block, unlike every other entry point in this class. Any
-            // exception thrown by ToNotNullInstance leaves the method directly and is never passed
-            // to ExchangeHost.ReportException. The method returns 1 or 0 and never -1.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.Features.EventBasedModifications.PageAPI ? 1 : 0;
+            // Like every other entry point in this class, this method has a try block. Any
+            // exception thrown by ToNotNullInstance is passed to ExchangeHost.ReportException,
+            // except an interrupt, and the method returns -1. Otherwise it returns 1 or 0.
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Page.XPS.Features.EventBasedModifications.PageAPI ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            { return -1; }
+            catch (System.Exception iex)
+            { ExchangeHost.ReportException(iex); return -1; }
         }
 
         //------------------------------------------------------------------------------------------------------------------

@@ -56,10 +56,17 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_Features.WrpNs_EventBasedModificat
             }
         }
         /// <summary>
-        /// There is no exception guard, so an invalid handle throws to the native caller.
+        /// An invalid handle's exception is reported to the host and gives -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0) {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.Features.EventBasedModifications.BeforePageSavingEventHandler ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.Features.EventBasedModifications.BeforePageSavingEventHandler ? 1 : 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

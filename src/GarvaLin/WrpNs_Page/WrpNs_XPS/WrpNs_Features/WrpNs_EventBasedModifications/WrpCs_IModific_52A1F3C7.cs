@@ -39,10 +39,15 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_Features.WrpNs_EventBasedModificat
 
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            // Unlike its neighbours this has no try/catch, so a failure in the conversion
-            // propagates to the caller instead of becoming a status code.
-            if ((GenericMarshaler.ToDualGensNotNullInstance((VariantArg*)iarg_0) is global::Aspose.Page.XPS.Features.EventBasedModifications.IModificationAPI)) return 1;
-            return 0;
+            // Like its neighbours this has a try/catch, so a failure in the conversion is reported
+            // and becomes the status code -1.
+            try
+            {
+                if ((GenericMarshaler.ToDualGensNotNullInstance((VariantArg*)iarg_0) is global::Aspose.Page.XPS.Features.EventBasedModifications.IModificationAPI)) return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception wrpErr) { ExchangeHost.ReportException(wrpErr); return -1; }
         }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)

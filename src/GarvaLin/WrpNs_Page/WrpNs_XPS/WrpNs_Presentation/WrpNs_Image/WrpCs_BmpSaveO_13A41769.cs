@@ -70,8 +70,15 @@ public static class WrpCs_BmpSaveO_13A41769 {
     }
 
     static public int btp_IsAssignable(nint iarg_0) {
-        // No exception guard. A bad handle throws straight to the caller.
-        return RInterop.GenericMarshaler.ToNotNullInstance(iarg_0) is ENs_Aspose_Page_XPS_Presentation_Image.BmpSaveOptions ? 1 : 0;
+        // A bad handle's exception is reported to the host and gives -1.
+        try {
+            return RInterop.GenericMarshaler.ToNotNullInstance(iarg_0) is ENs_Aspose_Page_XPS_Presentation_Image.BmpSaveOptions ? 1 : 0;
+        } catch (RInterop.PyInterruptContextException) {
+            return -1;
+        } catch (Exception err_) {
+            RInterop.ExchangeHost.ReportException(err_);
+            return -1;
+        }
     }
 
     /// <summary>

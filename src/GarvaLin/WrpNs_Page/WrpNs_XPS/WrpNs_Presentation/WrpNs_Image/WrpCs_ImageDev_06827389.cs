@@ -184,11 +184,12 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_Presentation.WrpNs_Image
         }
 
         /// <summary>
-        /// Has no try block, so an exception from the not-null conversion is not reported through
-        /// the host here.
+        /// An exception from the not-null conversion is reported through the host and gives -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr o) {
-            return GenericMarshaler.ToNotNullInstance(o) is global::Aspose.Page.XPS.Presentation.Image.ImageDevice ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(o) is global::Aspose.Page.XPS.Presentation.Image.ImageDevice ? 1 : 0;
+            } catch(PyInterruptContextException) { return -1; } catch(Exception exc) { ExchangeHost.ReportException(exc); return -1; }
         }
 
         /// <summary>

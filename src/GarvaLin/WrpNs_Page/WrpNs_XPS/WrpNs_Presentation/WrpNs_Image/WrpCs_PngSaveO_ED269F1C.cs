@@ -71,10 +71,17 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_Presentation.WrpNs_Image {
             }
         }
         /// <summary>
-        /// Because there is no try/catch, any failure in ToNotNullInstance propagates unhandled.
+        /// Any failure in ToNotNullInstance is caught, reported to the host, and gives -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0) {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.Presentation.Image.PngSaveOptions ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Page.XPS.Presentation.Image.PngSaveOptions ? 1 : 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -298,13 +298,22 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_Presentation.WrpNs_Pdf
         }
 
         /// <summary>
-        /// Has no try block, so exceptions from unmarshaling escape to the caller.
+        /// Exceptions from unmarshaling are reported to the host and give -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is CsPage_::XPS.Presentation.Pdf.PdfDevice)) {
-                return 0;
+            try {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is CsPage_::XPS.Presentation.Pdf.PdfDevice)) {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception exception) {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -296,9 +296,16 @@ public static class WrpCs_PdfSaveO_06C05D7F1 {
     }
 
     static public int btp_IsAssignable(nint iarg_0) {
-        // Not wrapped in try. Any exception from converting the handle escapes to the caller
-        // instead of being reported.
-        return RInterop.GenericMarshaler.ToNotNullInstance(iarg_0) is ENs_Aspose_Page_XPS_Presentation_Pdf.PdfSaveOptions ? 1 : 0;
+        // Wrapped in try. Any exception from converting the handle is reported to the host and
+        // gives -1.
+        try {
+            return RInterop.GenericMarshaler.ToNotNullInstance(iarg_0) is ENs_Aspose_Page_XPS_Presentation_Pdf.PdfSaveOptions ? 1 : 0;
+        } catch (RInterop.PyInterruptContextException) {
+            return -1;
+        } catch (Exception err_) {
+            RInterop.ExchangeHost.ReportException(err_);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -51,8 +51,15 @@ public static class WrpCs_PdfTextC_C48EB209 {
     }
 
     static public int btp_IsAssignable(nint iarg_0) {
-        // Has no try block, so conversion errors propagate uncaught.
-        return RInterop.GenericMarshaler.ToNotNullInstance(iarg_0) is ENs_Aspose_Page_XPS_Presentation_Pdf.PdfTextCompression ? 1 : 0;
+        // Conversion errors are caught, reported, and give -1.
+        try {
+            return RInterop.GenericMarshaler.ToNotNullInstance(iarg_0) is ENs_Aspose_Page_XPS_Presentation_Pdf.PdfTextCompression ? 1 : 0;
+        } catch (RInterop.PyInterruptContextException) {
+            return -1;
+        } catch (Exception err_) {
+            RInterop.ExchangeHost.ReportException(err_);
+            return -1;
+        }
     }
 
     static public unsafe int btp_ReInterpretObj(nint iarg_0, int* oarg_1) {

@@ -65,9 +65,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_Presentation.WrpNs_Pdf
         }
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object iobj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            var r = iobj is Aspose.Page.XPS.Presentation.Pdf.PdfEncryptionAlgorithm;
-            return r ? 1 : 0;
+            try
+            {
+                object iobj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                var r = iobj is Aspose.Page.XPS.Presentation.Pdf.PdfEncryptionAlgorithm;
+                return r ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception __exception)
+            {
+                ExchangeHost.ReportException(__exception);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
         {
@@ -375,14 +387,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_Presentation.WrpNs_Pdf
             }
         }
         /// <summary>
-        /// This runs outside a try block, so a failed conversion propagates instead of being
-        /// reported to the host.
+        /// A failed conversion is caught, reported to the host, and gives -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object iobj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            var r = iobj as Aspose.Page.XPS.Presentation.Pdf.PdfEncryptionDetails;
-            return r != null ? 1 : 0;
+            try
+            {
+                object iobj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                var r = iobj as Aspose.Page.XPS.Presentation.Pdf.PdfEncryptionDetails;
+                return r != null ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception __exception)
+            {
+                ExchangeHost.ReportException(__exception);
+                return -1;
+            }
         }
         /// <summary>
         /// This cast throws on a type mismatch; the caller sees 0 together with a reported
@@ -486,13 +509,25 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_Presentation.WrpNs_Pdf
             }
         }
         /// <summary>
-        /// A pattern test returning 1 or 0, with no exception handling around the conversion.
+        /// A pattern test returning 1 or 0; a conversion exception is reported and gives -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object iobj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            var r = iobj is Aspose.Page.XPS.Presentation.Pdf.PdfImageCompression;
-            return r ? 1 : 0;
+            try
+            {
+                object iobj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                var r = iobj is Aspose.Page.XPS.Presentation.Pdf.PdfImageCompression;
+                return r ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception __exception)
+            {
+                ExchangeHost.ReportException(__exception);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
         {

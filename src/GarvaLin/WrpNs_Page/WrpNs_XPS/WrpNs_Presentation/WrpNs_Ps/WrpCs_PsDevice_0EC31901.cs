@@ -855,9 +855,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_Presentation.WrpNs_Ps
         /// <summary>Checks if the runtime instance is an instance of the target type.</summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            // This is the one entry point with no try/catch, so any exception from
-            // ToNotNullInstance is not turned into a return code here.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is PsDevice) ? 1 : 0;
+            // Like the other entry points, any exception from ToNotNullInstance is reported and
+            // turned into the return code -1 here.
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is PsDevice) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exp)
+            {
+                ExchangeHost.ReportException(exp);
+                return -1;
+            }
         } 
 
         /// <summary>Performs a checked unsafe cast. The static type of the runtime instance must be the
