@@ -17,7 +17,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// Returns 1 when the argument is null or already a D, 0 when it is some other type, and -1
         /// when an exception was caught.
         /// </summary>
-        public static unsafe int btp_CastTo(VariantArg* iarg_0, V_PTR* oarg_1)
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
         {
             try
             {
@@ -33,7 +33,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
-        public static unsafe int btp_CastAs(VariantArg* iarg_0, V_PTR* oarg_1)
+        public static unsafe int btp_CastAs(VariantArg* iarg_0, IntPtr* oarg_1)
         {
             try
             {
@@ -54,7 +54,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
         }
 
-        public static unsafe int btp_TypeOf(V_PTR* oarg_0)
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
             // The TypeOf and GetType glue return 0 for failure rather than -1, so callers must not
             // compare them with the cast results.
@@ -63,7 +63,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
-        public static unsafe int btp_GetType(V_PTR self, V_PTR* oarg_0)
+        public static unsafe int btp_GetType(IntPtr self, IntPtr* oarg_0)
         {
             // Reports the runtime type of the wrapped object, which may be a concrete class rather
             // than the interface D.
@@ -72,7 +72,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
-        public static V_PTR btp_GetTpExtraBind()
+        public static IntPtr btp_GetTpExtraBind()
         {
             try
             {

@@ -17,7 +17,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// Returns 1 for null or a matching D, 0 for any other type, and -1 once an exception has
         /// been caught or reported.
         /// </summary>
-        public static unsafe int btp_CastTo(VariantArg* iarg_0, V_PTR* oarg_1)
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
         {
             try
             {
@@ -33,7 +33,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
-        public static unsafe int btp_CastAs(VariantArg* iarg_0, V_PTR* oarg_1)
+        public static unsafe int btp_CastAs(VariantArg* iarg_0, IntPtr* oarg_1)
         {
             try
             {
@@ -54,14 +54,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
         }
 
-        public static unsafe int btp_TypeOf(V_PTR* oarg_0)
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
             try { *oarg_0 = W.FromObjInstance(typeof(D)); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
-        public static unsafe int btp_GetType(V_PTR self, V_PTR* oarg_0)
+        public static unsafe int btp_GetType(IntPtr self, IntPtr* oarg_0)
         {
             // The explicit cast to D throws if self wraps a different type, and the result is then
             // reported and 0 returned.
@@ -70,7 +70,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
-        public static V_PTR btp_GetTpExtraBind()
+        public static IntPtr btp_GetTpExtraBind()
         {
             try
             {

@@ -17,7 +17,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// The result is tri-state: 1 means cast or null, 0 means wrong type, and -1 means an
         /// exception was caught.
         /// </summary>
-        public static unsafe int btp_CastTo(VariantArg* iarg_0, V_PTR* oarg_1)
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
         {
             try
             {
@@ -33,7 +33,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
-        public static unsafe int btp_CastAs(VariantArg* iarg_0, V_PTR* oarg_1)
+        public static unsafe int btp_CastAs(VariantArg* iarg_0, IntPtr* oarg_1)
         {
             try
             {
@@ -54,7 +54,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
         }
 
-        public static unsafe int btp_TypeOf(V_PTR* oarg_0)
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
             // The helpers here report failure as 0, which differs from the -1 used by the cast
             // functions.
@@ -63,7 +63,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
-        public static unsafe int btp_GetType(V_PTR self, V_PTR* oarg_0)
+        public static unsafe int btp_GetType(IntPtr self, IntPtr* oarg_0)
         {
             // The runtime type returned may be a concrete implementing class rather than D itself.
             try { *oarg_0 = W.FromObjInstance(((D)W.ToObjInstance(self)).GetType()); return 1; }
@@ -71,7 +71,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
-        public static V_PTR btp_GetTpExtraBind()
+        public static IntPtr btp_GetTpExtraBind()
         {
             try
             {

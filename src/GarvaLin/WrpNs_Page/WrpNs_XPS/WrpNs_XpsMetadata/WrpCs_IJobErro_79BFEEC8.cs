@@ -16,7 +16,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// <summary>
         /// Returns 1 for null or a D, 0 for a mismatch, and -1 after an exception has been handled.
         /// </summary>
-        public static unsafe int btp_CastTo(VariantArg* iarg_0, V_PTR* oarg_1)
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
         {
             try
             {
@@ -32,7 +32,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
-        public static unsafe int btp_CastAs(VariantArg* iarg_0, V_PTR* oarg_1)
+        public static unsafe int btp_CastAs(VariantArg* iarg_0, IntPtr* oarg_1)
         {
             try
             {
@@ -53,14 +53,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
         }
 
-        public static unsafe int btp_TypeOf(V_PTR* oarg_0)
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
             try { *oarg_0 = W.FromObjInstance(typeof(D)); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
-        public static unsafe int btp_GetType(V_PTR self, V_PTR* oarg_0)
+        public static unsafe int btp_GetType(IntPtr self, IntPtr* oarg_0)
         {
             // The cast to D throws on a mismatched self, and that exception is reported with 0
             // returned.
@@ -69,7 +69,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
-        public static V_PTR btp_GetTpExtraBind()
+        public static IntPtr btp_GetTpExtraBind()
         {
             try
             {

@@ -17,7 +17,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// Tri-state result: 1 means cast or null, 0 means wrong type, and -1 means an exception
         /// was caught or reported.
         /// </summary>
-        public static unsafe int btp_CastTo(VariantArg* iarg_0, V_PTR* oarg_1)
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
         {
             try
             {
@@ -33,7 +33,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
-        public static unsafe int btp_CastAs(VariantArg* iarg_0, V_PTR* oarg_1)
+        public static unsafe int btp_CastAs(VariantArg* iarg_0, IntPtr* oarg_1)
         {
             try
             {
@@ -53,7 +53,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
         }
 
-        public static unsafe int btp_TypeOf(V_PTR* oarg_0)
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
             // Failure here is 0, not -1, which differs from the convention used by the casts.
             try { *oarg_0 = W.FromObjInstance(typeof(D)); return 1; }
@@ -61,14 +61,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
-        public static unsafe int btp_GetType(V_PTR self, V_PTR* oarg_0)
+        public static unsafe int btp_GetType(IntPtr self, IntPtr* oarg_0)
         {
             try { *oarg_0 = W.FromObjInstance(((D)W.ToObjInstance(self)).GetType()); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
-        public static V_PTR btp_GetTpExtraBind()
+        public static IntPtr btp_GetTpExtraBind()
         {
             try
             {

@@ -17,7 +17,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// The array argument is converted with PyInterrupt origin, so a conversion failure
         /// surfaces as PyInterruptContextException and yields 0 without being reported again.
         /// </summary>
-        public static unsafe V_PTR ctor_000_InputBinOption(PyStringArg* iarg_0, VariantArg* iarg_1)
+        public static unsafe IntPtr ctor_000_InputBinOption(PyStringArg* iarg_0, VariantArg* iarg_1)
         {
             try
             {
@@ -29,7 +29,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
-        public static unsafe V_PTR call_000_Add(V_PTR self, VariantArg* iarg_0)
+        public static unsafe IntPtr call_000_Add(IntPtr self, VariantArg* iarg_0)
         {
             try
             {
@@ -41,7 +41,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
-        public static V_PTR call_000_Clone(V_PTR self)
+        public static IntPtr call_000_Clone(IntPtr self)
         {
             try
             {
@@ -53,7 +53,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
-        public static V_PTR getsa_AutoSelect()
+        public static IntPtr getsa_AutoSelect()
         {
             try
             {
@@ -65,7 +65,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
-        public static V_PTR getsa_Manual()
+        public static IntPtr getsa_Manual()
         {
             try
             {
@@ -75,7 +75,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
-        public static V_PTR getsa_Cassette()
+        public static IntPtr getsa_Cassette()
         {
             try
             {
@@ -85,7 +85,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
-        public static V_PTR getsa_Tractor()
+        public static IntPtr getsa_Tractor()
         {
             try
             {
@@ -95,7 +95,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
-        public static V_PTR getsa_AutoSheetFeeder()
+        public static IntPtr getsa_AutoSheetFeeder()
         {
             try
             {
@@ -109,7 +109,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// Returns 1 for null or a D, 0 for a type mismatch, and -1 once an exception has been
         /// handled.
         /// </summary>
-        public static unsafe int btp_CastTo(VariantArg* iarg_0, V_PTR* oarg_1)
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
         {
             try
             {
@@ -128,7 +128,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// For this class the argument is a raw handle rather than a VariantArg, and null handles
         /// are refused by the not-null unwrap.
         /// </summary>
-        public static unsafe int btp_CastAs(V_PTR iarg_0, V_PTR* oarg_1)
+        public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1)
         {
             try
             {
@@ -140,14 +140,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
-        public static int btp_IsAssignable(V_PTR iarg_0)
+        public static int btp_IsAssignable(IntPtr iarg_0)
         {
             // There is no try block, so exceptions from the unwrap reach the native caller
             // directly.
             return W.ToNotNullInstance(iarg_0) is D ? 1 : 0;
         }
 
-        public static unsafe int btp_ReInterpretObj(V_PTR iarg_0, V_PTR* oarg_1)
+        public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
         {
             // This is a hard cast: a mismatched object throws, the exception is reported, and 0 is
             // returned.
@@ -156,7 +156,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
-        public static unsafe int btp_TypeOf(V_PTR* oarg_0)
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
             try { *oarg_0 = W.FromObjInstance(typeof(D)); return 1; }
             catch (PyInterruptContextException) { return 0; }

@@ -17,7 +17,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// Returns 1 for null or a D, 0 for a different type, and -1 after an exception has been
         /// handled.
         /// </summary>
-        public static unsafe int btp_CastTo(VariantArg* iarg_0, V_PTR* oarg_1)
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
         {
             try
             {
@@ -32,7 +32,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
-        public static unsafe int btp_CastAs(V_PTR iarg_0, V_PTR* oarg_1)
+        public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1)
         {
             try
             {
@@ -46,13 +46,13 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
-        public static int btp_IsAssignable(V_PTR iarg_0)
+        public static int btp_IsAssignable(IntPtr iarg_0)
         {
             // Without exception handling, an unwrap failure propagates to the native caller.
             return W.ToNotNullInstance(iarg_0) is D ? 1 : 0;
         }
 
-        public static unsafe int btp_ReInterpretObj(V_PTR iarg_0, V_PTR* oarg_1)
+        public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
         {
             // Unlike CastAs, the cast is forced, so a wrong type throws, is reported, and 0 is
             // returned.
@@ -61,7 +61,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
-        public static unsafe int btp_TypeOf(V_PTR* oarg_0)
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
             try { *oarg_0 = W.FromObjInstance(typeof(D)); return 1; }
             catch (PyInterruptContextException) { return 0; }

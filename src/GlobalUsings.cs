@@ -1,2 +1,0 @@
-// V_PTR is IntPtr in every file.
-global using V_PTR = System.IntPtr;
