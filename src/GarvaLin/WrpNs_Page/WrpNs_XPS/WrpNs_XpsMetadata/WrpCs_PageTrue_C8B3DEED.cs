@@ -1,9 +1,4 @@
 using System;
-using Noogen = System.ObsoleteAttribute;
-using Eraser = System.ComponentModel.EditorBrowsableAttribute;
-using Tracer = System.Diagnostics.DebuggerHiddenAttribute;
-using Spanner = System.Runtime.InteropServices.MarshalAsAttribute;
-using Gracer = System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute;
 using CallConvCdecl = System.Runtime.CompilerServices.CallConvCdecl;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 using static Aspose.WrpGen.Interop.ExchangeHost;
