@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using iudo = Aspose.Page.XPS.XpsMetadata.PageICMRenderingIntent.PageICMRenderingIntentOption;
+using PageICMRenderingIntentOption = Aspose.Page.XPS.XpsMetadata.PageICMRenderingIntent.PageICMRenderingIntentOption;
 namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpNs_XpsMetadata {
   /// <summary>
   /// Host-callable wrappers for the preset rendering intent options; every entry point turns
@@ -10,7 +10,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
   public static class WrpCs_PageICMR_848D0E5E {
     public static IntPtr getsa_AbsoluteColorimetric() {
       try {
-        return GenericMarshaler.FromObjInstance(iudo.AbsoluteColorimetric);
+        return GenericMarshaler.FromObjInstance(PageICMRenderingIntentOption.AbsoluteColorimetric);
       }
       catch (PyInterruptContextException) {
         return IntPtr.Zero;
@@ -28,7 +28,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
       try {
         // The cast throws if the handle holds another type; that error is reported and the preset
         // keeps its old value.
-        iudo.AbsoluteColorimetric = (iudo)GenericMarshaler.ToObjInstance(iarg_0);
+        PageICMRenderingIntentOption.AbsoluteColorimetric = (PageICMRenderingIntentOption)GenericMarshaler.ToObjInstance(iarg_0);
       }
       catch (PyInterruptContextException) {
       }
@@ -38,7 +38,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     }
     public static IntPtr getsa_RelativeColorimetric() {
       try {
-        return GenericMarshaler.FromObjInstance(iudo.RelativeColorimetric);
+        return GenericMarshaler.FromObjInstance(PageICMRenderingIntentOption.RelativeColorimetric);
       }
       catch (PyInterruptContextException) {
         return IntPtr.Zero;
@@ -50,7 +50,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     }
     public static void setsa_RelativeColorimetric(IntPtr iarg_0) {
       try {
-        iudo.RelativeColorimetric = (iudo)GenericMarshaler.ToObjInstance(iarg_0);
+        PageICMRenderingIntentOption.RelativeColorimetric = (PageICMRenderingIntentOption)GenericMarshaler.ToObjInstance(iarg_0);
       }
       catch (PyInterruptContextException) {
       }
@@ -60,7 +60,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     }
     public static IntPtr getsa_Photographs() {
       try {
-        return GenericMarshaler.FromObjInstance(iudo.Photographs);
+        return GenericMarshaler.FromObjInstance(PageICMRenderingIntentOption.Photographs);
       }
       catch (PyInterruptContextException) {
         return IntPtr.Zero;
@@ -72,7 +72,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     }
     public static void setsa_Photographs(IntPtr iarg_0) {
       try {
-        iudo.Photographs = (iudo)GenericMarshaler.ToObjInstance(iarg_0);
+        PageICMRenderingIntentOption.Photographs = (PageICMRenderingIntentOption)GenericMarshaler.ToObjInstance(iarg_0);
       }
       catch (PyInterruptContextException) {
       }
@@ -82,7 +82,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     }
     public static IntPtr getsa_BusinessGraphics() {
       try {
-        return GenericMarshaler.FromObjInstance(iudo.BusinessGraphics);
+        return GenericMarshaler.FromObjInstance(PageICMRenderingIntentOption.BusinessGraphics);
       }
       catch (PyInterruptContextException) {
         return IntPtr.Zero;
@@ -94,7 +94,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     }
     public static void setsa_BusinessGraphics(IntPtr iarg_0) {
       try {
-        iudo.BusinessGraphics = (iudo)GenericMarshaler.ToObjInstance(iarg_0);
+        PageICMRenderingIntentOption.BusinessGraphics = (PageICMRenderingIntentOption)GenericMarshaler.ToObjInstance(iarg_0);
       }
       catch (PyInterruptContextException) {
       }
@@ -117,8 +117,8 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
           *oarg_1 = GenericMarshaler.FromObjInstance(iu___x_);
           return 1;
         }
-        if (iu___x_ is iudo) {
-          *oarg_1 = GenericMarshaler.FromObjInstance((iudo)iu___x_);
+        if (iu___x_ is PageICMRenderingIntentOption) {
+          *oarg_1 = GenericMarshaler.FromObjInstance((PageICMRenderingIntentOption)iu___x_);
           return 1;
         }
         return 0;
@@ -136,7 +136,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
       try {
         // Unlike the cast-to path, a null handle is not accepted here, and a wrong type gives 0
         // rather than an error.
-        iudo iu___a_ = GenericMarshaler.ToNotNullInstance(iarg_0) as iudo;
+        PageICMRenderingIntentOption iu___a_ = GenericMarshaler.ToNotNullInstance(iarg_0) as PageICMRenderingIntentOption;
         if ((object)iu___a_ != null)
           {
             *oarg_1 = GenericMarshaler.FromObjInstance(iu___a_);
@@ -156,12 +156,12 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     public static int btp_IsAssignable(IntPtr iarg_0) {
       // No try block here, so any failure while resolving the handle escapes to the caller
       // unreported.
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is iudo ? 1 : 0;
+      return GenericMarshaler.ToNotNullInstance(iarg_0) is PageICMRenderingIntentOption ? 1 : 0;
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {
       try {
-        *oarg_1 = GenericMarshaler.FromObjInstance((iudo)GenericMarshaler.ToObjInstance(iarg_0));
+        *oarg_1 = GenericMarshaler.FromObjInstance((PageICMRenderingIntentOption)GenericMarshaler.ToObjInstance(iarg_0));
         return 1;
       }
       catch (PyInterruptContextException) {
@@ -175,7 +175,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_TypeOf(IntPtr* oarg_0) {
       try {
-        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(iudo));
+        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(PageICMRenderingIntentOption));
         return 1;
       }
       catch (PyInterruptContextException) {

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using iudo = Aspose.Page.XPS.XpsMetadata.PageImageableSize;
+using PageImageableSize = Aspose.Page.XPS.XpsMetadata.PageImageableSize;
 namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpNs_XpsMetadata {
   /// <summary>
   /// Host entry points for the printable area type: constructors plus the shared cast and type
@@ -12,7 +12,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static IntPtr ctor_000_PageImageableSize(System.Int32 iarg_0, System.Int32 iarg_1) {
       try {
-        return GenericMarshaler.FromNotNullInstance(new iudo(iarg_0,iarg_1));
+        return GenericMarshaler.FromNotNullInstance(new PageImageableSize(iarg_0,iarg_1));
       }
       catch (PyInterruptContextException) {
         return IntPtr.Zero;
@@ -29,7 +29,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static IntPtr ctor_001_PageImageableSize(System.Int32 iarg_0, System.Int32 iarg_1, System.Int32 iarg_2, System.Int32 iarg_3, System.Int32 iarg_4, System.Int32 iarg_5) {
       try {
-        return GenericMarshaler.FromNotNullInstance(new iudo(iarg_0,iarg_1,iarg_2,iarg_3,iarg_4,iarg_5));
+        return GenericMarshaler.FromNotNullInstance(new PageImageableSize(iarg_0,iarg_1,iarg_2,iarg_3,iarg_4,iarg_5));
       }
       catch (PyInterruptContextException) {
         return IntPtr.Zero;
@@ -53,8 +53,8 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
           *oarg_1 = GenericMarshaler.FromObjInstance(iu___x_);
           return 1;
         }
-        if (iu___x_ is iudo) {
-          *oarg_1 = GenericMarshaler.FromObjInstance((iudo)iu___x_);
+        if (iu___x_ is PageImageableSize) {
+          *oarg_1 = GenericMarshaler.FromObjInstance((PageImageableSize)iu___x_);
           return 1;
         }
         return 0;
@@ -71,7 +71,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     unsafe public static int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1) {
       try {
         // The handle must resolve to a non-null object; a wrong type yields 0.
-        iudo iu___a_ = GenericMarshaler.ToNotNullInstance(iarg_0) as iudo;
+        PageImageableSize iu___a_ = GenericMarshaler.ToNotNullInstance(iarg_0) as PageImageableSize;
         if ((object)iu___a_ != null)
           {
             *oarg_1 = GenericMarshaler.FromObjInstance(iu___a_);
@@ -90,12 +90,12 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static int btp_IsAssignable(IntPtr iarg_0) {
       // Not guarded by a try block, so resolution errors are not reported to the host.
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is iudo ? 1 : 0;
+      return GenericMarshaler.ToNotNullInstance(iarg_0) is PageImageableSize ? 1 : 0;
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {
       try {
-        *oarg_1 = GenericMarshaler.FromObjInstance((iudo)GenericMarshaler.ToObjInstance(iarg_0));
+        *oarg_1 = GenericMarshaler.FromObjInstance((PageImageableSize)GenericMarshaler.ToObjInstance(iarg_0));
         return 1;
       }
       catch (PyInterruptContextException) {
@@ -109,7 +109,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_TypeOf(IntPtr* oarg_0) {
       try {
-        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(iudo));
+        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(PageImageableSize));
         return 1;
       }
       catch (PyInterruptContextException) {

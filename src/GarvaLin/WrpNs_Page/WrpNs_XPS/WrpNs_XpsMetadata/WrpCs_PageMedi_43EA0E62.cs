@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using iudo = Aspose.Page.XPS.XpsMetadata.PageMediaSizePSHeight;
+using PageMediaSizePSHeight = Aspose.Page.XPS.XpsMetadata.PageMediaSizePSHeight;
 namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpNs_XpsMetadata {
   /// <summary>
   /// Host entry points for the page height type built from one integer.
@@ -11,7 +11,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static IntPtr ctor_000_PageMediaSizePSHeight(System.Int32 iarg_0) {
       try {
-        return GenericMarshaler.FromNotNullInstance(new iudo(iarg_0));
+        return GenericMarshaler.FromNotNullInstance(new PageMediaSizePSHeight(iarg_0));
       }
       catch (PyInterruptContextException) {
         return IntPtr.Zero;
@@ -33,8 +33,8 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
           *oarg_1 = GenericMarshaler.FromObjInstance(iu___x_);
           return 1;
         }
-        if (iu___x_ is iudo) {
-          *oarg_1 = GenericMarshaler.FromObjInstance((iudo)iu___x_);
+        if (iu___x_ is PageMediaSizePSHeight) {
+          *oarg_1 = GenericMarshaler.FromObjInstance((PageMediaSizePSHeight)iu___x_);
           return 1;
         }
         return 0;
@@ -51,7 +51,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     unsafe public static int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1) {
       try {
         // A null handle is rejected here, unlike the cast-to path.
-        iudo iu___a_ = GenericMarshaler.ToNotNullInstance(iarg_0) as iudo;
+        PageMediaSizePSHeight iu___a_ = GenericMarshaler.ToNotNullInstance(iarg_0) as PageMediaSizePSHeight;
         if ((object)iu___a_ != null)
           {
             *oarg_1 = GenericMarshaler.FromObjInstance(iu___a_);
@@ -70,12 +70,12 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static int btp_IsAssignable(IntPtr iarg_0) {
       // Errors during resolution are not caught, so they reach the caller directly.
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is iudo ? 1 : 0;
+      return GenericMarshaler.ToNotNullInstance(iarg_0) is PageMediaSizePSHeight ? 1 : 0;
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {
       try {
-        *oarg_1 = GenericMarshaler.FromObjInstance((iudo)GenericMarshaler.ToObjInstance(iarg_0));
+        *oarg_1 = GenericMarshaler.FromObjInstance((PageMediaSizePSHeight)GenericMarshaler.ToObjInstance(iarg_0));
         return 1;
       }
       catch (PyInterruptContextException) {
@@ -89,7 +89,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_TypeOf(IntPtr* oarg_0) {
       try {
-        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(iudo));
+        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(PageMediaSizePSHeight));
         return 1;
       }
       catch (PyInterruptContextException) {

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using iudo = Aspose.Page.XPS.XpsMetadata.PageMediaSize;
+using PageMediaSize = Aspose.Page.XPS.XpsMetadata.PageMediaSize;
 namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpNs_XpsMetadata {
   /// <summary>
   /// Host entry points for the paper size type.
@@ -13,7 +13,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     unsafe public static IntPtr ctor_000_PageMediaSize(VariantArg* iarg_0) {
       try {
         // Construction errors from the library are reported and give a zero handle.
-        return GenericMarshaler.FromNotNullInstance(new iudo(SiApiArray_0D7A3953.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt)));
+        return GenericMarshaler.FromNotNullInstance(new PageMediaSize(SiApiArray_0D7A3953.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt)));
       }
       catch (PyInterruptContextException) {
         return IntPtr.Zero;
@@ -35,8 +35,8 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
           *oarg_1 = GenericMarshaler.FromObjInstance(iu___x_);
           return 1;
         }
-        if (iu___x_ is iudo) {
-          *oarg_1 = GenericMarshaler.FromObjInstance((iudo)iu___x_);
+        if (iu___x_ is PageMediaSize) {
+          *oarg_1 = GenericMarshaler.FromObjInstance((PageMediaSize)iu___x_);
           return 1;
         }
         return 0;
@@ -52,7 +52,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1) {
       try {
-        iudo iu___a_ = GenericMarshaler.ToNotNullInstance(iarg_0) as iudo;
+        PageMediaSize iu___a_ = GenericMarshaler.ToNotNullInstance(iarg_0) as PageMediaSize;
         if ((object)iu___a_ != null)
           {
             *oarg_1 = GenericMarshaler.FromObjInstance(iu___a_);
@@ -71,12 +71,12 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static int btp_IsAssignable(IntPtr iarg_0) {
       // No try block, so resolution errors reach the caller unreported.
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is iudo ? 1 : 0;
+      return GenericMarshaler.ToNotNullInstance(iarg_0) is PageMediaSize ? 1 : 0;
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {
       try {
-        *oarg_1 = GenericMarshaler.FromObjInstance((iudo)GenericMarshaler.ToObjInstance(iarg_0));
+        *oarg_1 = GenericMarshaler.FromObjInstance((PageMediaSize)GenericMarshaler.ToObjInstance(iarg_0));
         return 1;
       }
       catch (PyInterruptContextException) {
@@ -90,7 +90,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_TypeOf(IntPtr* oarg_0) {
       try {
-        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(iudo));
+        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(PageMediaSize));
         return 1;
       }
       catch (PyInterruptContextException) {
