@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using W = Aspose.WrpGen.Interop.GenericMarshaler;
-using D = Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinOptionItem;
+using IInputBinOptionItem = Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinOptionItem;
 #pragma warning disable IDE1006, IDE0060
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
@@ -14,7 +14,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     public static class WrpCs_IInputBi_D1799590
     {
         /// <summary>
-        /// Returns 1 when the argument is null or already a D, 0 when it is some other type, and -1
+        /// Returns 1 when the argument is null or already an IInputBinOptionItem, 0 when it is some other type, and -1
         /// when an exception was caught.
         /// </summary>
         public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
@@ -25,7 +25,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
                 // A null argument counts as a successful cast and is passed back as null, not
                 // treated as a type mismatch.
                 if (obj == null) { *oarg_1 = W.FromObjInstance(obj); return 1; }
-                var res = obj as D;
+                var res = obj as IInputBinOptionItem;
                 if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
                 return 0;
             }
@@ -39,7 +39,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // Unlike CastTo, null is not accepted here, because the argument is unwrapped with
                 // the not-null variant before the type test.
-                var res = W.ToDualGensNotNullInstance(iarg_0) as D;
+                var res = W.ToDualGensNotNullInstance(iarg_0) as IInputBinOptionItem;
                 if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
                 return 0;
             }
@@ -51,14 +51,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             // This has no try block, so any exception from unwrapping the argument escapes to the
             // native caller instead of being reported.
-            return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
+            return W.ToDualGensNotNullInstance(iarg_0) is IInputBinOptionItem ? 1 : 0;
         }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
             // The TypeOf and GetType glue return 0 for failure rather than -1, so callers must not
             // compare them with the cast results.
-            try { *oarg_0 = W.FromObjInstance(typeof(D)); return 1; }
+            try { *oarg_0 = W.FromObjInstance(typeof(IInputBinOptionItem)); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
@@ -66,8 +66,8 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         public static unsafe int btp_GetType(IntPtr self, IntPtr* oarg_0)
         {
             // Reports the runtime type of the wrapped object, which may be a concrete class rather
-            // than the interface D.
-            try { *oarg_0 = W.FromObjInstance(((D)W.ToObjInstance(self)).GetType()); return 1; }
+            // than the interface IInputBinOptionItem.
+            try { *oarg_0 = W.FromObjInstance(((IInputBinOptionItem)W.ToObjInstance(self)).GetType()); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using W = Aspose.WrpGen.Interop.GenericMarshaler;
-using D = Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinItem;
+using IInputBinItem = Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinItem;
 #pragma warning disable IDE1006, IDE0060
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
@@ -14,7 +14,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     public static class WrpCs_IInputBi_DA5285EA
     {
         /// <summary>
-        /// Returns 1 for null or a matching D, 0 for any other type, and -1 once an exception has
+        /// Returns 1 for null or a matching IInputBinItem, 0 for any other type, and -1 once an exception has
         /// been caught or reported.
         /// </summary>
         public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
@@ -25,7 +25,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
                 // Null passes the cast and is returned as null, so only a non-null object of the
                 // wrong type yields 0.
                 if (obj == null) { *oarg_1 = W.FromObjInstance(obj); return 1; }
-                var res = obj as D;
+                var res = obj as IInputBinItem;
                 if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
                 return 0;
             }
@@ -39,7 +39,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // Null is not let through here, because the not-null unwrap is used before the
                 // as-test, unlike in CastTo.
-                var res = W.ToDualGensNotNullInstance(iarg_0) as D;
+                var res = W.ToDualGensNotNullInstance(iarg_0) as IInputBinItem;
                 if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
                 return 0;
             }
@@ -51,21 +51,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             // No try block is used, so an exception raised while unwrapping reaches the native
             // caller unreported.
-            return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
+            return W.ToDualGensNotNullInstance(iarg_0) is IInputBinItem ? 1 : 0;
         }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
-            try { *oarg_0 = W.FromObjInstance(typeof(D)); return 1; }
+            try { *oarg_0 = W.FromObjInstance(typeof(IInputBinItem)); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
         public static unsafe int btp_GetType(IntPtr self, IntPtr* oarg_0)
         {
-            // The explicit cast to D throws if self wraps a different type, and the result is then
+            // The explicit cast to IInputBinItem throws if self wraps a different type, and the result is then
             // reported and 0 returned.
-            try { *oarg_0 = W.FromObjInstance(((D)W.ToObjInstance(self)).GetType()); return 1; }
+            try { *oarg_0 = W.FromObjInstance(((IInputBinItem)W.ToObjInstance(self)).GetType()); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }

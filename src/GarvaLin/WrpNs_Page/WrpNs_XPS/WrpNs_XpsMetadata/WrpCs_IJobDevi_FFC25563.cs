@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using W = Aspose.WrpGen.Interop.GenericMarshaler;
-using D = Aspose.Page.XPS.XpsMetadata.JobDeviceLanguage.IJobDeviceLanguageOptionItem;
+using IJobDeviceLanguageOptionItem = Aspose.Page.XPS.XpsMetadata.JobDeviceLanguage.IJobDeviceLanguageOptionItem;
 #pragma warning disable IDE1006, IDE0060
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
@@ -25,7 +25,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
                 // Null is treated as a valid cast result and is forwarded unchanged instead of
                 // being rejected.
                 if (obj == null) { *oarg_1 = W.FromObjInstance(obj); return 1; }
-                var res = obj as D;
+                var res = obj as IJobDeviceLanguageOptionItem;
                 if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
                 return 0;
             }
@@ -39,7 +39,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // Null is not accepted here, because the not-null unwrap runs before the type
                 // test, unlike in CastTo.
-                var res = W.ToDualGensNotNullInstance(iarg_0) as D;
+                var res = W.ToDualGensNotNullInstance(iarg_0) as IJobDeviceLanguageOptionItem;
                 if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
                 return 0;
             }
@@ -51,22 +51,22 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             // With no try block, a failure in the not-null unwrap propagates straight to the
             // native caller.
-            return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
+            return W.ToDualGensNotNullInstance(iarg_0) is IJobDeviceLanguageOptionItem ? 1 : 0;
         }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
             // The helpers here report failure as 0, which differs from the -1 used by the cast
             // functions.
-            try { *oarg_0 = W.FromObjInstance(typeof(D)); return 1; }
+            try { *oarg_0 = W.FromObjInstance(typeof(IJobDeviceLanguageOptionItem)); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
         public static unsafe int btp_GetType(IntPtr self, IntPtr* oarg_0)
         {
-            // The runtime type returned may be a concrete implementing class rather than D itself.
-            try { *oarg_0 = W.FromObjInstance(((D)W.ToObjInstance(self)).GetType()); return 1; }
+            // The runtime type returned may be a concrete implementing class rather than IJobDeviceLanguageOptionItem itself.
+            try { *oarg_0 = W.FromObjInstance(((IJobDeviceLanguageOptionItem)W.ToObjInstance(self)).GetType()); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }

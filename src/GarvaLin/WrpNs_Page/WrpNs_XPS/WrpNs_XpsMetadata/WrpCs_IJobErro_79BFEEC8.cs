@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using W = Aspose.WrpGen.Interop.GenericMarshaler;
-using D = Aspose.Page.XPS.XpsMetadata.JobErrorSheet.IJobErrorSheetItem;
+using IJobErrorSheetItem = Aspose.Page.XPS.XpsMetadata.JobErrorSheet.IJobErrorSheetItem;
 #pragma warning disable IDE1006, IDE0060
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
@@ -14,7 +14,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     public static class WrpCs_IJobErro_79BFEEC8
     {
         /// <summary>
-        /// Returns 1 for null or a D, 0 for a mismatch, and -1 after an exception has been handled.
+        /// Returns 1 for null or an IJobErrorSheetItem, 0 for a mismatch, and -1 after an exception has been handled.
         /// </summary>
         public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
         {
@@ -24,7 +24,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
                 // A null input succeeds and is returned as null, so a null value always passes
                 // this cast.
                 if (obj == null) { *oarg_1 = W.FromObjInstance(obj); return 1; }
-                var res = obj as D;
+                var res = obj as IJobErrorSheetItem;
                 if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
                 return 0;
             }
@@ -38,7 +38,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // Null input is not allowed here, because the not-null unwrap is used before the
                 // type test.
-                var res = W.ToDualGensNotNullInstance(iarg_0) as D;
+                var res = W.ToDualGensNotNullInstance(iarg_0) as IJobErrorSheetItem;
                 if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
                 return 0;
             }
@@ -50,21 +50,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             // Exceptions from the unwrap are not caught here, so they propagate to the native
             // caller.
-            return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
+            return W.ToDualGensNotNullInstance(iarg_0) is IJobErrorSheetItem ? 1 : 0;
         }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
-            try { *oarg_0 = W.FromObjInstance(typeof(D)); return 1; }
+            try { *oarg_0 = W.FromObjInstance(typeof(IJobErrorSheetItem)); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
         public static unsafe int btp_GetType(IntPtr self, IntPtr* oarg_0)
         {
-            // The cast to D throws on a mismatched self, and that exception is reported with 0
+            // The cast to IJobErrorSheetItem throws on a mismatched self, and that exception is reported with 0
             // returned.
-            try { *oarg_0 = W.FromObjInstance(((D)W.ToObjInstance(self)).GetType()); return 1; }
+            try { *oarg_0 = W.FromObjInstance(((IJobErrorSheetItem)W.ToObjInstance(self)).GetType()); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }

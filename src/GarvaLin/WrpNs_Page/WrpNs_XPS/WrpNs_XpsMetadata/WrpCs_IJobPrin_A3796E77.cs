@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using W = Aspose.WrpGen.Interop.GenericMarshaler;
-using D = Aspose.Page.XPS.XpsMetadata.IJobPrintTicketItem;
+using IJobPrintTicketItem = Aspose.Page.XPS.XpsMetadata.IJobPrintTicketItem;
 #pragma warning disable IDE1006, IDE0060
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
@@ -25,7 +25,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
                 // Null passes through as a successful cast, and the output receives the null
                 // marshalled value.
                 if (obj == null) { *oarg_1 = W.FromObjInstance(obj); return 1; }
-                var res = obj as D;
+                var res = obj as IJobPrintTicketItem;
                 if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
                 return 0;
             }
@@ -39,7 +39,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // Null is not accepted here, because the not-null unwrap runs first, unlike in
                 // CastTo.
-                var res = W.ToDualGensNotNullInstance(iarg_0) as D;
+                var res = W.ToDualGensNotNullInstance(iarg_0) as IJobPrintTicketItem;
                 if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
                 return 0;
             }
@@ -50,20 +50,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
             // With no exception handling, any failure in the unwrap escapes to the native caller.
-            return W.ToDualGensNotNullInstance(iarg_0) is D ? 1 : 0;
+            return W.ToDualGensNotNullInstance(iarg_0) is IJobPrintTicketItem ? 1 : 0;
         }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
             // Failure here is 0, not -1, which differs from the convention used by the casts.
-            try { *oarg_0 = W.FromObjInstance(typeof(D)); return 1; }
+            try { *oarg_0 = W.FromObjInstance(typeof(IJobPrintTicketItem)); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
         public static unsafe int btp_GetType(IntPtr self, IntPtr* oarg_0)
         {
-            try { *oarg_0 = W.FromObjInstance(((D)W.ToObjInstance(self)).GetType()); return 1; }
+            try { *oarg_0 = W.FromObjInstance(((IJobPrintTicketItem)W.ToObjInstance(self)).GetType()); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }

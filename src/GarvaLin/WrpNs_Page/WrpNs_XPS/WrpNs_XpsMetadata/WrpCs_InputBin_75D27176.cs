@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using W = Aspose.WrpGen.Interop.GenericMarshaler;
-using D = Aspose.Page.XPS.XpsMetadata.InputBin.InputBinOption;
+using InputBinOption = Aspose.Page.XPS.XpsMetadata.InputBin.InputBinOption;
 #pragma warning disable IDE1006, IDE0060
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
@@ -23,7 +23,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // The new option is marshalled with the not-null variant, since a constructor
                 // result is never null.
-                return W.FromNotNullInstance(new D(W.ToString(iarg_0), SiApiArray_AECB117F.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt)));
+                return W.FromNotNullInstance(new InputBinOption(W.ToString(iarg_0), SiApiArray_AECB117F.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt)));
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -35,7 +35,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // The conversion error convention matches the constructor, and the return value of
                 // Add is passed back to the host as is.
-                return W.FromObjInstance(((D)W.ToObjInstance(self)).Add(SiApiArray_AECB117F.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt)));
+                return W.FromObjInstance(((InputBinOption)W.ToObjInstance(self)).Add(SiApiArray_AECB117F.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt)));
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -47,7 +47,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // Clone is returned through the nullable marshaller, so a null result reaches the
                 // host as null.
-                return W.FromObjInstance(((D)W.ToObjInstance(self)).Clone());
+                return W.FromObjInstance(((InputBinOption)W.ToObjInstance(self)).Clone());
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -57,9 +57,9 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                // The predefined static values are read from D on each call, and any exception is
+                // The predefined static values are read from InputBinOption on each call, and any exception is
                 // reported with 0 returned.
-                return W.FromObjInstance(D.AutoSelect);
+                return W.FromObjInstance(InputBinOption.AutoSelect);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -69,7 +69,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return W.FromObjInstance(D.Manual);
+                return W.FromObjInstance(InputBinOption.Manual);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -79,7 +79,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return W.FromObjInstance(D.Cassette);
+                return W.FromObjInstance(InputBinOption.Cassette);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -89,7 +89,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return W.FromObjInstance(D.Tractor);
+                return W.FromObjInstance(InputBinOption.Tractor);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -99,14 +99,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return W.FromObjInstance(D.AutoSheetFeeder);
+                return W.FromObjInstance(InputBinOption.AutoSheetFeeder);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
         /// <summary>
-        /// Returns 1 for null or a D, 0 for a type mismatch, and -1 once an exception has been
+        /// Returns 1 for null or an InputBinOption, 0 for a type mismatch, and -1 once an exception has been
         /// handled.
         /// </summary>
         public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
@@ -116,7 +116,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
                 object obj = W.ToDualGensInstance(iarg_0);
                 // Null counts as a successful cast here and is returned as null.
                 if (obj == null) { *oarg_1 = W.FromObjInstance(obj); return 1; }
-                var res = obj as D;
+                var res = obj as InputBinOption;
                 if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
                 return 0;
             }
@@ -132,7 +132,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                var res = W.ToNotNullInstance(iarg_0) as D;
+                var res = W.ToNotNullInstance(iarg_0) as InputBinOption;
                 if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
                 return 0;
             }
@@ -144,21 +144,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             // There is no try block, so exceptions from the unwrap reach the native caller
             // directly.
-            return W.ToNotNullInstance(iarg_0) is D ? 1 : 0;
+            return W.ToNotNullInstance(iarg_0) is InputBinOption ? 1 : 0;
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
         {
             // This is a hard cast: a mismatched object throws, the exception is reported, and 0 is
             // returned.
-            try { *oarg_1 = W.FromObjInstance((D)W.ToObjInstance(iarg_0)); return 1; }
+            try { *oarg_1 = W.FromObjInstance((InputBinOption)W.ToObjInstance(iarg_0)); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
-            try { *oarg_0 = W.FromObjInstance(typeof(D)); return 1; }
+            try { *oarg_0 = W.FromObjInstance(typeof(InputBinOption)); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using W = Aspose.WrpGen.Interop.GenericMarshaler;
-using D = Aspose.Page.XPS.XpsMetadata.InputBin;
+using InputBin = Aspose.Page.XPS.XpsMetadata.InputBin;
 #pragma warning disable IDE1006, IDE0060
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
@@ -14,7 +14,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     public static class WrpCs_InputBin_7E169998
     {
         /// <summary>
-        /// Returns 1 for null or a D, 0 for a different type, and -1 after an exception has been
+        /// Returns 1 for null or an InputBin, 0 for a different type, and -1 after an exception has been
         /// handled.
         /// </summary>
         public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
@@ -24,7 +24,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
                 object obj = W.ToDualGensInstance(iarg_0);
                 // A null value passes through as a successful cast and is returned as null.
                 if (obj == null) { *oarg_1 = W.FromObjInstance(obj); return 1; }
-                var res = obj as D;
+                var res = obj as InputBin;
                 if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
                 return 0;
             }
@@ -38,7 +38,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // The argument is a raw handle, and the not-null unwrap rejects null before the
                 // type test is made.
-                var res = W.ToNotNullInstance(iarg_0) as D;
+                var res = W.ToNotNullInstance(iarg_0) as InputBin;
                 if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
                 return 0;
             }
@@ -49,21 +49,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
             // Without exception handling, an unwrap failure propagates to the native caller.
-            return W.ToNotNullInstance(iarg_0) is D ? 1 : 0;
+            return W.ToNotNullInstance(iarg_0) is InputBin ? 1 : 0;
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
         {
             // Unlike CastAs, the cast is forced, so a wrong type throws, is reported, and 0 is
             // returned.
-            try { *oarg_1 = W.FromObjInstance((D)W.ToObjInstance(iarg_0)); return 1; }
+            try { *oarg_1 = W.FromObjInstance((InputBin)W.ToObjInstance(iarg_0)); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
-            try { *oarg_0 = W.FromObjInstance(typeof(D)); return 1; }
+            try { *oarg_0 = W.FromObjInstance(typeof(InputBin)); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
