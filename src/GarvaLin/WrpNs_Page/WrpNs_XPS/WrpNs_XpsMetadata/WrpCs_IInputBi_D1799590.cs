@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using W = Aspose.WrpGen.Interop.GenericMarshaler;
 using IInputBinOptionItem = Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinOptionItem;
 #pragma warning disable IDE1006, IDE0060
 
@@ -21,12 +20,12 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                object obj = W.ToDualGensInstance(iarg_0);
+                object obj = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // A null argument counts as a successful cast and is passed back as null, not
                 // treated as a type mismatch.
-                if (obj == null) { *oarg_1 = W.FromObjInstance(obj); return 1; }
+                if (obj == null) { *oarg_1 = GenericMarshaler.FromObjInstance(obj); return 1; }
                 var res = obj as IInputBinOptionItem;
-                if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
+                if (res != null) { *oarg_1 = GenericMarshaler.FromObjInstance(res); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -39,8 +38,8 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // Unlike CastTo, null is not accepted here, because the argument is unwrapped with
                 // the not-null variant before the type test.
-                var res = W.ToDualGensNotNullInstance(iarg_0) as IInputBinOptionItem;
-                if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
+                var res = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IInputBinOptionItem;
+                if (res != null) { *oarg_1 = GenericMarshaler.FromObjInstance(res); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -51,14 +50,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             // This has no try block, so any exception from unwrapping the argument escapes to the
             // native caller instead of being reported.
-            return W.ToDualGensNotNullInstance(iarg_0) is IInputBinOptionItem ? 1 : 0;
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IInputBinOptionItem ? 1 : 0;
         }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
             // The TypeOf and GetType glue return 0 for failure rather than -1, so callers must not
             // compare them with the cast results.
-            try { *oarg_0 = W.FromObjInstance(typeof(IInputBinOptionItem)); return 1; }
+            try { *oarg_0 = GenericMarshaler.FromObjInstance(typeof(IInputBinOptionItem)); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
@@ -67,7 +66,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             // Reports the runtime type of the wrapped object, which may be a concrete class rather
             // than the interface IInputBinOptionItem.
-            try { *oarg_0 = W.FromObjInstance(((IInputBinOptionItem)W.ToObjInstance(self)).GetType()); return 1; }
+            try { *oarg_0 = GenericMarshaler.FromObjInstance(((IInputBinOptionItem)GenericMarshaler.ToObjInstance(self)).GetType()); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
@@ -78,7 +77,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // The host receives a factory delegate, so a new Rwp instance is built each time
                 // it is invoked rather than being shared.
-                return W.FromObjInstance(
+                return GenericMarshaler.FromObjInstance(
                     new Func<object>(() => new RwpCs_IInputBi_D1799590())
                 );
             }

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using W = Aspose.WrpGen.Interop.GenericMarshaler;
 using IInputBinItem = Aspose.Page.XPS.XpsMetadata.InputBin.IInputBinItem;
 #pragma warning disable IDE1006, IDE0060
 
@@ -21,12 +20,12 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                object obj = W.ToDualGensInstance(iarg_0);
+                object obj = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // Null passes the cast and is returned as null, so only a non-null object of the
                 // wrong type yields 0.
-                if (obj == null) { *oarg_1 = W.FromObjInstance(obj); return 1; }
+                if (obj == null) { *oarg_1 = GenericMarshaler.FromObjInstance(obj); return 1; }
                 var res = obj as IInputBinItem;
-                if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
+                if (res != null) { *oarg_1 = GenericMarshaler.FromObjInstance(res); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -39,8 +38,8 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // Null is not let through here, because the not-null unwrap is used before the
                 // as-test, unlike in CastTo.
-                var res = W.ToDualGensNotNullInstance(iarg_0) as IInputBinItem;
-                if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
+                var res = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IInputBinItem;
+                if (res != null) { *oarg_1 = GenericMarshaler.FromObjInstance(res); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -51,12 +50,12 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             // No try block is used, so an exception raised while unwrapping reaches the native
             // caller unreported.
-            return W.ToDualGensNotNullInstance(iarg_0) is IInputBinItem ? 1 : 0;
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IInputBinItem ? 1 : 0;
         }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
-            try { *oarg_0 = W.FromObjInstance(typeof(IInputBinItem)); return 1; }
+            try { *oarg_0 = GenericMarshaler.FromObjInstance(typeof(IInputBinItem)); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
@@ -65,7 +64,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             // The explicit cast to IInputBinItem throws if self wraps a different type, and the result is then
             // reported and 0 returned.
-            try { *oarg_0 = W.FromObjInstance(((IInputBinItem)W.ToObjInstance(self)).GetType()); return 1; }
+            try { *oarg_0 = GenericMarshaler.FromObjInstance(((IInputBinItem)GenericMarshaler.ToObjInstance(self)).GetType()); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
@@ -76,7 +75,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // A delegate is returned rather than an instance, so every invocation on the host
                 // side creates a fresh Rwp object.
-                return W.FromObjInstance(
+                return GenericMarshaler.FromObjInstance(
                     new Func<object>(() => new RwpCs_IInputBi_DA5285EA())
                 );
             }

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using W = Aspose.WrpGen.Interop.GenericMarshaler;
 using IJobDeviceLanguageOptionItem = Aspose.Page.XPS.XpsMetadata.JobDeviceLanguage.IJobDeviceLanguageOptionItem;
 #pragma warning disable IDE1006, IDE0060
 
@@ -21,12 +20,12 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                object obj = W.ToDualGensInstance(iarg_0);
+                object obj = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // Null is treated as a valid cast result and is forwarded unchanged instead of
                 // being rejected.
-                if (obj == null) { *oarg_1 = W.FromObjInstance(obj); return 1; }
+                if (obj == null) { *oarg_1 = GenericMarshaler.FromObjInstance(obj); return 1; }
                 var res = obj as IJobDeviceLanguageOptionItem;
-                if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
+                if (res != null) { *oarg_1 = GenericMarshaler.FromObjInstance(res); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -39,8 +38,8 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // Null is not accepted here, because the not-null unwrap runs before the type
                 // test, unlike in CastTo.
-                var res = W.ToDualGensNotNullInstance(iarg_0) as IJobDeviceLanguageOptionItem;
-                if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
+                var res = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IJobDeviceLanguageOptionItem;
+                if (res != null) { *oarg_1 = GenericMarshaler.FromObjInstance(res); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -51,14 +50,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             // With no try block, a failure in the not-null unwrap propagates straight to the
             // native caller.
-            return W.ToDualGensNotNullInstance(iarg_0) is IJobDeviceLanguageOptionItem ? 1 : 0;
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IJobDeviceLanguageOptionItem ? 1 : 0;
         }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
             // The helpers here report failure as 0, which differs from the -1 used by the cast
             // functions.
-            try { *oarg_0 = W.FromObjInstance(typeof(IJobDeviceLanguageOptionItem)); return 1; }
+            try { *oarg_0 = GenericMarshaler.FromObjInstance(typeof(IJobDeviceLanguageOptionItem)); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
@@ -66,7 +65,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         public static unsafe int btp_GetType(IntPtr self, IntPtr* oarg_0)
         {
             // The runtime type returned may be a concrete implementing class rather than IJobDeviceLanguageOptionItem itself.
-            try { *oarg_0 = W.FromObjInstance(((IJobDeviceLanguageOptionItem)W.ToObjInstance(self)).GetType()); return 1; }
+            try { *oarg_0 = GenericMarshaler.FromObjInstance(((IJobDeviceLanguageOptionItem)GenericMarshaler.ToObjInstance(self)).GetType()); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
@@ -77,7 +76,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // The host gets a factory delegate, so each call to it produces a new Rwp
                 // instance.
-                return W.FromObjInstance(
+                return GenericMarshaler.FromObjInstance(
                     new Func<object>(() => new RwpCs_IJobDevi_FFC25563())
                 );
             }

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using W = Aspose.WrpGen.Interop.GenericMarshaler;
 using IJobErrorSheetItem = Aspose.Page.XPS.XpsMetadata.JobErrorSheet.IJobErrorSheetItem;
 #pragma warning disable IDE1006, IDE0060
 
@@ -20,12 +19,12 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                object obj = W.ToDualGensInstance(iarg_0);
+                object obj = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // A null input succeeds and is returned as null, so a null value always passes
                 // this cast.
-                if (obj == null) { *oarg_1 = W.FromObjInstance(obj); return 1; }
+                if (obj == null) { *oarg_1 = GenericMarshaler.FromObjInstance(obj); return 1; }
                 var res = obj as IJobErrorSheetItem;
-                if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
+                if (res != null) { *oarg_1 = GenericMarshaler.FromObjInstance(res); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -38,8 +37,8 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // Null input is not allowed here, because the not-null unwrap is used before the
                 // type test.
-                var res = W.ToDualGensNotNullInstance(iarg_0) as IJobErrorSheetItem;
-                if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
+                var res = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IJobErrorSheetItem;
+                if (res != null) { *oarg_1 = GenericMarshaler.FromObjInstance(res); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -50,12 +49,12 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             // Exceptions from the unwrap are not caught here, so they propagate to the native
             // caller.
-            return W.ToDualGensNotNullInstance(iarg_0) is IJobErrorSheetItem ? 1 : 0;
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IJobErrorSheetItem ? 1 : 0;
         }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
-            try { *oarg_0 = W.FromObjInstance(typeof(IJobErrorSheetItem)); return 1; }
+            try { *oarg_0 = GenericMarshaler.FromObjInstance(typeof(IJobErrorSheetItem)); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
@@ -64,7 +63,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             // The cast to IJobErrorSheetItem throws on a mismatched self, and that exception is reported with 0
             // returned.
-            try { *oarg_0 = W.FromObjInstance(((IJobErrorSheetItem)W.ToObjInstance(self)).GetType()); return 1; }
+            try { *oarg_0 = GenericMarshaler.FromObjInstance(((IJobErrorSheetItem)GenericMarshaler.ToObjInstance(self)).GetType()); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
@@ -75,7 +74,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // A factory delegate is returned, so each invocation builds a separate Rwp
                 // instance.
-                return W.FromObjInstance(
+                return GenericMarshaler.FromObjInstance(
                     new Func<object>(() => new RwpCs_IJobErro_79BFEEC8())
                 );
             }

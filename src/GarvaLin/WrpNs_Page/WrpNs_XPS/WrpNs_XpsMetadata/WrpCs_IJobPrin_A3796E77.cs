@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using W = Aspose.WrpGen.Interop.GenericMarshaler;
 using IJobPrintTicketItem = Aspose.Page.XPS.XpsMetadata.IJobPrintTicketItem;
 #pragma warning disable IDE1006, IDE0060
 
@@ -21,12 +20,12 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                object obj = W.ToDualGensInstance(iarg_0);
+                object obj = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // Null passes through as a successful cast, and the output receives the null
                 // marshalled value.
-                if (obj == null) { *oarg_1 = W.FromObjInstance(obj); return 1; }
+                if (obj == null) { *oarg_1 = GenericMarshaler.FromObjInstance(obj); return 1; }
                 var res = obj as IJobPrintTicketItem;
-                if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
+                if (res != null) { *oarg_1 = GenericMarshaler.FromObjInstance(res); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -39,8 +38,8 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // Null is not accepted here, because the not-null unwrap runs first, unlike in
                 // CastTo.
-                var res = W.ToDualGensNotNullInstance(iarg_0) as IJobPrintTicketItem;
-                if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
+                var res = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IJobPrintTicketItem;
+                if (res != null) { *oarg_1 = GenericMarshaler.FromObjInstance(res); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -50,20 +49,20 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
             // With no exception handling, any failure in the unwrap escapes to the native caller.
-            return W.ToDualGensNotNullInstance(iarg_0) is IJobPrintTicketItem ? 1 : 0;
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IJobPrintTicketItem ? 1 : 0;
         }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
             // Failure here is 0, not -1, which differs from the convention used by the casts.
-            try { *oarg_0 = W.FromObjInstance(typeof(IJobPrintTicketItem)); return 1; }
+            try { *oarg_0 = GenericMarshaler.FromObjInstance(typeof(IJobPrintTicketItem)); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
         public static unsafe int btp_GetType(IntPtr self, IntPtr* oarg_0)
         {
-            try { *oarg_0 = W.FromObjInstance(((IJobPrintTicketItem)W.ToObjInstance(self)).GetType()); return 1; }
+            try { *oarg_0 = GenericMarshaler.FromObjInstance(((IJobPrintTicketItem)GenericMarshaler.ToObjInstance(self)).GetType()); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
@@ -73,7 +72,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             try
             {
                 // The host receives a delegate, so every call creates a new Rwp object.
-                return W.FromObjInstance(
+                return GenericMarshaler.FromObjInstance(
                     new Func<object>(() => new RwpCs_IJobPrin_A3796E77())
                 );
             }

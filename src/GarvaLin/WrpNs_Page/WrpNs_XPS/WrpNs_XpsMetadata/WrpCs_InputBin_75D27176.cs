@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using W = Aspose.WrpGen.Interop.GenericMarshaler;
 using InputBinOption = Aspose.Page.XPS.XpsMetadata.InputBin.InputBinOption;
 #pragma warning disable IDE1006, IDE0060
 
@@ -23,7 +22,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // The new option is marshalled with the not-null variant, since a constructor
                 // result is never null.
-                return W.FromNotNullInstance(new InputBinOption(W.ToString(iarg_0), SiApiArray_AECB117F.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt)));
+                return GenericMarshaler.FromNotNullInstance(new InputBinOption(GenericMarshaler.ToString(iarg_0), SiApiArray_AECB117F.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt)));
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -35,7 +34,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // The conversion error convention matches the constructor, and the return value of
                 // Add is passed back to the host as is.
-                return W.FromObjInstance(((InputBinOption)W.ToObjInstance(self)).Add(SiApiArray_AECB117F.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt)));
+                return GenericMarshaler.FromObjInstance(((InputBinOption)GenericMarshaler.ToObjInstance(self)).Add(SiApiArray_AECB117F.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt)));
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -47,7 +46,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // Clone is returned through the nullable marshaller, so a null result reaches the
                 // host as null.
-                return W.FromObjInstance(((InputBinOption)W.ToObjInstance(self)).Clone());
+                return GenericMarshaler.FromObjInstance(((InputBinOption)GenericMarshaler.ToObjInstance(self)).Clone());
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -59,7 +58,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // The predefined static values are read from InputBinOption on each call, and any exception is
                 // reported with 0 returned.
-                return W.FromObjInstance(InputBinOption.AutoSelect);
+                return GenericMarshaler.FromObjInstance(InputBinOption.AutoSelect);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -69,7 +68,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return W.FromObjInstance(InputBinOption.Manual);
+                return GenericMarshaler.FromObjInstance(InputBinOption.Manual);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -79,7 +78,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return W.FromObjInstance(InputBinOption.Cassette);
+                return GenericMarshaler.FromObjInstance(InputBinOption.Cassette);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -89,7 +88,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return W.FromObjInstance(InputBinOption.Tractor);
+                return GenericMarshaler.FromObjInstance(InputBinOption.Tractor);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -99,7 +98,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return W.FromObjInstance(InputBinOption.AutoSheetFeeder);
+                return GenericMarshaler.FromObjInstance(InputBinOption.AutoSheetFeeder);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -113,11 +112,11 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                object obj = W.ToDualGensInstance(iarg_0);
+                object obj = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // Null counts as a successful cast here and is returned as null.
-                if (obj == null) { *oarg_1 = W.FromObjInstance(obj); return 1; }
+                if (obj == null) { *oarg_1 = GenericMarshaler.FromObjInstance(obj); return 1; }
                 var res = obj as InputBinOption;
-                if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
+                if (res != null) { *oarg_1 = GenericMarshaler.FromObjInstance(res); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -132,8 +131,8 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                var res = W.ToNotNullInstance(iarg_0) as InputBinOption;
-                if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
+                var res = GenericMarshaler.ToNotNullInstance(iarg_0) as InputBinOption;
+                if (res != null) { *oarg_1 = GenericMarshaler.FromObjInstance(res); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -144,21 +143,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             // There is no try block, so exceptions from the unwrap reach the native caller
             // directly.
-            return W.ToNotNullInstance(iarg_0) is InputBinOption ? 1 : 0;
+            return GenericMarshaler.ToNotNullInstance(iarg_0) is InputBinOption ? 1 : 0;
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
         {
             // This is a hard cast: a mismatched object throws, the exception is reported, and 0 is
             // returned.
-            try { *oarg_1 = W.FromObjInstance((InputBinOption)W.ToObjInstance(iarg_0)); return 1; }
+            try { *oarg_1 = GenericMarshaler.FromObjInstance((InputBinOption)GenericMarshaler.ToObjInstance(iarg_0)); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
-            try { *oarg_0 = W.FromObjInstance(typeof(InputBinOption)); return 1; }
+            try { *oarg_0 = GenericMarshaler.FromObjInstance(typeof(InputBinOption)); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using W = Aspose.WrpGen.Interop.GenericMarshaler;
 using InputBin = Aspose.Page.XPS.XpsMetadata.InputBin;
 #pragma warning disable IDE1006, IDE0060
 
@@ -21,11 +20,11 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                object obj = W.ToDualGensInstance(iarg_0);
+                object obj = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // A null value passes through as a successful cast and is returned as null.
-                if (obj == null) { *oarg_1 = W.FromObjInstance(obj); return 1; }
+                if (obj == null) { *oarg_1 = GenericMarshaler.FromObjInstance(obj); return 1; }
                 var res = obj as InputBin;
-                if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
+                if (res != null) { *oarg_1 = GenericMarshaler.FromObjInstance(res); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -38,8 +37,8 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // The argument is a raw handle, and the not-null unwrap rejects null before the
                 // type test is made.
-                var res = W.ToNotNullInstance(iarg_0) as InputBin;
-                if (res != null) { *oarg_1 = W.FromObjInstance(res); return 1; }
+                var res = GenericMarshaler.ToNotNullInstance(iarg_0) as InputBin;
+                if (res != null) { *oarg_1 = GenericMarshaler.FromObjInstance(res); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -49,21 +48,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
             // Without exception handling, an unwrap failure propagates to the native caller.
-            return W.ToNotNullInstance(iarg_0) is InputBin ? 1 : 0;
+            return GenericMarshaler.ToNotNullInstance(iarg_0) is InputBin ? 1 : 0;
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
         {
             // Unlike CastAs, the cast is forced, so a wrong type throws, is reported, and 0 is
             // returned.
-            try { *oarg_1 = W.FromObjInstance((InputBin)W.ToObjInstance(iarg_0)); return 1; }
+            try { *oarg_1 = GenericMarshaler.FromObjInstance((InputBin)GenericMarshaler.ToObjInstance(iarg_0)); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
-            try { *oarg_0 = W.FromObjInstance(typeof(InputBin)); return 1; }
+            try { *oarg_0 = GenericMarshaler.FromObjInstance(typeof(InputBin)); return 1; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
