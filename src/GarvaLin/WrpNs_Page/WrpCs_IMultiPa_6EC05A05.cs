@@ -6,7 +6,6 @@ namespace GarvaLin.WrpNs_Page
     using global::System.Reflection;
     using System.Runtime.InteropServices;
 
-    using CBool   = System.Boolean;
 
     using Aspose;
     using v_sys    = System;
@@ -28,7 +27,7 @@ namespace GarvaLin.WrpNs_Page
         /// return.
         /// </summary>
         [return: MarshalAs(UnmanagedType.I1)]
-        public static unsafe CBool call_000_OpenPage(nint arg_self, PyStringArg* arg_0) {
+        public static unsafe bool call_000_OpenPage(nint arg_self, PyStringArg* arg_0) {
             try {
                 // The string overload of OpenPage; on any exception the host receives false, the
                 // same value as a refused page.
@@ -44,7 +43,7 @@ namespace GarvaLin.WrpNs_Page
         }
 
         [return: MarshalAs(UnmanagedType.I1)]
-        public static CBool call_001_OpenPage(nint arg_self, float arg_0, float arg_1) {
+        public static bool call_001_OpenPage(nint arg_self, float arg_0, float arg_1) {
             try {
                 return ((CsPage_::IMultiPageDevice)GenericMarshaler.ToObjInstance(arg_self)).OpenPage(arg_0, arg_1);
             }

@@ -5,7 +5,6 @@ namespace GarvaLin.WrpNs_Page
     using System;
     using global::System.Reflection;
 
-    using CBool   = System.Boolean;
 
     using Aspose;
     using v_sys    = System;

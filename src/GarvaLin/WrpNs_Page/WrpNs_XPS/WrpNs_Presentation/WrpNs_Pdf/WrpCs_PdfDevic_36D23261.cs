@@ -6,7 +6,6 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_Presentation.WrpNs_Pdf
     using global::System.Reflection;
     using System.Runtime.InteropServices;
 
-    using CBool   = System.Boolean;
 
     using Aspose;
     using v_sys    = System;
@@ -62,7 +61,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_Presentation.WrpNs_Pdf
         /// after a reported exception.
         /// </summary>
         [return: MarshalAs(UnmanagedType.I1)]
-        public static unsafe CBool call_000_OpenPage(nint arg_self, PyStringArg* arg_0) {
+        public static unsafe bool call_000_OpenPage(nint arg_self, PyStringArg* arg_0) {
             try {
                 return ((CsPage_::XPS.Presentation.Pdf.PdfDevice)GenericMarshaler.ToObjInstance(arg_self)).OpenPage(GenericMarshaler.ToString(arg_0));
             }
@@ -76,7 +75,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_Presentation.WrpNs_Pdf
         }
 
         [return: MarshalAs(UnmanagedType.I1)]
-        public static CBool call_001_OpenPage(nint arg_self, float arg_0, float arg_1) {
+        public static bool call_001_OpenPage(nint arg_self, float arg_0, float arg_1) {
             try {
                 return ((CsPage_::XPS.Presentation.Pdf.PdfDevice)GenericMarshaler.ToObjInstance(arg_self)).OpenPage(arg_0, arg_1);
             }
