@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    public unsafe class FoundationTests : HostTest
+    public unsafe class LicensingAndObjectTests : HostTest
     {
         [Fact]
         public void LicensingRefusesLicenceAndKeyAndReadsState()

@@ -1,4 +1,4 @@
-// Jobs of the foundation: licensing, and the object protocol between the host and .NET.
+// Jobs: licensing, and the object protocol between the host and .NET.
 using System;
 using System.Collections.Generic;
 using System.IO;
