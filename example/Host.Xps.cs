@@ -10,7 +10,7 @@ namespace Example
         static bool xpsStarted;
 
         /// <summary>
-        /// Registers what the XPS jobs need from the host, once: the drawing part's struct
+        /// Registers what the XPS jobs need from the host, once: the drawing values' struct
         /// factories and lists of points, lists of path figures (71) and path segments (72), and
         /// tuples of gradient stops (148), whose items are .NET handles.
         /// </summary>

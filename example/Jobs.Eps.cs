@@ -1,4 +1,4 @@
-// Jobs of the eps part: draw a PS document, open and convert PS/EPS files, edit XMP metadata.
+// Jobs of PS and EPS documents: draw a PS document, open and convert PS/EPS files, edit XMP metadata.
 // The System.Drawing objects (pens, brushes, fonts, sizes) are handed over as the host's
 // System.Drawing wrapper would hand them: as handles to the .NET objects.
 using System;

@@ -1,4 +1,4 @@
-// Jobs of the XPS part: create and edit a document, convert it, hyperlinks and outlines.
+// Jobs of XPS documents: create and edit a document, convert it, hyperlinks and outlines.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
