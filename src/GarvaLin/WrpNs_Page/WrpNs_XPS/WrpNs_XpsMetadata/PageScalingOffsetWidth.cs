@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using NSNoThrowS = Aspose.Page.XPS.XpsMetadata;
-using NSThrows = Aspose.Page.XPS.XpsMetadata;
+using XpsMetadata = Aspose.Page.XPS.XpsMetadata;
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 {
@@ -19,10 +18,10 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     /// </summary>
     public static nint ctor_000_PageScalingOffsetWidth(int iarg_0)
     {
-      NSThrows.PageScalingOffsetWidth  t = null;
+      XpsMetadata.PageScalingOffsetWidth  t = null;
       try
       {
-        t = new NSThrows.PageScalingOffsetWidth (iarg_0);
+        t = new XpsMetadata.PageScalingOffsetWidth (iarg_0);
       }
       catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
       catch(Exception e) { ExchangeHost.ReportException(e); return 0;}
@@ -39,7 +38,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     /// </summary>
     public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
     {
-      NSThrows.PageScalingOffsetWidth  darg_0;
+      XpsMetadata.PageScalingOffsetWidth  darg_0;
       try
       {   
         object dg =
@@ -55,7 +54,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         // An "as" cast, so an unrelated type falls through to return 0 instead of throwing.
         if
         (
-          (darg_0 = (dg as NSThrows.PageScalingOffsetWidth)) != null
+          (darg_0 = (dg as XpsMetadata.PageScalingOffsetWidth)) != null
         )
         {
           *oarg_1++ = GenericMarshaler.FromObjInstance(darg_0);
@@ -72,12 +71,12 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     /// </summary>
     public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1)
     {
-      NSThrows.PageScalingOffsetWidth  rv;
+      XpsMetadata.PageScalingOffsetWidth  rv;
       try
       {
         if
         (
-          (rv = (GenericMarshaler.ToNotNullInstance(iarg_0) as NSThrows.PageScalingOffsetWidth)) != null
+          (rv = (GenericMarshaler.ToNotNullInstance(iarg_0) as XpsMetadata.PageScalingOffsetWidth)) != null
         )
         {
           *oarg_1++ = GenericMarshaler.FromObjInstance(rv);
@@ -96,7 +95,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     {
       return
       (
-        GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageScalingOffsetWidth
+        GenericMarshaler.ToNotNullInstance(iarg_0) is XpsMetadata.PageScalingOffsetWidth
       ) ? 1 : 0;           
     }
     /// <summary>
@@ -109,7 +108,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
       {
         *oarg_1++ =
         GenericMarshaler.FromObjInstance(
-          ((NSThrows.PageScalingOffsetWidth)GenericMarshaler.ToObjInstance(iarg_0))
+          ((XpsMetadata.PageScalingOffsetWidth)GenericMarshaler.ToObjInstance(iarg_0))
         );
         return 1;
       }
@@ -123,7 +122,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     {
       try
       {
-        *oarg_0++ = GenericMarshaler.FromObjInstance(typeof(NSThrows.PageScalingOffsetWidth));
+        *oarg_0++ = GenericMarshaler.FromObjInstance(typeof(XpsMetadata.PageScalingOffsetWidth));
         return 1;
       }
       catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
@@ -146,10 +145,10 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     /// </summary>
     public static nint ctor_000_PageScalingScale(int iarg_0)
     {
-      NSThrows.PageScalingScale  t = null;
+      XpsMetadata.PageScalingScale  t = null;
       try
       {
-        t = new NSThrows.PageScalingScale (iarg_0);
+        t = new XpsMetadata.PageScalingScale (iarg_0);
       }
       catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
       catch(Exception e) { ExchangeHost.ReportException(e); return 0;}
@@ -159,7 +158,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     #region Methods
     public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
     {
-      NSThrows.PageScalingScale  darg_0;
+      XpsMetadata.PageScalingScale  darg_0;
       try
       {   
         object dg =
@@ -173,7 +172,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
         if
         (
-          (darg_0 = (dg as NSThrows.PageScalingScale)) != null
+          (darg_0 = (dg as XpsMetadata.PageScalingScale)) != null
         )
         {
           *oarg_1++ = GenericMarshaler.FromObjInstance(darg_0);
@@ -186,12 +185,12 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     }
     public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1)
     {
-      NSThrows.PageScalingScale  rv;
+      XpsMetadata.PageScalingScale  rv;
       try
       {
         if
         (
-          (rv = (GenericMarshaler.ToNotNullInstance(iarg_0) as NSThrows.PageScalingScale)) != null
+          (rv = (GenericMarshaler.ToNotNullInstance(iarg_0) as XpsMetadata.PageScalingScale)) != null
         )
         {
           *oarg_1++ = GenericMarshaler.FromObjInstance(rv);
@@ -209,7 +208,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     {
       return
       (
-        GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageScalingScale
+        GenericMarshaler.ToNotNullInstance(iarg_0) is XpsMetadata.PageScalingScale
       ) ? 1 : 0;           
     }
     /// <summary>
@@ -221,7 +220,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
       {
         *oarg_1++ =
         GenericMarshaler.FromObjInstance(
-          ((NSThrows.PageScalingScale)GenericMarshaler.ToObjInstance(iarg_0))
+          ((XpsMetadata.PageScalingScale)GenericMarshaler.ToObjInstance(iarg_0))
         );
         return 1;
       }
@@ -232,7 +231,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     {
       try
       {
-        *oarg_0++ = GenericMarshaler.FromObjInstance(typeof(NSThrows.PageScalingScale));
+        *oarg_0++ = GenericMarshaler.FromObjInstance(typeof(XpsMetadata.PageScalingScale));
         return 1;
       }
       catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
@@ -251,10 +250,10 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     #region Constructors
     public static nint ctor_000_PageScalingOffsetHeight(int iarg_0)
     {
-      NSThrows.PageScalingOffsetHeight  t = null;
+      XpsMetadata.PageScalingOffsetHeight  t = null;
       try
       {
-        t = new NSThrows.PageScalingOffsetHeight (iarg_0);
+        t = new XpsMetadata.PageScalingOffsetHeight (iarg_0);
       }
       catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
       catch(Exception e) { ExchangeHost.ReportException(e); return 0;}
@@ -264,7 +263,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     #region Methods
     public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
     {
-      NSThrows.PageScalingOffsetHeight  darg_0;
+      XpsMetadata.PageScalingOffsetHeight  darg_0;
       try
       {   
         object dg =
@@ -278,7 +277,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
         if
         (
-          (darg_0 = (dg as NSThrows.PageScalingOffsetHeight)) != null
+          (darg_0 = (dg as XpsMetadata.PageScalingOffsetHeight)) != null
         )
         {
           *oarg_1++ = GenericMarshaler.FromObjInstance(darg_0);
@@ -291,12 +290,12 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     }
     public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1)
     {
-      NSThrows.PageScalingOffsetHeight  rv;
+      XpsMetadata.PageScalingOffsetHeight  rv;
       try
       {
         if
         (
-          (rv = (GenericMarshaler.ToNotNullInstance(iarg_0) as NSThrows.PageScalingOffsetHeight)) != null
+          (rv = (GenericMarshaler.ToNotNullInstance(iarg_0) as XpsMetadata.PageScalingOffsetHeight)) != null
         )
         {
           *oarg_1++ = GenericMarshaler.FromObjInstance(rv);
@@ -314,7 +313,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     {
       return
       (
-        GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageScalingOffsetHeight
+        GenericMarshaler.ToNotNullInstance(iarg_0) is XpsMetadata.PageScalingOffsetHeight
       ) ? 1 : 0;           
     }
     public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
@@ -323,7 +322,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
       {
         *oarg_1++ =
         GenericMarshaler.FromObjInstance(
-          ((NSThrows.PageScalingOffsetHeight)GenericMarshaler.ToObjInstance(iarg_0))
+          ((XpsMetadata.PageScalingOffsetHeight)GenericMarshaler.ToObjInstance(iarg_0))
         );
         return 1;
       }
@@ -334,7 +333,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     {
       try
       {
-        *oarg_0++ = GenericMarshaler.FromObjInstance(typeof(NSThrows.PageScalingOffsetHeight));
+        *oarg_0++ = GenericMarshaler.FromObjInstance(typeof(XpsMetadata.PageScalingOffsetHeight));
         return 1;
       }
       catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
@@ -353,10 +352,10 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     #region Constructors
     public static nint ctor_000_PageScalingScaleHeight(int iarg_0)
     {
-      NSThrows.PageScalingScaleHeight  t = null;
+      XpsMetadata.PageScalingScaleHeight  t = null;
       try
       {
-        t = new NSThrows.PageScalingScaleHeight (iarg_0);
+        t = new XpsMetadata.PageScalingScaleHeight (iarg_0);
       }
       catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
       catch(Exception e) { ExchangeHost.ReportException(e); return 0;}
@@ -366,7 +365,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     #region Methods
     public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
     {
-      NSThrows.PageScalingScaleHeight  darg_0;
+      XpsMetadata.PageScalingScaleHeight  darg_0;
       try
       {   
         object dg =
@@ -380,7 +379,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
         if
         (
-          (darg_0 = (dg as NSThrows.PageScalingScaleHeight)) != null
+          (darg_0 = (dg as XpsMetadata.PageScalingScaleHeight)) != null
         )
         {
           *oarg_1++ = GenericMarshaler.FromObjInstance(darg_0);
@@ -393,12 +392,12 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     }
     public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1)
     {
-      NSThrows.PageScalingScaleHeight  rv;
+      XpsMetadata.PageScalingScaleHeight  rv;
       try
       {
         if
         (
-          (rv = (GenericMarshaler.ToNotNullInstance(iarg_0) as NSThrows.PageScalingScaleHeight)) != null
+          (rv = (GenericMarshaler.ToNotNullInstance(iarg_0) as XpsMetadata.PageScalingScaleHeight)) != null
         )
         {
           *oarg_1++ = GenericMarshaler.FromObjInstance(rv);
@@ -416,7 +415,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     {
       return
       (
-        GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageScalingScaleHeight
+        GenericMarshaler.ToNotNullInstance(iarg_0) is XpsMetadata.PageScalingScaleHeight
       ) ? 1 : 0;           
     }
     public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
@@ -425,7 +424,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
       {
         *oarg_1++ =
         GenericMarshaler.FromObjInstance(
-          ((NSThrows.PageScalingScaleHeight)GenericMarshaler.ToObjInstance(iarg_0))
+          ((XpsMetadata.PageScalingScaleHeight)GenericMarshaler.ToObjInstance(iarg_0))
         );
         return 1;
       }
@@ -436,7 +435,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     {
       try
       {
-        *oarg_0++ = GenericMarshaler.FromObjInstance(typeof(NSThrows.PageScalingScaleHeight));
+        *oarg_0++ = GenericMarshaler.FromObjInstance(typeof(XpsMetadata.PageScalingScaleHeight));
         return 1;
       }
       catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}

@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using NSNoThrowS = Aspose.Page.XPS.XpsMetadata;
-using NSThrows = Aspose.Page.XPS.XpsMetadata;
+using XpsMetadata = Aspose.Page.XPS.XpsMetadata;
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 {
@@ -18,10 +17,10 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     /// </summary>
     public static unsafe nint ctor_000_PageSourceColorProfileEmbedded(PyStringArg* iarg_0)
     {
-      NSThrows.PageSourceColorProfileEmbedded  t = null;
+      XpsMetadata.PageSourceColorProfileEmbedded  t = null;
       try
       {
-        t = new NSThrows.PageSourceColorProfileEmbedded (
+        t = new XpsMetadata.PageSourceColorProfileEmbedded (
         GenericMarshaler.ToString(iarg_0)
         );
       }
@@ -33,7 +32,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     #region Methods
     public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
     {
-      NSThrows.PageSourceColorProfileEmbedded  darg_0;
+      XpsMetadata.PageSourceColorProfileEmbedded  darg_0;
       try
       {   
         object dg =
@@ -47,7 +46,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
         if
         (
-          (darg_0 = (dg as NSThrows.PageSourceColorProfileEmbedded)) != null
+          (darg_0 = (dg as XpsMetadata.PageSourceColorProfileEmbedded)) != null
         )
         {
           *oarg_1++ = GenericMarshaler.FromObjInstance(darg_0);
@@ -60,12 +59,12 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     }
     public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1)
     {
-      NSThrows.PageSourceColorProfileEmbedded  rv;
+      XpsMetadata.PageSourceColorProfileEmbedded  rv;
       try
       {
         if
         (
-          (rv = (GenericMarshaler.ToNotNullInstance(iarg_0) as NSThrows.PageSourceColorProfileEmbedded)) != null
+          (rv = (GenericMarshaler.ToNotNullInstance(iarg_0) as XpsMetadata.PageSourceColorProfileEmbedded)) != null
         )
         {
           *oarg_1++ = GenericMarshaler.FromObjInstance(rv);
@@ -83,7 +82,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     {
       return
       (
-        GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageSourceColorProfileEmbedded
+        GenericMarshaler.ToNotNullInstance(iarg_0) is XpsMetadata.PageSourceColorProfileEmbedded
       ) ? 1 : 0;           
     }
     public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
@@ -92,7 +91,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
       {
         *oarg_1++ =
         GenericMarshaler.FromObjInstance(
-          ((NSThrows.PageSourceColorProfileEmbedded)GenericMarshaler.ToObjInstance(iarg_0))
+          ((XpsMetadata.PageSourceColorProfileEmbedded)GenericMarshaler.ToObjInstance(iarg_0))
         );
         return 1;
       }
@@ -103,7 +102,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     {
       try
       {
-        *oarg_0++ = GenericMarshaler.FromObjInstance(typeof(NSThrows.PageSourceColorProfileEmbedded));
+        *oarg_0++ = GenericMarshaler.FromObjInstance(typeof(XpsMetadata.PageSourceColorProfileEmbedded));
         return 1;
       }
       catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
@@ -126,10 +125,10 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     /// </summary>
     public static unsafe nint ctor_000_PageSourceColorProfile(VariantArg* iarg_0)
     {
-      NSThrows.PageSourceColorProfile  t = null;
+      XpsMetadata.PageSourceColorProfile  t = null;
       try
       {
-        t = new NSThrows.PageSourceColorProfile (
+        t = new XpsMetadata.PageSourceColorProfile (
         Aspose.WrpGen.Generic.SiApiArray_5AE498A1.ToProtoArray( iarg_0, PyExceptionOrigin.PyInterrupt)
         );
       }
@@ -141,7 +140,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     #region Methods
     public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
     {
-      NSThrows.PageSourceColorProfile  darg_0;
+      XpsMetadata.PageSourceColorProfile  darg_0;
       try
       {   
         object dg =
@@ -155,7 +154,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         }
         if
         (
-          (darg_0 = (dg as NSThrows.PageSourceColorProfile)) != null
+          (darg_0 = (dg as XpsMetadata.PageSourceColorProfile)) != null
         )
         {
           *oarg_1++ = GenericMarshaler.FromObjInstance(darg_0);
@@ -168,12 +167,12 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     }
     public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1)
     {
-      NSThrows.PageSourceColorProfile  rv;
+      XpsMetadata.PageSourceColorProfile  rv;
       try
       {
         if
         (
-          (rv = (GenericMarshaler.ToNotNullInstance(iarg_0) as NSThrows.PageSourceColorProfile)) != null
+          (rv = (GenericMarshaler.ToNotNullInstance(iarg_0) as XpsMetadata.PageSourceColorProfile)) != null
         )
         {
           *oarg_1++ = GenericMarshaler.FromObjInstance(rv);
@@ -191,7 +190,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     {
       return
       (
-        GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageSourceColorProfile
+        GenericMarshaler.ToNotNullInstance(iarg_0) is XpsMetadata.PageSourceColorProfile
       ) ? 1 : 0;           
     }
     public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
@@ -200,7 +199,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
       {
         *oarg_1++ =
         GenericMarshaler.FromObjInstance(
-          ((NSThrows.PageSourceColorProfile)GenericMarshaler.ToObjInstance(iarg_0))
+          ((XpsMetadata.PageSourceColorProfile)GenericMarshaler.ToObjInstance(iarg_0))
         );
         return 1;
       }
@@ -211,7 +210,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     {
       try
       {
-        *oarg_0++ = GenericMarshaler.FromObjInstance(typeof(NSThrows.PageSourceColorProfile));
+        *oarg_0++ = GenericMarshaler.FromObjInstance(typeof(XpsMetadata.PageSourceColorProfile));
         return 1;
       }
       catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
@@ -231,7 +230,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     {
       try
       {
-        return GenericMarshaler.FromObjInstance(NSThrows.PageSourceColorProfile.PageSourceColorProfileOption.RGB);
+        return GenericMarshaler.FromObjInstance(XpsMetadata.PageSourceColorProfile.PageSourceColorProfileOption.RGB);
       }
       catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
       catch(Exception e) { ExchangeHost.ReportException(e); return 0;}
@@ -245,7 +244,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     {
       try
       {
-        NSThrows.PageSourceColorProfile.PageSourceColorProfileOption.RGB = (NSThrows.PageSourceColorProfile.PageSourceColorProfileOption) GenericMarshaler.ToObjInstance(iarg_0);
+        XpsMetadata.PageSourceColorProfile.PageSourceColorProfileOption.RGB = (XpsMetadata.PageSourceColorProfile.PageSourceColorProfileOption) GenericMarshaler.ToObjInstance(iarg_0);
       }
       catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); }
       catch(Exception e) { ExchangeHost.ReportException(e); }
@@ -254,7 +253,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     {
       try
       {
-        return GenericMarshaler.FromObjInstance(NSThrows.PageSourceColorProfile.PageSourceColorProfileOption.CMYK);
+        return GenericMarshaler.FromObjInstance(XpsMetadata.PageSourceColorProfile.PageSourceColorProfileOption.CMYK);
       }
       catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
       catch(Exception e) { ExchangeHost.ReportException(e); return 0;}
@@ -263,7 +262,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     {
       try
       {
-        NSThrows.PageSourceColorProfile.PageSourceColorProfileOption.CMYK = (NSThrows.PageSourceColorProfile.PageSourceColorProfileOption) GenericMarshaler.ToObjInstance(iarg_0);
+        XpsMetadata.PageSourceColorProfile.PageSourceColorProfileOption.CMYK = (XpsMetadata.PageSourceColorProfile.PageSourceColorProfileOption) GenericMarshaler.ToObjInstance(iarg_0);
       }
       catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); }
       catch(Exception e) { ExchangeHost.ReportException(e); }
@@ -272,7 +271,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     {
       try
       {
-        return GenericMarshaler.FromObjInstance(NSThrows.PageSourceColorProfile.PageSourceColorProfileOption.None);
+        return GenericMarshaler.FromObjInstance(XpsMetadata.PageSourceColorProfile.PageSourceColorProfileOption.None);
       }
       catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
       catch(Exception e) { ExchangeHost.ReportException(e); return 0;}
@@ -281,7 +280,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     {
       try
       {
-        NSThrows.PageSourceColorProfile.PageSourceColorProfileOption.None = (NSThrows.PageSourceColorProfile.PageSourceColorProfileOption) GenericMarshaler.ToObjInstance(iarg_0);
+        XpsMetadata.PageSourceColorProfile.PageSourceColorProfileOption.None = (XpsMetadata.PageSourceColorProfile.PageSourceColorProfileOption) GenericMarshaler.ToObjInstance(iarg_0);
       }
       catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); }
       catch(Exception e) { ExchangeHost.ReportException(e); }
@@ -292,7 +291,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     /// </summary>
     public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
     {
-      NSThrows.PageSourceColorProfile.PageSourceColorProfileOption  darg_0;
+      XpsMetadata.PageSourceColorProfile.PageSourceColorProfileOption  darg_0;
       try
       {   
         object dg =
@@ -307,7 +306,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         // mismatch gives null rather than an exception.
         if
         (
-          (darg_0 = (dg as NSThrows.PageSourceColorProfile.PageSourceColorProfileOption)) != null
+          (darg_0 = (dg as XpsMetadata.PageSourceColorProfile.PageSourceColorProfileOption)) != null
         )
         {
           *oarg_1++ = GenericMarshaler.FromObjInstance(darg_0);
@@ -320,12 +319,12 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     }
     public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1)
     {
-      NSThrows.PageSourceColorProfile.PageSourceColorProfileOption  rv;
+      XpsMetadata.PageSourceColorProfile.PageSourceColorProfileOption  rv;
       try
       {
         if
         (
-          (rv = (GenericMarshaler.ToNotNullInstance(iarg_0) as NSThrows.PageSourceColorProfile.PageSourceColorProfileOption)) != null
+          (rv = (GenericMarshaler.ToNotNullInstance(iarg_0) as XpsMetadata.PageSourceColorProfile.PageSourceColorProfileOption)) != null
         )
         {
           *oarg_1++ = GenericMarshaler.FromObjInstance(rv);
@@ -343,7 +342,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     {
       return
       (
-        GenericMarshaler.ToNotNullInstance(iarg_0) is NSThrows.PageSourceColorProfile.PageSourceColorProfileOption
+        GenericMarshaler.ToNotNullInstance(iarg_0) is XpsMetadata.PageSourceColorProfile.PageSourceColorProfileOption
       ) ? 1 : 0;           
     }
     /// <summary>
@@ -355,7 +354,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
       {
         *oarg_1++ =
         GenericMarshaler.FromObjInstance(
-          ((NSThrows.PageSourceColorProfile.PageSourceColorProfileOption)GenericMarshaler.ToObjInstance(iarg_0))
+          ((XpsMetadata.PageSourceColorProfile.PageSourceColorProfileOption)GenericMarshaler.ToObjInstance(iarg_0))
         );
         return 1;
       }
@@ -366,7 +365,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
     {
       try
       {
-        *oarg_0++ = GenericMarshaler.FromObjInstance(typeof(NSThrows.PageSourceColorProfile.PageSourceColorProfileOption));
+        *oarg_0++ = GenericMarshaler.FromObjInstance(typeof(XpsMetadata.PageSourceColorProfile.PageSourceColorProfileOption));
         return 1;
       }
       catch(PyInterruptContextException e) { /* do NOT report Py_Interrupt cs-exceptions */ GC.KeepAlive(e); return 0;}
