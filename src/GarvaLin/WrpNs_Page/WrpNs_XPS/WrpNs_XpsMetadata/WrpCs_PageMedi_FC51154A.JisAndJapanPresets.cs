@@ -6,7 +6,6 @@ using Aspose.WrpGen.Interop;
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 {
-    using _W0_ = Aspose.WrpGen.Interop.GenericMarshaler;
     using static GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata.WrpCs_PageMedi_FC51154A;
     public static partial class WrpCs_PageMedi_FC51154A
     {
@@ -18,7 +17,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB2 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB2 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -36,7 +35,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB3);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB3);
             }
             catch (PyInterruptContextException)
             {
@@ -57,7 +56,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB3 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB3 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -75,7 +74,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB4);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB4);
             }
             catch (PyInterruptContextException)
             {
@@ -96,7 +95,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB4 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB4 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -114,7 +113,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB4Rotated);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB4Rotated);
             }
             catch (PyInterruptContextException)
             {
@@ -135,7 +134,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB4Rotated = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB4Rotated = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -153,7 +152,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB5);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB5);
             }
             catch (PyInterruptContextException)
             {
@@ -174,7 +173,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB5 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB5 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -192,7 +191,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB5Rotated);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB5Rotated);
             }
             catch (PyInterruptContextException)
             {
@@ -213,7 +212,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB5Rotated = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB5Rotated = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -231,7 +230,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB6);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB6);
             }
             catch (PyInterruptContextException)
             {
@@ -252,7 +251,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB6 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB6 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -270,7 +269,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB6Rotated);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB6Rotated);
             }
             catch (PyInterruptContextException)
             {
@@ -291,7 +290,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB6Rotated = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB6Rotated = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -309,7 +308,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB7);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB7);
             }
             catch (PyInterruptContextException)
             {
@@ -330,7 +329,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB7 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB7 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -348,7 +347,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB8);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB8);
             }
             catch (PyInterruptContextException)
             {
@@ -369,7 +368,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB8 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB8 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -387,7 +386,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB9);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB9);
             }
             catch (PyInterruptContextException)
             {
@@ -408,7 +407,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB9 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JISB9 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -426,7 +425,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanChou3Envelope);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanChou3Envelope);
             }
             catch (PyInterruptContextException)
             {
@@ -447,7 +446,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanChou3Envelope = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanChou3Envelope = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -465,7 +464,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanChou3EnvelopeRotated);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanChou3EnvelopeRotated);
             }
             catch (PyInterruptContextException)
             {
@@ -486,7 +485,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanChou3EnvelopeRotated = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanChou3EnvelopeRotated = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -504,7 +503,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanChou4Envelope);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanChou4Envelope);
             }
             catch (PyInterruptContextException)
             {
@@ -525,7 +524,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanChou4Envelope = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanChou4Envelope = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -543,7 +542,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanChou4EnvelopeRotated);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanChou4EnvelopeRotated);
             }
             catch (PyInterruptContextException)
             {
@@ -564,7 +563,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanChou4EnvelopeRotated = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanChou4EnvelopeRotated = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -582,7 +581,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanHagakiPostcard);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanHagakiPostcard);
             }
             catch (PyInterruptContextException)
             {
@@ -603,7 +602,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanHagakiPostcard = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanHagakiPostcard = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -621,7 +620,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanHagakiPostcardRotated);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanHagakiPostcardRotated);
             }
             catch (PyInterruptContextException)
             {
@@ -642,7 +641,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanHagakiPostcardRotated = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanHagakiPostcardRotated = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -660,7 +659,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanKaku2Envelope);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanKaku2Envelope);
             }
             catch (PyInterruptContextException)
             {
@@ -681,7 +680,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanKaku2Envelope = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanKaku2Envelope = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -699,7 +698,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanKaku2EnvelopeRotated);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanKaku2EnvelopeRotated);
             }
             catch (PyInterruptContextException)
             {
@@ -720,7 +719,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanKaku2EnvelopeRotated = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanKaku2EnvelopeRotated = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -738,7 +737,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanKaku3Envelope);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanKaku3Envelope);
             }
             catch (PyInterruptContextException)
             {
@@ -759,7 +758,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanKaku3Envelope = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanKaku3Envelope = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -777,7 +776,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanKaku3EnvelopeRotated);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanKaku3EnvelopeRotated);
             }
             catch (PyInterruptContextException)
             {
@@ -798,7 +797,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanKaku3EnvelopeRotated = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanKaku3EnvelopeRotated = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -816,7 +815,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanYou4Envelope);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanYou4Envelope);
             }
             catch (PyInterruptContextException)
             {
@@ -837,7 +836,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanYou4Envelope = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.JapanYou4Envelope = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -855,7 +854,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmerica10x11);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmerica10x11);
             }
             catch (PyInterruptContextException)
             {
@@ -876,7 +875,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmerica10x11 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmerica10x11 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -894,7 +893,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmerica10x14);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmerica10x14);
             }
             catch (PyInterruptContextException)
             {
@@ -915,7 +914,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmerica10x14 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmerica10x14 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -933,7 +932,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmerica11x17);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmerica11x17);
             }
             catch (PyInterruptContextException)
             {
@@ -954,7 +953,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmerica11x17 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmerica11x17 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -972,7 +971,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmerica9x11);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmerica9x11);
             }
             catch (PyInterruptContextException)
             {
@@ -993,7 +992,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmerica9x11 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmerica9x11 = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -1011,7 +1010,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmericaArchitectureASheet);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmericaArchitectureASheet);
             }
             catch (PyInterruptContextException)
             {
@@ -1032,7 +1031,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmericaArchitectureASheet = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmericaArchitectureASheet = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -1050,7 +1049,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmericaArchitectureBSheet);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmericaArchitectureBSheet);
             }
             catch (PyInterruptContextException)
             {
@@ -1071,7 +1070,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmericaArchitectureBSheet = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmericaArchitectureBSheet = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -1089,7 +1088,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmericaArchitectureCSheet);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmericaArchitectureCSheet);
             }
             catch (PyInterruptContextException)
             {
@@ -1110,7 +1109,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmericaArchitectureCSheet = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)_W0_.ToObjInstance(iarg_0)!;
+                Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmericaArchitectureCSheet = (Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException)
             {
@@ -1128,7 +1127,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return _W0_.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmericaArchitectureDSheet);
+                return GenericMarshaler.FromObjInstance(Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption.NorthAmericaArchitectureDSheet);
             }
             catch (PyInterruptContextException)
             {

@@ -2,7 +2,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
 {
     using Aspose.WrpGen.Interop;
 
-    using A_PageMedi_6E60DDB3 = Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption;
+    using PageMediaSizeOption = Aspose.Page.XPS.XpsMetadata.PageMediaSize.PageMediaSizeOption;
 
     public static partial class WrpCs_PageMedi_FC51154A
     {
@@ -18,7 +18,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
                 // The right side is evaluated before the store. If the handle points to an object
                 // of another type, the cast throws InvalidCastException, the old preset stays in
                 // place, and the exception is reported below.
-                A_PageMedi_6E60DDB3.PRC9Envelope = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.PRC9Envelope = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -43,7 +43,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // Marshaling runs inside the try, so a conversion failure is reported to the host
                 // rather than escaping across the native boundary.
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.PRC9EnvelopeRotated);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.PRC9EnvelopeRotated);
             }
             catch (PyInterruptContextException)
             {
@@ -73,7 +73,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {
                 // An invalid handle leaves the rotated preset unchanged, just as it does for the
                 // unrotated one.
-                A_PageMedi_6E60DDB3.PRC9EnvelopeRotated = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.PRC9EnvelopeRotated = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -91,7 +91,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.Roll06Inch);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.Roll06Inch);
             }
             catch (PyInterruptContextException)
             {
@@ -112,7 +112,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.Roll06Inch = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.Roll06Inch = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -130,7 +130,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.Roll08Inch);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.Roll08Inch);
             }
             catch (PyInterruptContextException)
             {
@@ -151,7 +151,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.Roll08Inch = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.Roll08Inch = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -169,7 +169,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.Roll12Inch);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.Roll12Inch);
             }
             catch (PyInterruptContextException)
             {
@@ -189,7 +189,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.Roll12Inch = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.Roll12Inch = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -207,7 +207,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.Roll15Inch);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.Roll15Inch);
             }
             catch (PyInterruptContextException)
             {
@@ -228,7 +228,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.Roll15Inch = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.Roll15Inch = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -246,7 +246,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.Roll18Inch);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.Roll18Inch);
             }
             catch (PyInterruptContextException)
             {
@@ -266,7 +266,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.Roll18Inch = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.Roll18Inch = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -284,7 +284,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.Roll22Inch);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.Roll22Inch);
             }
             catch (PyInterruptContextException)
             {
@@ -305,7 +305,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.Roll22Inch = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.Roll22Inch = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -323,7 +323,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.Roll24Inch);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.Roll24Inch);
             }
             catch (PyInterruptContextException)
             {
@@ -343,7 +343,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.Roll24Inch = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.Roll24Inch = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -361,7 +361,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.Roll30Inch);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.Roll30Inch);
             }
             catch (PyInterruptContextException)
             {
@@ -381,7 +381,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.Roll30Inch = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.Roll30Inch = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -399,7 +399,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.Roll36Inch);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.Roll36Inch);
             }
             catch (PyInterruptContextException)
             {
@@ -419,7 +419,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.Roll36Inch = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.Roll36Inch = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -437,7 +437,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.Roll54Inch);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.Roll54Inch);
             }
             catch (PyInterruptContextException)
             {
@@ -457,7 +457,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.Roll54Inch = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.Roll54Inch = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -475,7 +475,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.JapanDoubleHagakiPostcard);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.JapanDoubleHagakiPostcard);
             }
             catch (PyInterruptContextException)
             {
@@ -496,7 +496,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.JapanDoubleHagakiPostcard = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.JapanDoubleHagakiPostcard = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -515,7 +515,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.JapanDoubleHagakiPostcardRotated);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.JapanDoubleHagakiPostcardRotated);
             }
             catch (PyInterruptContextException)
             {
@@ -535,7 +535,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.JapanDoubleHagakiPostcardRotated = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.JapanDoubleHagakiPostcardRotated = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -553,7 +553,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.JapanLPhoto);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.JapanLPhoto);
             }
             catch (PyInterruptContextException)
             {
@@ -573,7 +573,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.JapanLPhoto = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.JapanLPhoto = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -591,7 +591,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.Japan2LPhoto);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.Japan2LPhoto);
             }
             catch (PyInterruptContextException)
             {
@@ -611,7 +611,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.Japan2LPhoto = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.Japan2LPhoto = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -629,7 +629,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.JapanYou1Envelope);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.JapanYou1Envelope);
             }
             catch (PyInterruptContextException)
             {
@@ -649,7 +649,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.JapanYou1Envelope = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.JapanYou1Envelope = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -667,7 +667,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.JapanYou2Envelope);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.JapanYou2Envelope);
             }
             catch (PyInterruptContextException)
             {
@@ -687,7 +687,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.JapanYou2Envelope = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.JapanYou2Envelope = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -705,7 +705,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.JapanYou3Envelope);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.JapanYou3Envelope);
             }
             catch (PyInterruptContextException)
             {
@@ -725,7 +725,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.JapanYou3Envelope = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.JapanYou3Envelope = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -743,7 +743,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.JapanYou4EnvelopeRotated);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.JapanYou4EnvelopeRotated);
             }
             catch (PyInterruptContextException)
             {
@@ -763,7 +763,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.JapanYou4EnvelopeRotated = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.JapanYou4EnvelopeRotated = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -781,7 +781,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.JapanYou6Envelope);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.JapanYou6Envelope);
             }
             catch (PyInterruptContextException)
             {
@@ -802,7 +802,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.JapanYou6Envelope = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.JapanYou6Envelope = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -821,7 +821,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.JapanYou6EnvelopeRotated);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.JapanYou6EnvelopeRotated);
             }
             catch (PyInterruptContextException)
             {
@@ -841,7 +841,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.JapanYou6EnvelopeRotated = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.JapanYou6EnvelopeRotated = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -859,7 +859,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.NorthAmerica4x6);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.NorthAmerica4x6);
             }
             catch (PyInterruptContextException)
             {
@@ -879,7 +879,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.NorthAmerica4x6 = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.NorthAmerica4x6 = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -897,7 +897,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.NorthAmerica4x8);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.NorthAmerica4x8);
             }
             catch (PyInterruptContextException)
             {
@@ -917,7 +917,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.NorthAmerica4x8 = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.NorthAmerica4x8 = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -935,7 +935,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.NorthAmerica5x7);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.NorthAmerica5x7);
             }
             catch (PyInterruptContextException)
             {
@@ -955,7 +955,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.NorthAmerica5x7 = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.NorthAmerica5x7 = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -973,7 +973,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.NorthAmerica8x10);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.NorthAmerica8x10);
             }
             catch (PyInterruptContextException)
             {
@@ -993,7 +993,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.NorthAmerica8x10 = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.NorthAmerica8x10 = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -1011,7 +1011,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.NorthAmerica10x12);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.NorthAmerica10x12);
             }
             catch (PyInterruptContextException)
             {
@@ -1031,7 +1031,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.NorthAmerica10x12 = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.NorthAmerica10x12 = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -1049,7 +1049,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.NorthAmerica14x17);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.NorthAmerica14x17);
             }
             catch (PyInterruptContextException)
             {
@@ -1069,7 +1069,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.NorthAmerica14x17 = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.NorthAmerica14x17 = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -1087,7 +1087,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.BusinessCard);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.BusinessCard);
             }
             catch (PyInterruptContextException)
             {
@@ -1107,7 +1107,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                A_PageMedi_6E60DDB3.BusinessCard = (A_PageMedi_6E60DDB3)GenericMarshaler.ToObjInstance(iarg_0);
+                PageMediaSizeOption.BusinessCard = (PageMediaSizeOption)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -1125,7 +1125,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(A_PageMedi_6E60DDB3.CreditCard);
+                return GenericMarshaler.FromObjInstance(PageMediaSizeOption.CreditCard);
             }
             catch (PyInterruptContextException)
             {
