@@ -2,8 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose;
 using Aspose.PyGC;
-using wstring = System.String;
-using pchar = System.IntPtr;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -161,7 +159,7 @@ namespace Aspose.WrpGen.Generic
         /// bare IntPtr. GenericMarshaler.ToString reads that struct only after a 0 status. On
         /// failure, value is null, matching the object-returning lists.
         /// </summary>
-        internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out wstring value) {var varr_0 = new Aspose.WrpGen.Interop.PyStringArg();var _result = GetItemField.Value( listId, index, &varr_0);if (_result == 0){var marg_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToString(&varr_0); value = marg_0;return _result;}value=null; return _result;}
+        internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out String value) {var varr_0 = new Aspose.WrpGen.Interop.PyStringArg();var _result = GetItemField.Value( listId, index, &varr_0);if (_result == 0){var marg_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToString(&varr_0); value = marg_0;return _result;}value=null; return _result;}
     }
 
     internal static class PyApiList_B6243062
