@@ -1,5 +1,5 @@
-using ns0 = Aspose.Page.XPS.XpsMetadata;
-using ns3 = Aspose.WrpGen.Interop;
+using XpsMetadata = Aspose.Page.XPS.XpsMetadata;
+using Interop = Aspose.WrpGen.Interop;
 
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
@@ -16,14 +16,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {            
                 // The explicit cast throws on a wrong type, which lands in the general catch; a
                 // null handle would store null if ToObjInstance yields null.
-                ns0.PageMediaSize.PageMediaSizeOption.CreditCard = (ns0.PageMediaSize.PageMediaSizeOption)ns3.GenericMarshaler.ToObjInstance(iarg_0);
+                XpsMetadata.PageMediaSize.PageMediaSizeOption.CreditCard = (XpsMetadata.PageMediaSize.PageMediaSizeOption)Interop.GenericMarshaler.ToObjInstance(iarg_0);
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
             }
         }
 
@@ -31,27 +31,27 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// Returns 1 with the cast object written out, 0 when the value is not this type, and -1 on
         /// error; null input counts as success and writes a null handle back.
         /// </summary>
-        public unsafe static int btp_CastTo(ns3.VariantArg* iarg_0, System.IntPtr* oarg_1)
+        public unsafe static int btp_CastTo(Interop.VariantArg* iarg_0, System.IntPtr* oarg_1)
         {
             try
             {
-                System.Object srcObx0 = ns3.GenericMarshaler.ToDualGensInstance(iarg_0);
+                System.Object srcObx0 = Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 // Null is checked first so a null source succeeds instead of falling through to
                 // the "as" test, which would give 0.
                 if(srcObx0 == null)
                 {
-                    (*oarg_1) = ns3.GenericMarshaler.FromObjInstance(srcObx0);
+                    (*oarg_1) = Interop.GenericMarshaler.FromObjInstance(srcObx0);
                     return 1;
                 }
-                ns0.PageMediaSize.PageMediaSizeOption trgOb0 = srcObx0 as ns0.PageMediaSize.PageMediaSizeOption;
+                XpsMetadata.PageMediaSize.PageMediaSizeOption trgOb0 = srcObx0 as XpsMetadata.PageMediaSize.PageMediaSizeOption;
                 if(trgOb0 != null)
                 {
-                    (*oarg_1) = ns3.GenericMarshaler.FromObjInstance(trgOb0);
+                    (*oarg_1) = Interop.GenericMarshaler.FromObjInstance(trgOb0);
                     return 1;
                 }
                 return 0;
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 // An interrupt raised by the host is swallowed without reporting, since the host
                 // already holds that state.
@@ -59,7 +59,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return -1;
             }
         }
@@ -72,21 +72,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                ns0.PageMediaSize.PageMediaSizeOption trgOb0 = (ns3.GenericMarshaler.ToNotNullInstance(iarg_0) as ns0.PageMediaSize.PageMediaSizeOption);
+                XpsMetadata.PageMediaSize.PageMediaSizeOption trgOb0 = (Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as XpsMetadata.PageMediaSize.PageMediaSizeOption);
                 if(trgOb0 != null)
                 {
-                    (*oarg_1) = ns3.GenericMarshaler.FromObjInstance(trgOb0);
+                    (*oarg_1) = Interop.GenericMarshaler.FromObjInstance(trgOb0);
                     return 1;
                 }
                 return 0;
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return -1;
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return -1;
             }
         }
@@ -97,7 +97,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return ((ns3.GenericMarshaler.ToNotNullInstance(iarg_0) is ns0.PageMediaSize.PageMediaSizeOption) ? 1 : 0);
+            return ((Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is XpsMetadata.PageMediaSize.PageMediaSizeOption) ? 1 : 0);
         }
 
         /// <summary>
@@ -108,16 +108,16 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                (*oarg_1) = ns3.GenericMarshaler.FromObjInstance((ns0.PageMediaSize.PageMediaSizeOption)ns3.GenericMarshaler.ToObjInstance(iarg_0));
+                (*oarg_1) = Interop.GenericMarshaler.FromObjInstance((XpsMetadata.PageMediaSize.PageMediaSizeOption)Interop.GenericMarshaler.ToObjInstance(iarg_0));
                 return 1;
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return 0;
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return 0;
             }
         }
@@ -129,16 +129,16 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                (*oarg_0) = ns3.GenericMarshaler.FromObjInstance(typeof(ns0.PageMediaSize.PageMediaSizeOption));
+                (*oarg_0) = Interop.GenericMarshaler.FromObjInstance(typeof(XpsMetadata.PageMediaSize.PageMediaSizeOption));
                 return 1;
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return 0;
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return 0;
             }
         }

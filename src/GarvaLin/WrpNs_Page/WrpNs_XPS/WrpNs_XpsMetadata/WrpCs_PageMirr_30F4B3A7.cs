@@ -1,6 +1,6 @@
-using ns0 = Aspose.Page.XPS.XpsMetadata;
-using ns1 = Aspose.WrpGen.Interop;
-using ns2 = Aspose.WrpGen.Generic;
+using XpsMetadata = Aspose.Page.XPS.XpsMetadata;
+using Interop = Aspose.WrpGen.Interop;
+using Generic = Aspose.WrpGen.Generic;
 
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
@@ -15,21 +15,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// Returns a zero handle on any failure, so the host must treat zero as an error and not as
         /// an object.
         /// </summary>
-        public unsafe static System.IntPtr ctor_000_PageMirrorImage(ns1.VariantArg* iarg_0)
+        public unsafe static System.IntPtr ctor_000_PageMirrorImage(Interop.VariantArg* iarg_0)
         {
             try 
             {            
                 // The host argument is turned into an array before construction; a conversion
                 // failure surfaces as an interrupt and returns zero without reporting again.
-                return ns1.GenericMarshaler.FromNotNullInstance( new ns0.PageMirrorImage(ns2.SiApiArray_2263B765.ToProtoArray(iarg_0, ns1.PyExceptionOrigin.PyInterrupt)));
+                return Interop.GenericMarshaler.FromNotNullInstance( new XpsMetadata.PageMirrorImage(Generic.SiApiArray_2263B765.ToProtoArray(iarg_0, Interop.PyExceptionOrigin.PyInterrupt)));
             }
-            catch(ns1.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return (System.IntPtr)0;
             }
             catch(System.Exception exception_0)
             {
-                ns1.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return (System.IntPtr)0;
             }
         }
@@ -38,34 +38,34 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// Returns 1 on success, including null input, which is passed through as a null handle; 0
         /// when the object is not a PageMirrorImage; -1 on error.
         /// </summary>
-        public unsafe static int btp_CastTo(ns1.VariantArg* iarg_0, System.IntPtr* oarg_1)
+        public unsafe static int btp_CastTo(Interop.VariantArg* iarg_0, System.IntPtr* oarg_1)
         {
             try
             {
-                System.Object srcObx0 = ns1.GenericMarshaler.ToDualGensInstance(iarg_0);
+                System.Object srcObx0 = Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 // Testing for null before "as" keeps null a successful cast rather than a
                 // mismatch.
                 if(srcObx0 == null)
                 {
-                    (*oarg_1) = ns1.GenericMarshaler.FromObjInstance(srcObx0);
+                    (*oarg_1) = Interop.GenericMarshaler.FromObjInstance(srcObx0);
                     return 1;
                 }
-                ns0.PageMirrorImage trgOb0 = srcObx0 as ns0.PageMirrorImage;
+                XpsMetadata.PageMirrorImage trgOb0 = srcObx0 as XpsMetadata.PageMirrorImage;
                 if(trgOb0 != null)
                 {
-                    (*oarg_1) = ns1.GenericMarshaler.FromObjInstance(trgOb0);
+                    (*oarg_1) = Interop.GenericMarshaler.FromObjInstance(trgOb0);
                     return 1;
                 }
                 return 0;
             }
-            catch(ns1.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 // Interrupts are not reported again, because the host already carries them.
                 return -1;
             }
             catch(System.Exception exception_0)
             {
-                ns1.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return -1;
             }
         }
@@ -77,21 +77,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                ns0.PageMirrorImage trgOb0 = (ns1.GenericMarshaler.ToNotNullInstance(iarg_0) as ns0.PageMirrorImage);
+                XpsMetadata.PageMirrorImage trgOb0 = (Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as XpsMetadata.PageMirrorImage);
                 if(trgOb0 != null)
                 {
-                    (*oarg_1) = ns1.GenericMarshaler.FromObjInstance(trgOb0);
+                    (*oarg_1) = Interop.GenericMarshaler.FromObjInstance(trgOb0);
                     return 1;
                 }
                 return 0;
             }
-            catch(ns1.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return -1;
             }
             catch(System.Exception exception_0)
             {
-                ns1.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return -1;
             }
         }
@@ -101,7 +101,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return ((ns1.GenericMarshaler.ToNotNullInstance(iarg_0) is ns0.PageMirrorImage) ? 1 : 0);
+            return ((Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is XpsMetadata.PageMirrorImage) ? 1 : 0);
         }
 
         /// <summary>
@@ -112,16 +112,16 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                (*oarg_1) = ns1.GenericMarshaler.FromObjInstance((ns0.PageMirrorImage)ns1.GenericMarshaler.ToObjInstance(iarg_0));
+                (*oarg_1) = Interop.GenericMarshaler.FromObjInstance((XpsMetadata.PageMirrorImage)Interop.GenericMarshaler.ToObjInstance(iarg_0));
                 return 1;
             }
-            catch(ns1.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return 0;
             }
             catch(System.Exception exception_0)
             {
-                ns1.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return 0;
             }
         }
@@ -133,16 +133,16 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                (*oarg_0) = ns1.GenericMarshaler.FromObjInstance(typeof(ns0.PageMirrorImage));
+                (*oarg_0) = Interop.GenericMarshaler.FromObjInstance(typeof(XpsMetadata.PageMirrorImage));
                 return 1;
             }
-            catch(ns1.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return 0;
             }
             catch(System.Exception exception_0)
             {
-                ns1.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return 0;
             }
         }

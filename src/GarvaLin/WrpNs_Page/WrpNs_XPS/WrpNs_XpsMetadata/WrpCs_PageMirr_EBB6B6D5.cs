@@ -1,5 +1,5 @@
-using ns0 = Aspose.Page.XPS.XpsMetadata;
-using ns3 = Aspose.WrpGen.Interop;
+using XpsMetadata = Aspose.Page.XPS.XpsMetadata;
+using Interop = Aspose.WrpGen.Interop;
 
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
@@ -18,15 +18,15 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try 
             {            
-                return ns3.GenericMarshaler.FromObjInstance(ns0.PageMirrorImage.PageMirrorImageOption.MirrorImageWidth);
+                return Interop.GenericMarshaler.FromObjInstance(XpsMetadata.PageMirrorImage.PageMirrorImageOption.MirrorImageWidth);
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return (System.IntPtr)0;
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return (System.IntPtr)0;
             }
         }
@@ -41,14 +41,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {            
                 // A value of the wrong type throws InvalidCastException, which is reported, and
                 // the preset is left unchanged.
-                ns0.PageMirrorImage.PageMirrorImageOption.MirrorImageWidth = (ns0.PageMirrorImage.PageMirrorImageOption)ns3.GenericMarshaler.ToObjInstance(iarg_0);
+                XpsMetadata.PageMirrorImage.PageMirrorImageOption.MirrorImageWidth = (XpsMetadata.PageMirrorImage.PageMirrorImageOption)Interop.GenericMarshaler.ToObjInstance(iarg_0);
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
             }
         }
 
@@ -60,15 +60,15 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try 
             {            
-                return ns3.GenericMarshaler.FromObjInstance(ns0.PageMirrorImage.PageMirrorImageOption.MirrorImageHeight);
+                return Interop.GenericMarshaler.FromObjInstance(XpsMetadata.PageMirrorImage.PageMirrorImageOption.MirrorImageHeight);
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return (System.IntPtr)0;
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return (System.IntPtr)0;
             }
         }
@@ -80,14 +80,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try 
             {            
-                ns0.PageMirrorImage.PageMirrorImageOption.MirrorImageHeight = (ns0.PageMirrorImage.PageMirrorImageOption)ns3.GenericMarshaler.ToObjInstance(iarg_0);
+                XpsMetadata.PageMirrorImage.PageMirrorImageOption.MirrorImageHeight = (XpsMetadata.PageMirrorImage.PageMirrorImageOption)Interop.GenericMarshaler.ToObjInstance(iarg_0);
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
             }
         }
 
@@ -99,15 +99,15 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try 
             {            
-                return ns3.GenericMarshaler.FromObjInstance(ns0.PageMirrorImage.PageMirrorImageOption.None);
+                return Interop.GenericMarshaler.FromObjInstance(XpsMetadata.PageMirrorImage.PageMirrorImageOption.None);
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return (System.IntPtr)0;
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return (System.IntPtr)0;
             }
         }
@@ -119,14 +119,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try 
             {            
-                ns0.PageMirrorImage.PageMirrorImageOption.None = (ns0.PageMirrorImage.PageMirrorImageOption)ns3.GenericMarshaler.ToObjInstance(iarg_0);
+                XpsMetadata.PageMirrorImage.PageMirrorImageOption.None = (XpsMetadata.PageMirrorImage.PageMirrorImageOption)Interop.GenericMarshaler.ToObjInstance(iarg_0);
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
             }
         }
 
@@ -134,32 +134,32 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// Returns 1 on success, with null passing through; 0 when the value is not an option
         /// object; -1 on error.
         /// </summary>
-        public unsafe static int btp_CastTo(ns3.VariantArg* iarg_0, System.IntPtr* oarg_1)
+        public unsafe static int btp_CastTo(Interop.VariantArg* iarg_0, System.IntPtr* oarg_1)
         {
             try
             {
-                System.Object srcObx0 = ns3.GenericMarshaler.ToDualGensInstance(iarg_0);
+                System.Object srcObx0 = Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 // The null check comes first so null input gives 1 rather than 0.
                 if(srcObx0 == null)
                 {
-                    (*oarg_1) = ns3.GenericMarshaler.FromObjInstance(srcObx0);
+                    (*oarg_1) = Interop.GenericMarshaler.FromObjInstance(srcObx0);
                     return 1;
                 }
-                ns0.PageMirrorImage.PageMirrorImageOption trgOb0 = srcObx0 as ns0.PageMirrorImage.PageMirrorImageOption;
+                XpsMetadata.PageMirrorImage.PageMirrorImageOption trgOb0 = srcObx0 as XpsMetadata.PageMirrorImage.PageMirrorImageOption;
                 if(trgOb0 != null)
                 {
-                    (*oarg_1) = ns3.GenericMarshaler.FromObjInstance(trgOb0);
+                    (*oarg_1) = Interop.GenericMarshaler.FromObjInstance(trgOb0);
                     return 1;
                 }
                 return 0;
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return -1;
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return -1;
             }
         }
@@ -171,21 +171,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                ns0.PageMirrorImage.PageMirrorImageOption trgOb0 = (ns3.GenericMarshaler.ToNotNullInstance(iarg_0) as ns0.PageMirrorImage.PageMirrorImageOption);
+                XpsMetadata.PageMirrorImage.PageMirrorImageOption trgOb0 = (Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as XpsMetadata.PageMirrorImage.PageMirrorImageOption);
                 if(trgOb0 != null)
                 {
-                    (*oarg_1) = ns3.GenericMarshaler.FromObjInstance(trgOb0);
+                    (*oarg_1) = Interop.GenericMarshaler.FromObjInstance(trgOb0);
                     return 1;
                 }
                 return 0;
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return -1;
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return -1;
             }
         }
@@ -195,7 +195,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return ((ns3.GenericMarshaler.ToNotNullInstance(iarg_0) is ns0.PageMirrorImage.PageMirrorImageOption) ? 1 : 0);
+            return ((Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is XpsMetadata.PageMirrorImage.PageMirrorImageOption) ? 1 : 0);
         }
 
         /// <summary>
@@ -205,16 +205,16 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                (*oarg_1) = ns3.GenericMarshaler.FromObjInstance((ns0.PageMirrorImage.PageMirrorImageOption)ns3.GenericMarshaler.ToObjInstance(iarg_0));
+                (*oarg_1) = Interop.GenericMarshaler.FromObjInstance((XpsMetadata.PageMirrorImage.PageMirrorImageOption)Interop.GenericMarshaler.ToObjInstance(iarg_0));
                 return 1;
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return 0;
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return 0;
             }
         }
@@ -226,16 +226,16 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                (*oarg_0) = ns3.GenericMarshaler.FromObjInstance(typeof(ns0.PageMirrorImage.PageMirrorImageOption));
+                (*oarg_0) = Interop.GenericMarshaler.FromObjInstance(typeof(XpsMetadata.PageMirrorImage.PageMirrorImageOption));
                 return 1;
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return 0;
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return 0;
             }
         }

@@ -1,5 +1,5 @@
-using ns0 = Aspose.Page.XPS.XpsMetadata;
-using ns3 = Aspose.WrpGen.Interop;
+using XpsMetadata = Aspose.Page.XPS.XpsMetadata;
+using Interop = Aspose.WrpGen.Interop;
 
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
@@ -17,15 +17,15 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try 
             {            
-                return ns3.GenericMarshaler.FromObjInstance(ns0.PageNegativeImage.PageNegativeImageOption.Negative);
+                return Interop.GenericMarshaler.FromObjInstance(XpsMetadata.PageNegativeImage.PageNegativeImageOption.Negative);
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return (System.IntPtr)0;
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return (System.IntPtr)0;
             }
         }
@@ -40,14 +40,14 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
             {            
                 // A value of another type fails the cast and is reported, leaving the preset as it
                 // was.
-                ns0.PageNegativeImage.PageNegativeImageOption.Negative = (ns0.PageNegativeImage.PageNegativeImageOption)ns3.GenericMarshaler.ToObjInstance(iarg_0);
+                XpsMetadata.PageNegativeImage.PageNegativeImageOption.Negative = (XpsMetadata.PageNegativeImage.PageNegativeImageOption)Interop.GenericMarshaler.ToObjInstance(iarg_0);
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
             }
         }
 
@@ -59,15 +59,15 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try 
             {            
-                return ns3.GenericMarshaler.FromObjInstance(ns0.PageNegativeImage.PageNegativeImageOption.None);
+                return Interop.GenericMarshaler.FromObjInstance(XpsMetadata.PageNegativeImage.PageNegativeImageOption.None);
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return (System.IntPtr)0;
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return (System.IntPtr)0;
             }
         }
@@ -79,46 +79,46 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try 
             {            
-                ns0.PageNegativeImage.PageNegativeImageOption.None = (ns0.PageNegativeImage.PageNegativeImageOption)ns3.GenericMarshaler.ToObjInstance(iarg_0);
+                XpsMetadata.PageNegativeImage.PageNegativeImageOption.None = (XpsMetadata.PageNegativeImage.PageNegativeImageOption)Interop.GenericMarshaler.ToObjInstance(iarg_0);
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
             }
         }
 
         /// <summary>
         /// Returns 1 for a success or for null input, 0 for a type mismatch, and -1 for an error.
         /// </summary>
-        public unsafe static int btp_CastTo(ns3.VariantArg* iarg_0, System.IntPtr* oarg_1)
+        public unsafe static int btp_CastTo(Interop.VariantArg* iarg_0, System.IntPtr* oarg_1)
         {
             try
             {
-                System.Object srcObx0 = ns3.GenericMarshaler.ToDualGensInstance(iarg_0);
+                System.Object srcObx0 = Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 // Null is handled first so that it counts as a successful cast.
                 if(srcObx0 == null)
                 {
-                    (*oarg_1) = ns3.GenericMarshaler.FromObjInstance(srcObx0);
+                    (*oarg_1) = Interop.GenericMarshaler.FromObjInstance(srcObx0);
                     return 1;
                 }
-                ns0.PageNegativeImage.PageNegativeImageOption trgOb0 = srcObx0 as ns0.PageNegativeImage.PageNegativeImageOption;
+                XpsMetadata.PageNegativeImage.PageNegativeImageOption trgOb0 = srcObx0 as XpsMetadata.PageNegativeImage.PageNegativeImageOption;
                 if(trgOb0 != null)
                 {
-                    (*oarg_1) = ns3.GenericMarshaler.FromObjInstance(trgOb0);
+                    (*oarg_1) = Interop.GenericMarshaler.FromObjInstance(trgOb0);
                     return 1;
                 }
                 return 0;
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return -1;
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return -1;
             }
         }
@@ -130,21 +130,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                ns0.PageNegativeImage.PageNegativeImageOption trgOb0 = (ns3.GenericMarshaler.ToNotNullInstance(iarg_0) as ns0.PageNegativeImage.PageNegativeImageOption);
+                XpsMetadata.PageNegativeImage.PageNegativeImageOption trgOb0 = (Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as XpsMetadata.PageNegativeImage.PageNegativeImageOption);
                 if(trgOb0 != null)
                 {
-                    (*oarg_1) = ns3.GenericMarshaler.FromObjInstance(trgOb0);
+                    (*oarg_1) = Interop.GenericMarshaler.FromObjInstance(trgOb0);
                     return 1;
                 }
                 return 0;
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return -1;
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return -1;
             }
         }
@@ -154,7 +154,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return ((ns3.GenericMarshaler.ToNotNullInstance(iarg_0) is ns0.PageNegativeImage.PageNegativeImageOption) ? 1 : 0);
+            return ((Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is XpsMetadata.PageNegativeImage.PageNegativeImageOption) ? 1 : 0);
         }
 
         /// <summary>
@@ -164,16 +164,16 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                (*oarg_1) = ns3.GenericMarshaler.FromObjInstance((ns0.PageNegativeImage.PageNegativeImageOption)ns3.GenericMarshaler.ToObjInstance(iarg_0));
+                (*oarg_1) = Interop.GenericMarshaler.FromObjInstance((XpsMetadata.PageNegativeImage.PageNegativeImageOption)Interop.GenericMarshaler.ToObjInstance(iarg_0));
                 return 1;
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return 0;
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return 0;
             }
         }
@@ -185,16 +185,16 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                (*oarg_0) = ns3.GenericMarshaler.FromObjInstance(typeof(ns0.PageNegativeImage.PageNegativeImageOption));
+                (*oarg_0) = Interop.GenericMarshaler.FromObjInstance(typeof(XpsMetadata.PageNegativeImage.PageNegativeImageOption));
                 return 1;
             }
-            catch(ns3.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return 0;
             }
             catch(System.Exception exception_0)
             {
-                ns3.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return 0;
             }
         }

@@ -1,6 +1,6 @@
-using ns0 = Aspose.Page.XPS.XpsMetadata;
-using ns1 = Aspose.WrpGen.Interop;
-using ns2 = Aspose.WrpGen.Generic;
+using XpsMetadata = Aspose.Page.XPS.XpsMetadata;
+using Interop = Aspose.WrpGen.Interop;
+using Generic = Aspose.WrpGen.Generic;
 
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
@@ -14,21 +14,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// A zero return means construction failed; an interrupt skips reporting, while other
         /// errors are reported first.
         /// </summary>
-        public unsafe static System.IntPtr ctor_000_PageNegativeImage(ns1.VariantArg* iarg_0)
+        public unsafe static System.IntPtr ctor_000_PageNegativeImage(Interop.VariantArg* iarg_0)
         {
             try 
             {            
                 // The host array is converted before the constructor runs, so a bad element fails
                 // before any object exists.
-                return ns1.GenericMarshaler.FromNotNullInstance( new ns0.PageNegativeImage(ns2.SiApiArray_A20EEE76.ToProtoArray(iarg_0, ns1.PyExceptionOrigin.PyInterrupt)));
+                return Interop.GenericMarshaler.FromNotNullInstance( new XpsMetadata.PageNegativeImage(Generic.SiApiArray_A20EEE76.ToProtoArray(iarg_0, Interop.PyExceptionOrigin.PyInterrupt)));
             }
-            catch(ns1.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return (System.IntPtr)0;
             }
             catch(System.Exception exception_0)
             {
-                ns1.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return (System.IntPtr)0;
             }
         }
@@ -37,32 +37,32 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// Returns 1 on success, with null passed through; 0 when the value is not a
         /// PageNegativeImage; -1 on error.
         /// </summary>
-        public unsafe static int btp_CastTo(ns1.VariantArg* iarg_0, System.IntPtr* oarg_1)
+        public unsafe static int btp_CastTo(Interop.VariantArg* iarg_0, System.IntPtr* oarg_1)
         {
             try
             {
-                System.Object srcObx0 = ns1.GenericMarshaler.ToDualGensInstance(iarg_0);
+                System.Object srcObx0 = Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 // The order matters: checking null first keeps null from being read as a mismatch.
                 if(srcObx0 == null)
                 {
-                    (*oarg_1) = ns1.GenericMarshaler.FromObjInstance(srcObx0);
+                    (*oarg_1) = Interop.GenericMarshaler.FromObjInstance(srcObx0);
                     return 1;
                 }
-                ns0.PageNegativeImage trgOb0 = srcObx0 as ns0.PageNegativeImage;
+                XpsMetadata.PageNegativeImage trgOb0 = srcObx0 as XpsMetadata.PageNegativeImage;
                 if(trgOb0 != null)
                 {
-                    (*oarg_1) = ns1.GenericMarshaler.FromObjInstance(trgOb0);
+                    (*oarg_1) = Interop.GenericMarshaler.FromObjInstance(trgOb0);
                     return 1;
                 }
                 return 0;
             }
-            catch(ns1.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return -1;
             }
             catch(System.Exception exception_0)
             {
-                ns1.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return -1;
             }
         }
@@ -74,21 +74,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                ns0.PageNegativeImage trgOb0 = (ns1.GenericMarshaler.ToNotNullInstance(iarg_0) as ns0.PageNegativeImage);
+                XpsMetadata.PageNegativeImage trgOb0 = (Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as XpsMetadata.PageNegativeImage);
                 if(trgOb0 != null)
                 {
-                    (*oarg_1) = ns1.GenericMarshaler.FromObjInstance(trgOb0);
+                    (*oarg_1) = Interop.GenericMarshaler.FromObjInstance(trgOb0);
                     return 1;
                 }
                 return 0;
             }
-            catch(ns1.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return -1;
             }
             catch(System.Exception exception_0)
             {
-                ns1.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return -1;
             }
         }
@@ -98,7 +98,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return ((ns1.GenericMarshaler.ToNotNullInstance(iarg_0) is ns0.PageNegativeImage) ? 1 : 0);
+            return ((Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is XpsMetadata.PageNegativeImage) ? 1 : 0);
         }
 
         /// <summary>
@@ -108,16 +108,16 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                (*oarg_1) = ns1.GenericMarshaler.FromObjInstance((ns0.PageNegativeImage)ns1.GenericMarshaler.ToObjInstance(iarg_0));
+                (*oarg_1) = Interop.GenericMarshaler.FromObjInstance((XpsMetadata.PageNegativeImage)Interop.GenericMarshaler.ToObjInstance(iarg_0));
                 return 1;
             }
-            catch(ns1.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return 0;
             }
             catch(System.Exception exception_0)
             {
-                ns1.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return 0;
             }
         }
@@ -129,16 +129,16 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                (*oarg_0) = ns1.GenericMarshaler.FromObjInstance(typeof(ns0.PageNegativeImage));
+                (*oarg_0) = Interop.GenericMarshaler.FromObjInstance(typeof(XpsMetadata.PageNegativeImage));
                 return 1;
             }
-            catch(ns1.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return 0;
             }
             catch(System.Exception exception_0)
             {
-                ns1.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return 0;
             }
         }

@@ -1,6 +1,6 @@
-using ns0 = Aspose.Page.XPS.XpsMetadata;
-using ns1 = Aspose.WrpGen.Interop;
-using ns2 = Aspose.WrpGen.Generic;
+using XpsMetadata = Aspose.Page.XPS.XpsMetadata;
+using Interop = Aspose.WrpGen.Interop;
+using Generic = Aspose.WrpGen.Generic;
 
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
@@ -13,21 +13,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// <summary>
         /// Gives a zero handle on failure; only exceptions that are not interrupts get reported.
         /// </summary>
-        public unsafe static System.IntPtr ctor_000_PageOrientation(ns1.VariantArg* iarg_0)
+        public unsafe static System.IntPtr ctor_000_PageOrientation(Interop.VariantArg* iarg_0)
         {
             try 
             {            
                 // The host argument becomes an array before construction; if conversion is
                 // interrupted, no object is created.
-                return ns1.GenericMarshaler.FromNotNullInstance( new ns0.PageOrientation(ns2.SiApiArray_62ADF1C5.ToProtoArray(iarg_0, ns1.PyExceptionOrigin.PyInterrupt)));
+                return Interop.GenericMarshaler.FromNotNullInstance( new XpsMetadata.PageOrientation(Generic.SiApiArray_62ADF1C5.ToProtoArray(iarg_0, Interop.PyExceptionOrigin.PyInterrupt)));
             }
-            catch(ns1.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return (System.IntPtr)0;
             }
             catch(System.Exception exception_0)
             {
-                ns1.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return (System.IntPtr)0;
             }
         }
@@ -36,32 +36,32 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// Returns 1 on success, with null passed through; 0 when the value is not a
         /// PageOrientation; -1 on error.
         /// </summary>
-        public unsafe static int btp_CastTo(ns1.VariantArg* iarg_0, System.IntPtr* oarg_1)
+        public unsafe static int btp_CastTo(Interop.VariantArg* iarg_0, System.IntPtr* oarg_1)
         {
             try
             {
-                System.Object srcObx0 = ns1.GenericMarshaler.ToDualGensInstance(iarg_0);
+                System.Object srcObx0 = Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 // Null is tested first so a null source succeeds rather than giving 0.
                 if(srcObx0 == null)
                 {
-                    (*oarg_1) = ns1.GenericMarshaler.FromObjInstance(srcObx0);
+                    (*oarg_1) = Interop.GenericMarshaler.FromObjInstance(srcObx0);
                     return 1;
                 }
-                ns0.PageOrientation trgOb0 = srcObx0 as ns0.PageOrientation;
+                XpsMetadata.PageOrientation trgOb0 = srcObx0 as XpsMetadata.PageOrientation;
                 if(trgOb0 != null)
                 {
-                    (*oarg_1) = ns1.GenericMarshaler.FromObjInstance(trgOb0);
+                    (*oarg_1) = Interop.GenericMarshaler.FromObjInstance(trgOb0);
                     return 1;
                 }
                 return 0;
             }
-            catch(ns1.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return -1;
             }
             catch(System.Exception exception_0)
             {
-                ns1.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return -1;
             }
         }
@@ -73,21 +73,21 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                ns0.PageOrientation trgOb0 = (ns1.GenericMarshaler.ToNotNullInstance(iarg_0) as ns0.PageOrientation);
+                XpsMetadata.PageOrientation trgOb0 = (Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as XpsMetadata.PageOrientation);
                 if(trgOb0 != null)
                 {
-                    (*oarg_1) = ns1.GenericMarshaler.FromObjInstance(trgOb0);
+                    (*oarg_1) = Interop.GenericMarshaler.FromObjInstance(trgOb0);
                     return 1;
                 }
                 return 0;
             }
-            catch(ns1.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return -1;
             }
             catch(System.Exception exception_0)
             {
-                ns1.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return -1;
             }
         }
@@ -97,7 +97,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return ((ns1.GenericMarshaler.ToNotNullInstance(iarg_0) is ns0.PageOrientation) ? 1 : 0);
+            return ((Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is XpsMetadata.PageOrientation) ? 1 : 0);
         }
 
         /// <summary>
@@ -107,16 +107,16 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                (*oarg_1) = ns1.GenericMarshaler.FromObjInstance((ns0.PageOrientation)ns1.GenericMarshaler.ToObjInstance(iarg_0));
+                (*oarg_1) = Interop.GenericMarshaler.FromObjInstance((XpsMetadata.PageOrientation)Interop.GenericMarshaler.ToObjInstance(iarg_0));
                 return 1;
             }
-            catch(ns1.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return 0;
             }
             catch(System.Exception exception_0)
             {
-                ns1.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return 0;
             }
         }
@@ -128,16 +128,16 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsMetadata
         {
             try
             {
-                (*oarg_0) = ns1.GenericMarshaler.FromObjInstance(typeof(ns0.PageOrientation));
+                (*oarg_0) = Interop.GenericMarshaler.FromObjInstance(typeof(XpsMetadata.PageOrientation));
                 return 1;
             }
-            catch(ns1.PyInterruptContextException)
+            catch(Interop.PyInterruptContextException)
             {
                 return 0;
             }
             catch(System.Exception exception_0)
             {
-                ns1.ExchangeHost.ReportException(exception_0);
+                Interop.ExchangeHost.ReportException(exception_0);
                 return 0;
             }
         }
