@@ -5,7 +5,7 @@ using Aspose.WrpGen.Interop;
 
 namespace GarvaLin.WrpNs_Page.WrpNs_Drawing.WrpNs_Drawing2D
 {
-using _InnType_ = Aspose.Page.Drawing.Drawing2D.SmoothingMode;
+using SmoothingMode = Aspose.Page.Drawing.Drawing2D.SmoothingMode;
 
 
 
@@ -23,9 +23,9 @@ try
    // Success depends on the type test below; a variant holding another type gives 0, not an
    // exception.
    var soleArg_1 = GenericMarshaler.ToDualGensInstance(iarg_0);
-   if (soleArg_1 is _InnType_)
+   if (soleArg_1 is SmoothingMode)
    {
-      var castResult_1 = (_InnType_) soleArg_1;
+      var castResult_1 = (SmoothingMode) soleArg_1;
       *oarg_1 = (int) castResult_1;
       return 1;
 }
@@ -43,9 +43,9 @@ public static unsafe int btp_CastAs(IntPtr iarg_0, int* oarg_1)
 try
 {
    var soleArg_1 = GenericMarshaler.ToNotNullInstance(iarg_0);
-   if (soleArg_1 is _InnType_)
+   if (soleArg_1 is SmoothingMode)
    {
-      var castResult_1 = (_InnType_) soleArg_1;
+      var castResult_1 = (SmoothingMode) soleArg_1;
       *oarg_1 = (int) castResult_1;
       return 1;
 }
@@ -61,7 +61,7 @@ catch (PyInterruptContextException)
 public static int btp_IsAssignable(IntPtr iarg_0)
 {
 var anyArg = GenericMarshaler.ToNotNullInstance(iarg_0);
-return anyArg is _InnType_ ? 1 : 0;
+return anyArg is SmoothingMode ? 1 : 0;
 }
 
 /// <summary>
@@ -71,7 +71,7 @@ public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, int* oarg_1)
 {
 try
 {
-   *oarg_1 = (int) (_InnType_) GenericMarshaler.ToObjInstance(iarg_0);
+   *oarg_1 = (int) (SmoothingMode) GenericMarshaler.ToObjInstance(iarg_0);
    return 1;
 }
 catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -82,7 +82,7 @@ public static unsafe int btp_AsUniEnum(int self, IntPtr* oarg_0)
 try
 {
    // No range check: an int outside the named members still becomes an enum value.
-   var typedSelf = (_InnType_) self;
+   var typedSelf = (SmoothingMode) self;
    *oarg_0 = GenericMarshaler.FromObjInstance(typedSelf);
    return 1;
 }
@@ -93,7 +93,7 @@ public static unsafe int btp_TypeOf(IntPtr* oarg_0)
 {
 try
 {
-   *oarg_0 = GenericMarshaler.FromObjInstance(typeof(_InnType_));
+   *oarg_0 = GenericMarshaler.FromObjInstance(typeof(SmoothingMode));
    return 1;
 }
 catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -103,7 +103,7 @@ public static unsafe int btp_GetType(int self, IntPtr* oarg_0)
 {
 try
 {
-   var typedSelf = (_InnType_) self;
+   var typedSelf = (SmoothingMode) self;
    *oarg_0 = GenericMarshaler.FromObjInstance(typedSelf.GetType());
    return 1;
 }

@@ -5,7 +5,7 @@ using Aspose.WrpGen.Interop;
 
 namespace GarvaLin.WrpNs_Page.WrpNs_Drawing.WrpNs_Imaging
 {
-using _InnType_ = Aspose.Page.Drawing.Imaging.ImageFormat;
+using ImageFormat = Aspose.Page.Drawing.Imaging.ImageFormat;
 
 
 
@@ -27,9 +27,9 @@ try
    // The argument is unwrapped from a variant, so the type test below decides success rather than
    // the conversion itself.
    var soleArg_1 = GenericMarshaler.ToDualGensInstance(iarg_0);
-   if (soleArg_1 is _InnType_)
+   if (soleArg_1 is ImageFormat)
    {
-      var castResult_1 = (_InnType_) soleArg_1;
+      var castResult_1 = (ImageFormat) soleArg_1;
       *oarg_1 = (int) castResult_1;
       return 1;
 }
@@ -51,9 +51,9 @@ public static unsafe int btp_CastAs(IntPtr iarg_0, int* oarg_1)
 try
 {
    var soleArg_1 = GenericMarshaler.ToNotNullInstance(iarg_0);
-   if (soleArg_1 is _InnType_)
+   if (soleArg_1 is ImageFormat)
    {
-      var castResult_1 = (_InnType_) soleArg_1;
+      var castResult_1 = (ImageFormat) soleArg_1;
       *oarg_1 = (int) castResult_1;
       return 1;
 }
@@ -73,7 +73,7 @@ catch (PyInterruptContextException)
 public static int btp_IsAssignable(IntPtr iarg_0)
 {
 var anyArg = GenericMarshaler.ToNotNullInstance(iarg_0);
-return anyArg is _InnType_ ? 1 : 0;
+return anyArg is ImageFormat ? 1 : 0;
 }
 
 /// <summary>
@@ -84,7 +84,7 @@ public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, int* oarg_1)
 {
 try
 {
-   *oarg_1 = (int) (_InnType_) GenericMarshaler.ToObjInstance(iarg_0);
+   *oarg_1 = (int) (ImageFormat) GenericMarshaler.ToObjInstance(iarg_0);
    return 1;
 }
 catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -98,7 +98,7 @@ public static unsafe int btp_AsUniEnum(int self, IntPtr* oarg_0)
 {
 try
 {
-   var typedSelf = (_InnType_) self;
+   var typedSelf = (ImageFormat) self;
    *oarg_0 = GenericMarshaler.FromObjInstance(typedSelf);
    return 1;
 }
@@ -109,7 +109,7 @@ public static unsafe int btp_TypeOf(IntPtr* oarg_0)
 {
 try
 {
-   *oarg_0 = GenericMarshaler.FromObjInstance(typeof(_InnType_));
+   *oarg_0 = GenericMarshaler.FromObjInstance(typeof(ImageFormat));
    return 1;
 }
 catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -123,7 +123,7 @@ public static unsafe int btp_GetType(int self, IntPtr* oarg_0)
 {
 try
 {
-   var typedSelf = (_InnType_) self;
+   var typedSelf = (ImageFormat) self;
    *oarg_0 = GenericMarshaler.FromObjInstance(typedSelf.GetType());
    return 1;
 }
