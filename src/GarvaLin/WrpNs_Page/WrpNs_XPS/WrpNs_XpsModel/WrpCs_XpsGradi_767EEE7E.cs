@@ -4,7 +4,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 
 using Cs = System;
-using Gs = Aspose;
 
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
@@ -23,7 +22,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			{
 				// The cast throws InvalidCastException for a handle of another type; the catch
 				// below reports it and returns 0 as the null handle.
-				var instance_self = (Gs.Page.XPS.XpsModel.XpsGradientBrush)GenericMarshaler.ToObjInstance(self);
+				var instance_self = (Aspose.Page.XPS.XpsModel.XpsGradientBrush)GenericMarshaler.ToObjInstance(self);
 				var result = instance_self.GradientStops;
 
 				nint iresult;
@@ -40,7 +39,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			try
 			{
-				var instance_self = (Gs.Page.XPS.XpsModel.XpsGradientBrush)GenericMarshaler.ToObjInstance(self);
+				var instance_self = (Aspose.Page.XPS.XpsModel.XpsGradientBrush)GenericMarshaler.ToObjInstance(self);
 				// The host list is converted to a new proto list before assignment, so the brush
 				// holds that list rather than the host's sequence.
 				var instance__iarg_0 = SiApiList_8D6AB939.ToProtoList(iarg_0, PyExceptionOrigin.PyInterrupt);
@@ -55,7 +54,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			try
 			{
-				var instance_self = (Gs.Page.XPS.XpsModel.XpsGradientBrush)GenericMarshaler.ToObjInstance(self);
+				var instance_self = (Aspose.Page.XPS.XpsModel.XpsGradientBrush)GenericMarshaler.ToObjInstance(self);
 				var result = instance_self.ColorInterpolationMode;
 
 				int iresult;
@@ -77,11 +76,11 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			try
 			{
-				var instance_self = (Gs.Page.XPS.XpsModel.XpsGradientBrush)GenericMarshaler.ToObjInstance(self);
+				var instance_self = (Aspose.Page.XPS.XpsModel.XpsGradientBrush)GenericMarshaler.ToObjInstance(self);
 
 				// Casting an int to an enum never checks the range, so an undefined value reaches
 				// the library unchanged.
-				var instance__iarg_0 = (Gs.Page.XPS.XpsModel.XpsColorInterpolationMode)iarg_0;
+				var instance__iarg_0 = (Aspose.Page.XPS.XpsModel.XpsColorInterpolationMode)iarg_0;
 				;
 
 				instance_self.ColorInterpolationMode = instance__iarg_0;
@@ -95,7 +94,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			try
 			{
-				var instance_self = (Gs.Page.XPS.XpsModel.XpsGradientBrush)GenericMarshaler.ToObjInstance(self);
+				var instance_self = (Aspose.Page.XPS.XpsModel.XpsGradientBrush)GenericMarshaler.ToObjInstance(self);
 				var result = instance_self.SpreadMethod;
 
 				int iresult;
@@ -115,10 +114,10 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			try
 			{
-				var instance_self = (Gs.Page.XPS.XpsModel.XpsGradientBrush)GenericMarshaler.ToObjInstance(self);
+				var instance_self = (Aspose.Page.XPS.XpsModel.XpsGradientBrush)GenericMarshaler.ToObjInstance(self);
 
 				// As with the interpolation mode, out-of-range ints pass through unchecked.
-				var instance__iarg_0 = (Gs.Page.XPS.XpsModel.XpsSpreadMethod)iarg_0;
+				var instance__iarg_0 = (Aspose.Page.XPS.XpsModel.XpsSpreadMethod)iarg_0;
 				;
 
 				instance_self.SpreadMethod = instance__iarg_0;
@@ -147,7 +146,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 					*oarg_1 = GenericMarshaler.FromObjInstance(tmp_oarg_1);
 					return 1;
 				}
-				var is_oarg_1 = obj_isarg_0 as Gs.Page.XPS.XpsModel.XpsGradientBrush;
+				var is_oarg_1 = obj_isarg_0 as Aspose.Page.XPS.XpsModel.XpsGradientBrush;
 				if (is_oarg_1 != null)
 				{
 					var tmp_oarg_1 = is_oarg_1;
@@ -169,7 +168,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			try
 			{
 
-				var is_oarg_1 = GenericMarshaler.ToNotNullInstance(iarg_0) as Gs.Page.XPS.XpsModel.XpsGradientBrush;
+				var is_oarg_1 = GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Page.XPS.XpsModel.XpsGradientBrush;
 				if (is_oarg_1 != null)
 				{
 					var tmp_oarg_1 = is_oarg_1;
@@ -187,7 +186,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			// No try block, so any exception from the lookup propagates straight to the caller.
 			var obj_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return obj_iarg_0 is Gs.Page.XPS.XpsModel.XpsGradientBrush ? 1  : 0;
+			return obj_iarg_0 is Aspose.Page.XPS.XpsModel.XpsGradientBrush ? 1  : 0;
 		}
 
 		// 015_REGION_BTP_REINTERPRET_CAST
@@ -197,7 +196,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			// "not this type" answer.
 			try
 			{
-				var instance_oarg_1 = (Gs.Page.XPS.XpsModel.XpsGradientBrush)GenericMarshaler.ToObjInstance(iarg_0);
+				var instance_oarg_1 = (Aspose.Page.XPS.XpsModel.XpsGradientBrush)GenericMarshaler.ToObjInstance(iarg_0);
 				*oarg_1 = GenericMarshaler.FromObjInstance(instance_oarg_1);
 				return 1;
 			}
@@ -211,7 +210,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			try
 			{
 				// Hands the host the runtime Type so it can compare or inspect it.
-				var tmp_oarg_0 = typeof(Gs.Page.XPS.XpsModel.XpsGradientBrush);
+				var tmp_oarg_0 = typeof(Aspose.Page.XPS.XpsModel.XpsGradientBrush);
 				*oarg_0 = GenericMarshaler.FromObjInstance(tmp_oarg_0);
 				return 1;
 			}

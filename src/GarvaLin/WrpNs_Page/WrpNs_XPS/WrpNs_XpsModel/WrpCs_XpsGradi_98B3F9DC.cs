@@ -4,7 +4,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 
 using Cs = System;
-using Gs = Aspose;
 
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
@@ -21,7 +20,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			try
 			{
-				var instance_self = (Gs.Page.XPS.XpsModel.XpsGradientStop)GenericMarshaler.ToObjInstance(self);
+				var instance_self = (Aspose.Page.XPS.XpsModel.XpsGradientStop)GenericMarshaler.ToObjInstance(self);
 				var result =  instance_self.Color;
 
 				nint iresult;
@@ -40,7 +39,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			// the host must check for a pending error.
 			try
 			{
-				var instance_self = (Gs.Page.XPS.XpsModel.XpsGradientStop)GenericMarshaler.ToObjInstance(self);
+				var instance_self = (Aspose.Page.XPS.XpsModel.XpsGradientStop)GenericMarshaler.ToObjInstance(self);
 				var result =  instance_self.Offset;
 
 				float iresult;
@@ -59,7 +58,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			try
 			{
-				var instance_self = (Gs.Page.XPS.XpsModel.XpsGradientStop)GenericMarshaler.ToObjInstance(self);
+				var instance_self = (Aspose.Page.XPS.XpsModel.XpsGradientStop)GenericMarshaler.ToObjInstance(self);
 				// Clone gives a new stop with its own handle; edits to it do not reach the
 				// original through this bridge.
 				var result = instance_self.Clone();
@@ -91,7 +90,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 					*oarg_1 = GenericMarshaler.FromObjInstance(tmp_oarg_1);
 					return 1;
 				}
-				var is_oarg_1 = obj_isarg_0 as Gs.Page.XPS.XpsModel.XpsGradientStop;
+				var is_oarg_1 = obj_isarg_0 as Aspose.Page.XPS.XpsModel.XpsGradientStop;
 				if (is_oarg_1 != null)
 				{
 					var tmp_oarg_1 = is_oarg_1;
@@ -111,7 +110,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			try
 			{
 
-				var is_oarg_1 = GenericMarshaler.ToNotNullInstance(iarg_0) as Gs.Page.XPS.XpsModel.XpsGradientStop;
+				var is_oarg_1 = GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Page.XPS.XpsModel.XpsGradientStop;
 				if (is_oarg_1 != null)
 				{
 					var tmp_oarg_1 = is_oarg_1;
@@ -129,7 +128,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			// Not wrapped in try, so lookup failures escape to the caller.
 			var obj_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return obj_iarg_0 is Gs.Page.XPS.XpsModel.XpsGradientStop ? 1  : 0;
+			return obj_iarg_0 is Aspose.Page.XPS.XpsModel.XpsGradientStop ? 1  : 0;
 		}
 
 		// 020_REGION_BTP_REINTERPRET_CAST
@@ -138,7 +137,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			try
 			{
 				// Forced cast; a mismatch is reported and gives 0.
-				var instance_oarg_1 = (Gs.Page.XPS.XpsModel.XpsGradientStop)GenericMarshaler.ToObjInstance(iarg_0);
+				var instance_oarg_1 = (Aspose.Page.XPS.XpsModel.XpsGradientStop)GenericMarshaler.ToObjInstance(iarg_0);
 				*oarg_1 = GenericMarshaler.FromObjInstance(instance_oarg_1);
 				return 1;
 			}
@@ -151,7 +150,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			try
 			{
-				var tmp_oarg_0 = typeof(Gs.Page.XPS.XpsModel.XpsGradientStop);
+				var tmp_oarg_0 = typeof(Aspose.Page.XPS.XpsModel.XpsGradientStop);
 				*oarg_0 = GenericMarshaler.FromObjInstance(tmp_oarg_0);
 				return 1;
 			}

@@ -4,7 +4,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 
 using Cs = System;
-using Gs = Aspose;
 
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
@@ -34,7 +33,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 					*oarg_1 = GenericMarshaler.FromObjInstance(tmp_oarg_1);
 					return 1;
 				}
-				var is_oarg_1 = obj_isarg_0 as Gs.Page.XPS.XpsModel.XpsHyperlinkTarget;
+				var is_oarg_1 = obj_isarg_0 as Aspose.Page.XPS.XpsModel.XpsHyperlinkTarget;
 				if (is_oarg_1 != null)
 				{
 					var tmp_oarg_1 = is_oarg_1;
@@ -54,7 +53,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			{
 
 				// Null is handled by ToNotNullInstance rather than counted as success.
-				var is_oarg_1 = GenericMarshaler.ToNotNullInstance(iarg_0) as Gs.Page.XPS.XpsModel.XpsHyperlinkTarget;
+				var is_oarg_1 = GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Page.XPS.XpsModel.XpsHyperlinkTarget;
 				if (is_oarg_1 != null)
 				{
 					var tmp_oarg_1 = is_oarg_1;
@@ -72,7 +71,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			// Exceptions here are not caught.
 			var obj_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return obj_iarg_0 is Gs.Page.XPS.XpsModel.XpsHyperlinkTarget ? 1  : 0;
+			return obj_iarg_0 is Aspose.Page.XPS.XpsModel.XpsHyperlinkTarget ? 1  : 0;
 		}
 
 		// 005_REGION_BTP_REINTERPRET_CAST
@@ -81,7 +80,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			try
 			{
 				// A handle of another type ends in a reported error and 0.
-				var instance_oarg_1 = (Gs.Page.XPS.XpsModel.XpsHyperlinkTarget)GenericMarshaler.ToObjInstance(iarg_0);
+				var instance_oarg_1 = (Aspose.Page.XPS.XpsModel.XpsHyperlinkTarget)GenericMarshaler.ToObjInstance(iarg_0);
 				*oarg_1 = GenericMarshaler.FromObjInstance(instance_oarg_1);
 				return 1;
 			}
@@ -94,7 +93,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			try
 			{
-				var tmp_oarg_0 = typeof(Gs.Page.XPS.XpsModel.XpsHyperlinkTarget);
+				var tmp_oarg_0 = typeof(Aspose.Page.XPS.XpsModel.XpsHyperlinkTarget);
 				*oarg_0 = GenericMarshaler.FromObjInstance(tmp_oarg_0);
 				return 1;
 			}

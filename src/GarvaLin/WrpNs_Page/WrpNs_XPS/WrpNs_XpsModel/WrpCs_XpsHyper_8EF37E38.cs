@@ -4,7 +4,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 
 using Cs = System;
-using Gs = Aspose;
 
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
@@ -21,7 +20,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			try
 			{
-				var instance_self = (Gs.Page.XPS.XpsModel.XpsHyperlinkElement)GenericMarshaler.ToObjInstance(self);
+				var instance_self = (Aspose.Page.XPS.XpsModel.XpsHyperlinkElement)GenericMarshaler.ToObjInstance(self);
 				var result = instance_self.HyperlinkTarget;
 
 				nint iresult;
@@ -38,11 +37,11 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			try
 			{
-				var instance_self = (Gs.Page.XPS.XpsModel.XpsHyperlinkElement)GenericMarshaler.ToObjInstance(self);
+				var instance_self = (Aspose.Page.XPS.XpsModel.XpsHyperlinkElement)GenericMarshaler.ToObjInstance(self);
 
 				// The target handle is cast unchecked; a wrong type is reported and the property
 				// stays unchanged.
-				var instance__iarg_0 = (Gs.Page.XPS.XpsModel.XpsHyperlinkTarget)GenericMarshaler.ToObjInstance(iarg_0);
+				var instance__iarg_0 = (Aspose.Page.XPS.XpsModel.XpsHyperlinkTarget)GenericMarshaler.ToObjInstance(iarg_0);
 				;
 
 				// Runs only after both casts succeed, so a failed conversion never leaves a
@@ -65,7 +64,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			{
 				// Indexing belongs to the XpsElement base, so the cast targets that type rather
 				// than the hyperlink type.
-				var instance_self = (Gs.Page.XPS.XpsModel.XpsElement)GenericMarshaler.ToObjInstance(self);
+				var instance_self = (Aspose.Page.XPS.XpsModel.XpsElement)GenericMarshaler.ToObjInstance(self);
 				// Negative indexes go to the library as they are; only ArgumentOutOfRangeException
 				// is mapped to 2, so the host can end iteration cleanly.
 				var itemRes = instance_self[index];
@@ -90,7 +89,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 					*oarg_1 = GenericMarshaler.FromObjInstance(tmp_oarg_1);
 					return 1;
 				}
-				var is_oarg_1 = obj_isarg_0 as Gs.Page.XPS.XpsModel.XpsHyperlinkElement;
+				var is_oarg_1 = obj_isarg_0 as Aspose.Page.XPS.XpsModel.XpsHyperlinkElement;
 				if (is_oarg_1 != null)
 				{
 					var tmp_oarg_1 = is_oarg_1;
@@ -110,7 +109,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			{
 
 				// A null handle takes the ToNotNullInstance path rather than the null-success one.
-				var is_oarg_1 = GenericMarshaler.ToNotNullInstance(iarg_0) as Gs.Page.XPS.XpsModel.XpsHyperlinkElement;
+				var is_oarg_1 = GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Page.XPS.XpsModel.XpsHyperlinkElement;
 				if (is_oarg_1 != null)
 				{
 					var tmp_oarg_1 = is_oarg_1;
@@ -128,7 +127,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			// Uncaught: lookup errors reach the caller directly.
 			var obj_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return obj_iarg_0 is Gs.Page.XPS.XpsModel.XpsHyperlinkElement ? 1  : 0;
+			return obj_iarg_0 is Aspose.Page.XPS.XpsModel.XpsHyperlinkElement ? 1  : 0;
 		}
 
 		// 008_REGION_BTP_REINTERPRET_CAST
@@ -137,7 +136,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			try
 			{
 				// An unchecked cast; a mismatch is reported and returns 0.
-				var instance_oarg_1 = (Gs.Page.XPS.XpsModel.XpsHyperlinkElement)GenericMarshaler.ToObjInstance(iarg_0);
+				var instance_oarg_1 = (Aspose.Page.XPS.XpsModel.XpsHyperlinkElement)GenericMarshaler.ToObjInstance(iarg_0);
 				*oarg_1 = GenericMarshaler.FromObjInstance(instance_oarg_1);
 				return 1;
 			}
@@ -150,7 +149,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			try
 			{
-				var tmp_oarg_0 = typeof(Gs.Page.XPS.XpsModel.XpsHyperlinkElement);
+				var tmp_oarg_0 = typeof(Aspose.Page.XPS.XpsModel.XpsHyperlinkElement);
 				*oarg_0 = GenericMarshaler.FromObjInstance(tmp_oarg_0);
 				return 1;
 			}

@@ -4,7 +4,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 
 using Cs = System;
-using Gs = Aspose;
 
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
@@ -21,9 +20,9 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			try
 			{
-				var instance_self = (Gs.Page.XPS.XpsModel.XpsIccBasedColor)GenericMarshaler.ToObjInstance(self);
+				var instance_self = (Aspose.Page.XPS.XpsModel.XpsIccBasedColor)GenericMarshaler.ToObjInstance(self);
 				// Calls through the XpsColor base so the base ToColor conversion is used.
-				var result = ((Gs.Page.XPS.XpsModel.XpsColor)instance_self).ToColor();
+				var result = ((Aspose.Page.XPS.XpsModel.XpsColor)instance_self).ToColor();
 
 				nint iresult;
 				// The colour is turned into a host value by the colour marshaller rather than
@@ -41,7 +40,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			try
 			{
-				var instance_self = (Gs.Page.XPS.XpsModel.XpsIccBasedColor)GenericMarshaler.ToObjInstance(self);
+				var instance_self = (Aspose.Page.XPS.XpsModel.XpsIccBasedColor)GenericMarshaler.ToObjInstance(self);
 				// The profile object is returned as a handle, not copied into host data.
 				var result = instance_self.IccProfile;
 
@@ -72,7 +71,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 					*oarg_1 = GenericMarshaler.FromObjInstance(tmp_oarg_1);
 					return 1;
 				}
-				var is_oarg_1 = obj_isarg_0 as Gs.Page.XPS.XpsModel.XpsIccBasedColor;
+				var is_oarg_1 = obj_isarg_0 as Aspose.Page.XPS.XpsModel.XpsIccBasedColor;
 				if (is_oarg_1 != null)
 				{
 					var tmp_oarg_1 = is_oarg_1;
@@ -92,7 +91,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			{
 
 				// Null input is left to ToNotNullInstance.
-				var is_oarg_1 = GenericMarshaler.ToNotNullInstance(iarg_0) as Gs.Page.XPS.XpsModel.XpsIccBasedColor;
+				var is_oarg_1 = GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Page.XPS.XpsModel.XpsIccBasedColor;
 				if (is_oarg_1 != null)
 				{
 					var tmp_oarg_1 = is_oarg_1;
@@ -110,7 +109,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			// Not guarded by try; exceptions escape.
 			var obj_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return obj_iarg_0 is Gs.Page.XPS.XpsModel.XpsIccBasedColor ? 1  : 0;
+			return obj_iarg_0 is Aspose.Page.XPS.XpsModel.XpsIccBasedColor ? 1  : 0;
 		}
 
 		// 012_REGION_BTP_REINTERPRET_CAST
@@ -119,7 +118,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			try
 			{
 				// Forced cast: wrong type gives a reported error and 0.
-				var instance_oarg_1 = (Gs.Page.XPS.XpsModel.XpsIccBasedColor)GenericMarshaler.ToObjInstance(iarg_0);
+				var instance_oarg_1 = (Aspose.Page.XPS.XpsModel.XpsIccBasedColor)GenericMarshaler.ToObjInstance(iarg_0);
 				*oarg_1 = GenericMarshaler.FromObjInstance(instance_oarg_1);
 				return 1;
 			}
@@ -132,7 +131,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			try
 			{
-				var tmp_oarg_0 = typeof(Gs.Page.XPS.XpsModel.XpsIccBasedColor);
+				var tmp_oarg_0 = typeof(Aspose.Page.XPS.XpsModel.XpsIccBasedColor);
 				*oarg_0 = GenericMarshaler.FromObjInstance(tmp_oarg_0);
 				return 1;
 			}

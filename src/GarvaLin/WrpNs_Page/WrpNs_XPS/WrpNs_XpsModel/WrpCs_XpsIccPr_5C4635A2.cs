@@ -4,7 +4,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 
 using Cs = System;
-using Gs = Aspose;
 
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
@@ -32,7 +31,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 					*oarg_1 = GenericMarshaler.FromObjInstance(tmp_oarg_1);
 					return 1;
 				}
-				var is_oarg_1 = obj_isarg_0 as Gs.Page.XPS.XpsModel.XpsIccProfile;
+				var is_oarg_1 = obj_isarg_0 as Aspose.Page.XPS.XpsModel.XpsIccProfile;
 				if (is_oarg_1 != null)
 				{
 					var tmp_oarg_1 = is_oarg_1;
@@ -52,7 +51,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			{
 
 				// Null handles go through ToNotNullInstance, not the null-success path.
-				var is_oarg_1 = GenericMarshaler.ToNotNullInstance(iarg_0) as Gs.Page.XPS.XpsModel.XpsIccProfile;
+				var is_oarg_1 = GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Page.XPS.XpsModel.XpsIccProfile;
 				if (is_oarg_1 != null)
 				{
 					var tmp_oarg_1 = is_oarg_1;
@@ -70,7 +69,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			// No exception handling around the lookup.
 			var obj_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return obj_iarg_0 is Gs.Page.XPS.XpsModel.XpsIccProfile ? 1  : 0;
+			return obj_iarg_0 is Aspose.Page.XPS.XpsModel.XpsIccProfile ? 1  : 0;
 		}
 
 		// 033_REGION_BTP_REINTERPRET_CAST
@@ -79,7 +78,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			try
 			{
 				// A wrong type is reported and yields 0 rather than a plain "no".
-				var instance_oarg_1 = (Gs.Page.XPS.XpsModel.XpsIccProfile)GenericMarshaler.ToObjInstance(iarg_0);
+				var instance_oarg_1 = (Aspose.Page.XPS.XpsModel.XpsIccProfile)GenericMarshaler.ToObjInstance(iarg_0);
 				*oarg_1 = GenericMarshaler.FromObjInstance(instance_oarg_1);
 				return 1;
 			}
@@ -92,7 +91,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			try
 			{
-				var tmp_oarg_0 = typeof(Gs.Page.XPS.XpsModel.XpsIccProfile);
+				var tmp_oarg_0 = typeof(Aspose.Page.XPS.XpsModel.XpsIccProfile);
 				*oarg_0 = GenericMarshaler.FromObjInstance(tmp_oarg_0);
 				return 1;
 			}

@@ -4,7 +4,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 
 using Cs = System;
-using Gs = Aspose;
 
 
 namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
@@ -20,7 +19,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			try
 			{
-				var instance_self = (Gs.Page.XPS.XpsModel.XpsImageBrush)GenericMarshaler.ToObjInstance(self);
+				var instance_self = (Aspose.Page.XPS.XpsModel.XpsImageBrush)GenericMarshaler.ToObjInstance(self);
 				var result = instance_self.ImageSource;
 
 				nint iresult;
@@ -39,7 +38,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			try
 			{
-				var instance_self = (Gs.Page.XPS.XpsModel.XpsImageBrush)GenericMarshaler.ToObjInstance(self);
+				var instance_self = (Aspose.Page.XPS.XpsModel.XpsImageBrush)GenericMarshaler.ToObjInstance(self);
 				// The image comes back as an object handle, which the host must pass back to other
 				// bridge calls.
 				var result = instance_self.Image;
@@ -58,7 +57,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			try
 			{
-				var instance_self = (Gs.Page.XPS.XpsModel.XpsImageBrush)GenericMarshaler.ToObjInstance(self);
+				var instance_self = (Aspose.Page.XPS.XpsModel.XpsImageBrush)GenericMarshaler.ToObjInstance(self);
 				// Clone produces a separate brush with its own handle; changes to it do not affect
 				// the original.
 				var result = instance_self.Clone();
@@ -90,7 +89,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 					*oarg_1 = GenericMarshaler.FromObjInstance(tmp_oarg_1);
 					return 1;
 				}
-				var is_oarg_1 = obj_isarg_0 as Gs.Page.XPS.XpsModel.XpsImageBrush;
+				var is_oarg_1 = obj_isarg_0 as Aspose.Page.XPS.XpsModel.XpsImageBrush;
 				if (is_oarg_1 != null)
 				{
 					var tmp_oarg_1 = is_oarg_1;
@@ -110,7 +109,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			{
 
 				// ToNotNullInstance governs null here.
-				var is_oarg_1 = GenericMarshaler.ToNotNullInstance(iarg_0) as Gs.Page.XPS.XpsModel.XpsImageBrush;
+				var is_oarg_1 = GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Page.XPS.XpsModel.XpsImageBrush;
 				if (is_oarg_1 != null)
 				{
 					var tmp_oarg_1 = is_oarg_1;
@@ -128,7 +127,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			// Uncaught lookup; errors propagate.
 			var obj_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return obj_iarg_0 is Gs.Page.XPS.XpsModel.XpsImageBrush ? 1  : 0;
+			return obj_iarg_0 is Aspose.Page.XPS.XpsModel.XpsImageBrush ? 1  : 0;
 		}
 
 		// 024_REGION_BTP_REINTERPRET_CAST
@@ -137,7 +136,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 			try
 			{
 				// Unchecked cast; a mismatch is reported and returns 0.
-				var instance_oarg_1 = (Gs.Page.XPS.XpsModel.XpsImageBrush)GenericMarshaler.ToObjInstance(iarg_0);
+				var instance_oarg_1 = (Aspose.Page.XPS.XpsModel.XpsImageBrush)GenericMarshaler.ToObjInstance(iarg_0);
 				*oarg_1 = GenericMarshaler.FromObjInstance(instance_oarg_1);
 				return 1;
 			}
@@ -150,7 +149,7 @@ namespace GarvaLin.WrpNs_Page.WrpNs_XPS.WrpNs_XpsModel
 		{
 			try
 			{
-				var tmp_oarg_0 = typeof(Gs.Page.XPS.XpsModel.XpsImageBrush);
+				var tmp_oarg_0 = typeof(Aspose.Page.XPS.XpsModel.XpsImageBrush);
 				*oarg_0 = GenericMarshaler.FromObjInstance(tmp_oarg_0);
 				return 1;
 			}
