@@ -1,19 +1,17 @@
 using System;
 using System.Runtime.CompilerServices;
-using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using iudo = Aspose.Page.XPS.XpsMetadata.PageInputBin;
+using PageMediaSizeMediaSizeHeight = Aspose.Page.XPS.XpsMetadata.PageMediaSizeMediaSizeHeight;
 namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpNs_XpsMetadata {
   /// <summary>
-  /// Host entry points for the paper tray type.
+  /// Host entry points for the media size height type built from one integer.
   /// </summary>
-  public static class WrpCs_PageInpu_4D0A4A2C {
+  public static class WrpCs_PageMedi_710D9794 {
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    unsafe public static IntPtr ctor_000_PageInputBin(VariantArg* iarg_0) {
+    public static IntPtr ctor_000_PageMediaSizeMediaSizeHeight(System.Int32 iarg_0) {
       try {
-        // A zero handle means construction failed, never a valid empty object.
-        return GenericMarshaler.FromNotNullInstance(new iudo(SiApiArray_ED1DC4AB.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt)));
+        return GenericMarshaler.FromNotNullInstance(new PageMediaSizeMediaSizeHeight(iarg_0));
       }
       catch (PyInterruptContextException) {
         return IntPtr.Zero;
@@ -30,13 +28,13 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
       try {
         object iu___x_;
         iu___x_ = GenericMarshaler.ToDualGensInstance(iarg_0);
-        // Null input succeeds with the marshaled null instead of returning 0.
+        // Null succeeds as a cast and yields the marshaled null.
         if (iu___x_ == null) {
           *oarg_1 = GenericMarshaler.FromObjInstance(iu___x_);
           return 1;
         }
-        if (iu___x_ is iudo) {
-          *oarg_1 = GenericMarshaler.FromObjInstance((iudo)iu___x_);
+        if (iu___x_ is PageMediaSizeMediaSizeHeight) {
+          *oarg_1 = GenericMarshaler.FromObjInstance((PageMediaSizeMediaSizeHeight)iu___x_);
           return 1;
         }
         return 0;
@@ -52,7 +50,8 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1) {
       try {
-        iudo iu___a_ = GenericMarshaler.ToNotNullInstance(iarg_0) as iudo;
+        // Requires a non-null object; a wrong type returns 0 without an error.
+        PageMediaSizeMediaSizeHeight iu___a_ = GenericMarshaler.ToNotNullInstance(iarg_0) as PageMediaSizeMediaSizeHeight;
         if ((object)iu___a_ != null)
           {
             *oarg_1 = GenericMarshaler.FromObjInstance(iu___a_);
@@ -70,9 +69,9 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static int btp_IsAssignable(IntPtr iarg_0) {
-      // Resolution failures are reported to the host and give -1, as the try block catches them.
+      // A bad handle is caught, reported to the host, and gives -1.
       try {
-        return GenericMarshaler.ToNotNullInstance(iarg_0) is iudo ? 1 : 0;
+        return GenericMarshaler.ToNotNullInstance(iarg_0) is PageMediaSizeMediaSizeHeight ? 1 : 0;
       }
       catch (PyInterruptContextException) {
         return -1;
@@ -85,7 +84,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {
       try {
-        *oarg_1 = GenericMarshaler.FromObjInstance((iudo)GenericMarshaler.ToObjInstance(iarg_0));
+        *oarg_1 = GenericMarshaler.FromObjInstance((PageMediaSizeMediaSizeHeight)GenericMarshaler.ToObjInstance(iarg_0));
         return 1;
       }
       catch (PyInterruptContextException) {
@@ -99,7 +98,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_TypeOf(IntPtr* oarg_0) {
       try {
-        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(iudo));
+        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(PageMediaSizeMediaSizeHeight));
         return 1;
       }
       catch (PyInterruptContextException) {

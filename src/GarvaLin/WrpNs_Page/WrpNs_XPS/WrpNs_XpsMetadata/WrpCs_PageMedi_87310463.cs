@@ -1,17 +1,19 @@
 using System;
 using System.Runtime.CompilerServices;
+using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using iudo = Aspose.Page.XPS.XpsMetadata.PageMediaSizePSWidth;
+using PageMediaSize = Aspose.Page.XPS.XpsMetadata.PageMediaSize;
 namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpNs_XpsMetadata {
   /// <summary>
-  /// Host entry points for the page width type built from one integer.
+  /// Host entry points for the paper size type.
   /// </summary>
-  public static class WrpCs_PageMedi_7260054F {
+  public static class WrpCs_PageMedi_87310463 {
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static IntPtr ctor_000_PageMediaSizePSWidth(System.Int32 iarg_0) {
+    unsafe public static IntPtr ctor_000_PageMediaSize(VariantArg* iarg_0) {
       try {
-        return GenericMarshaler.FromNotNullInstance(new iudo(iarg_0));
+        // Construction errors from the library are reported and give a zero handle.
+        return GenericMarshaler.FromNotNullInstance(new PageMediaSize(SiApiArray_0D7A3953.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt)));
       }
       catch (PyInterruptContextException) {
         return IntPtr.Zero;
@@ -28,13 +30,13 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
       try {
         object iu___x_;
         iu___x_ = GenericMarshaler.ToDualGensInstance(iarg_0);
-        // A null input returns 1 with the marshaled null rather than a mismatch code.
+        // Null succeeds as a cast and returns the marshaled null.
         if (iu___x_ == null) {
           *oarg_1 = GenericMarshaler.FromObjInstance(iu___x_);
           return 1;
         }
-        if (iu___x_ is iudo) {
-          *oarg_1 = GenericMarshaler.FromObjInstance((iudo)iu___x_);
+        if (iu___x_ is PageMediaSize) {
+          *oarg_1 = GenericMarshaler.FromObjInstance((PageMediaSize)iu___x_);
           return 1;
         }
         return 0;
@@ -50,8 +52,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1) {
       try {
-        // Null handles are not accepted here; wrong types return 0.
-        iudo iu___a_ = GenericMarshaler.ToNotNullInstance(iarg_0) as iudo;
+        PageMediaSize iu___a_ = GenericMarshaler.ToNotNullInstance(iarg_0) as PageMediaSize;
         if ((object)iu___a_ != null)
           {
             *oarg_1 = GenericMarshaler.FromObjInstance(iu___a_);
@@ -69,9 +70,9 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static int btp_IsAssignable(IntPtr iarg_0) {
-      // Failures while resolving the handle are reported here and give -1.
+      // Resolution errors are reported and give -1.
       try {
-        return GenericMarshaler.ToNotNullInstance(iarg_0) is iudo ? 1 : 0;
+        return GenericMarshaler.ToNotNullInstance(iarg_0) is PageMediaSize ? 1 : 0;
       }
       catch (PyInterruptContextException) {
         return -1;
@@ -84,7 +85,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {
       try {
-        *oarg_1 = GenericMarshaler.FromObjInstance((iudo)GenericMarshaler.ToObjInstance(iarg_0));
+        *oarg_1 = GenericMarshaler.FromObjInstance((PageMediaSize)GenericMarshaler.ToObjInstance(iarg_0));
         return 1;
       }
       catch (PyInterruptContextException) {
@@ -98,7 +99,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_TypeOf(IntPtr* oarg_0) {
       try {
-        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(iudo));
+        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(PageMediaSize));
         return 1;
       }
       catch (PyInterruptContextException) {

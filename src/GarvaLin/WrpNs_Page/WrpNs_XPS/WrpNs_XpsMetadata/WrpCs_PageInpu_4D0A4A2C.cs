@@ -1,17 +1,19 @@
 using System;
 using System.Runtime.CompilerServices;
+using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using iudo = Aspose.Page.XPS.XpsMetadata.PageMediaSizePSHeight;
+using PageInputBin = Aspose.Page.XPS.XpsMetadata.PageInputBin;
 namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpNs_XpsMetadata {
   /// <summary>
-  /// Host entry points for the page height type built from one integer.
+  /// Host entry points for the paper tray type.
   /// </summary>
-  public static class WrpCs_PageMedi_43EA0E62 {
+  public static class WrpCs_PageInpu_4D0A4A2C {
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static IntPtr ctor_000_PageMediaSizePSHeight(System.Int32 iarg_0) {
+    unsafe public static IntPtr ctor_000_PageInputBin(VariantArg* iarg_0) {
       try {
-        return GenericMarshaler.FromNotNullInstance(new iudo(iarg_0));
+        // A zero handle means construction failed, never a valid empty object.
+        return GenericMarshaler.FromNotNullInstance(new PageInputBin(SiApiArray_ED1DC4AB.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt)));
       }
       catch (PyInterruptContextException) {
         return IntPtr.Zero;
@@ -28,13 +30,13 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
       try {
         object iu___x_;
         iu___x_ = GenericMarshaler.ToDualGensInstance(iarg_0);
-        // Null is treated as a successful cast, not as a type mismatch.
+        // Null input succeeds with the marshaled null instead of returning 0.
         if (iu___x_ == null) {
           *oarg_1 = GenericMarshaler.FromObjInstance(iu___x_);
           return 1;
         }
-        if (iu___x_ is iudo) {
-          *oarg_1 = GenericMarshaler.FromObjInstance((iudo)iu___x_);
+        if (iu___x_ is PageInputBin) {
+          *oarg_1 = GenericMarshaler.FromObjInstance((PageInputBin)iu___x_);
           return 1;
         }
         return 0;
@@ -50,8 +52,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1) {
       try {
-        // A null handle is rejected here, unlike the cast-to path.
-        iudo iu___a_ = GenericMarshaler.ToNotNullInstance(iarg_0) as iudo;
+        PageInputBin iu___a_ = GenericMarshaler.ToNotNullInstance(iarg_0) as PageInputBin;
         if ((object)iu___a_ != null)
           {
             *oarg_1 = GenericMarshaler.FromObjInstance(iu___a_);
@@ -69,9 +70,9 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static int btp_IsAssignable(IntPtr iarg_0) {
-      // Errors during resolution are caught, reported to the host, and give -1.
+      // Resolution failures are reported to the host and give -1, as the try block catches them.
       try {
-        return GenericMarshaler.ToNotNullInstance(iarg_0) is iudo ? 1 : 0;
+        return GenericMarshaler.ToNotNullInstance(iarg_0) is PageInputBin ? 1 : 0;
       }
       catch (PyInterruptContextException) {
         return -1;
@@ -84,7 +85,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {
       try {
-        *oarg_1 = GenericMarshaler.FromObjInstance((iudo)GenericMarshaler.ToObjInstance(iarg_0));
+        *oarg_1 = GenericMarshaler.FromObjInstance((PageInputBin)GenericMarshaler.ToObjInstance(iarg_0));
         return 1;
       }
       catch (PyInterruptContextException) {
@@ -98,7 +99,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_TypeOf(IntPtr* oarg_0) {
       try {
-        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(iudo));
+        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(PageInputBin));
         return 1;
       }
       catch (PyInterruptContextException) {

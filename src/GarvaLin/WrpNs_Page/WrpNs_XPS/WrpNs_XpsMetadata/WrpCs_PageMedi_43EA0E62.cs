@@ -1,17 +1,17 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using iudo = Aspose.Page.XPS.XpsMetadata.PageMediaSizeMediaSizeHeight;
+using PageMediaSizePSHeight = Aspose.Page.XPS.XpsMetadata.PageMediaSizePSHeight;
 namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpNs_XpsMetadata {
   /// <summary>
-  /// Host entry points for the media size height type built from one integer.
+  /// Host entry points for the page height type built from one integer.
   /// </summary>
-  public static class WrpCs_PageMedi_710D9794 {
+  public static class WrpCs_PageMedi_43EA0E62 {
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static IntPtr ctor_000_PageMediaSizeMediaSizeHeight(System.Int32 iarg_0) {
+    public static IntPtr ctor_000_PageMediaSizePSHeight(System.Int32 iarg_0) {
       try {
-        return GenericMarshaler.FromNotNullInstance(new iudo(iarg_0));
+        return GenericMarshaler.FromNotNullInstance(new PageMediaSizePSHeight(iarg_0));
       }
       catch (PyInterruptContextException) {
         return IntPtr.Zero;
@@ -28,13 +28,13 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
       try {
         object iu___x_;
         iu___x_ = GenericMarshaler.ToDualGensInstance(iarg_0);
-        // Null succeeds as a cast and yields the marshaled null.
+        // Null is treated as a successful cast, not as a type mismatch.
         if (iu___x_ == null) {
           *oarg_1 = GenericMarshaler.FromObjInstance(iu___x_);
           return 1;
         }
-        if (iu___x_ is iudo) {
-          *oarg_1 = GenericMarshaler.FromObjInstance((iudo)iu___x_);
+        if (iu___x_ is PageMediaSizePSHeight) {
+          *oarg_1 = GenericMarshaler.FromObjInstance((PageMediaSizePSHeight)iu___x_);
           return 1;
         }
         return 0;
@@ -50,8 +50,8 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1) {
       try {
-        // Requires a non-null object; a wrong type returns 0 without an error.
-        iudo iu___a_ = GenericMarshaler.ToNotNullInstance(iarg_0) as iudo;
+        // A null handle is rejected here, unlike the cast-to path.
+        PageMediaSizePSHeight iu___a_ = GenericMarshaler.ToNotNullInstance(iarg_0) as PageMediaSizePSHeight;
         if ((object)iu___a_ != null)
           {
             *oarg_1 = GenericMarshaler.FromObjInstance(iu___a_);
@@ -69,9 +69,9 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static int btp_IsAssignable(IntPtr iarg_0) {
-      // A bad handle is caught, reported to the host, and gives -1.
+      // Errors during resolution are caught, reported to the host, and give -1.
       try {
-        return GenericMarshaler.ToNotNullInstance(iarg_0) is iudo ? 1 : 0;
+        return GenericMarshaler.ToNotNullInstance(iarg_0) is PageMediaSizePSHeight ? 1 : 0;
       }
       catch (PyInterruptContextException) {
         return -1;
@@ -84,7 +84,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {
       try {
-        *oarg_1 = GenericMarshaler.FromObjInstance((iudo)GenericMarshaler.ToObjInstance(iarg_0));
+        *oarg_1 = GenericMarshaler.FromObjInstance((PageMediaSizePSHeight)GenericMarshaler.ToObjInstance(iarg_0));
         return 1;
       }
       catch (PyInterruptContextException) {
@@ -98,7 +98,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_TypeOf(IntPtr* oarg_0) {
       try {
-        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(iudo));
+        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(PageMediaSizePSHeight));
         return 1;
       }
       catch (PyInterruptContextException) {

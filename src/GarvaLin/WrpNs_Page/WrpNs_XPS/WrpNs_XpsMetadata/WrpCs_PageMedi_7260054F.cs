@@ -1,35 +1,17 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using iudo = Aspose.Page.XPS.XpsMetadata.PageImageableSize;
+using PageMediaSizePSWidth = Aspose.Page.XPS.XpsMetadata.PageMediaSizePSWidth;
 namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpNs_XpsMetadata {
   /// <summary>
-  /// Host entry points for the printable area type: constructors plus the shared cast and type
-  /// checks.
+  /// Host entry points for the page width type built from one integer.
   /// </summary>
-  public static class WrpCs_PageImag_CEB8F346 {
+  public static class WrpCs_PageMedi_7260054F {
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static IntPtr ctor_000_PageImageableSize(System.Int32 iarg_0, System.Int32 iarg_1) {
+    public static IntPtr ctor_000_PageMediaSizePSWidth(System.Int32 iarg_0) {
       try {
-        return GenericMarshaler.FromNotNullInstance(new iudo(iarg_0,iarg_1));
-      }
-      catch (PyInterruptContextException) {
-        return IntPtr.Zero;
-      }
-      catch (Exception iexc_) {
-        ExchangeHost.ReportException(iexc_);
-        return IntPtr.Zero;
-      }
-    }
-    /// <summary>
-    /// Six integer overload; the host must keep argument order identical to the library constructor
-    /// since every parameter has the same type and a swap would not fail.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.NoInlining)]
-    public static IntPtr ctor_001_PageImageableSize(System.Int32 iarg_0, System.Int32 iarg_1, System.Int32 iarg_2, System.Int32 iarg_3, System.Int32 iarg_4, System.Int32 iarg_5) {
-      try {
-        return GenericMarshaler.FromNotNullInstance(new iudo(iarg_0,iarg_1,iarg_2,iarg_3,iarg_4,iarg_5));
+        return GenericMarshaler.FromNotNullInstance(new PageMediaSizePSWidth(iarg_0));
       }
       catch (PyInterruptContextException) {
         return IntPtr.Zero;
@@ -40,21 +22,19 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
       }
     }
 
-    /// <summary>
-    /// Same result codes as the other wrappers: 1 cast, 0 wrong type, -1 error.
-    /// </summary>
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1) {
       try {
         object iu___x_;
         iu___x_ = GenericMarshaler.ToDualGensInstance(iarg_0);
-        // Null is accepted and passed back as a successful cast.
+        // A null input returns 1 with the marshaled null rather than a mismatch code.
         if (iu___x_ == null) {
           *oarg_1 = GenericMarshaler.FromObjInstance(iu___x_);
           return 1;
         }
-        if (iu___x_ is iudo) {
-          *oarg_1 = GenericMarshaler.FromObjInstance((iudo)iu___x_);
+        if (iu___x_ is PageMediaSizePSWidth) {
+          *oarg_1 = GenericMarshaler.FromObjInstance((PageMediaSizePSWidth)iu___x_);
           return 1;
         }
         return 0;
@@ -70,8 +50,8 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1) {
       try {
-        // The handle must resolve to a non-null object; a wrong type yields 0.
-        iudo iu___a_ = GenericMarshaler.ToNotNullInstance(iarg_0) as iudo;
+        // Null handles are not accepted here; wrong types return 0.
+        PageMediaSizePSWidth iu___a_ = GenericMarshaler.ToNotNullInstance(iarg_0) as PageMediaSizePSWidth;
         if ((object)iu___a_ != null)
           {
             *oarg_1 = GenericMarshaler.FromObjInstance(iu___a_);
@@ -89,9 +69,9 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static int btp_IsAssignable(IntPtr iarg_0) {
-      // Guarded by a try block, so resolution errors are reported to the host.
+      // Failures while resolving the handle are reported here and give -1.
       try {
-        return GenericMarshaler.ToNotNullInstance(iarg_0) is iudo ? 1 : 0;
+        return GenericMarshaler.ToNotNullInstance(iarg_0) is PageMediaSizePSWidth ? 1 : 0;
       }
       catch (PyInterruptContextException) {
         return -1;
@@ -104,7 +84,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {
       try {
-        *oarg_1 = GenericMarshaler.FromObjInstance((iudo)GenericMarshaler.ToObjInstance(iarg_0));
+        *oarg_1 = GenericMarshaler.FromObjInstance((PageMediaSizePSWidth)GenericMarshaler.ToObjInstance(iarg_0));
         return 1;
       }
       catch (PyInterruptContextException) {
@@ -118,7 +98,7 @@ namespace GarvaLin { namespace WrpNs_Page { namespace WrpNs_XPS { namespace WrpN
     [MethodImpl(MethodImplOptions.NoInlining)]
     unsafe public static int btp_TypeOf(IntPtr* oarg_0) {
       try {
-        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(iudo));
+        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(PageMediaSizePSWidth));
         return 1;
       }
       catch (PyInterruptContextException) {
